@@ -1,0 +1,422 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace TR3NET2008Lib {
+  /// <summary>
+  /// Dialog for picking the first block to lock permanently and the tag type that decides
+  /// option_flag. Only ExLockBlock is built, where the length field stays hidden.
+  /// </summary>
+  public class TR3DlgLockInput2 : BaseDialog {
+    public enum dlgtype {
+      ExLockBlock, 
+    }
+
+    #region ローカル変数の定義
+ 
+    #region コントロールの変数
+    private RF_WinGraphicControlLib.RFOriginalPanel panel_Client;
+    private System.Windows.Forms.NumericUpDown nud_StartBlock;
+    private System.Windows.Forms.Button bt_Cancel;
+    private System.Windows.Forms.Button bt_OK;
+    private RF_WinGraphicControlLib.RFOriginalLabel lbl_StartBlockTitle;
+    private System.Windows.Forms.Label lblcmt_LockInput01;
+    private System.Windows.Forms.Label lblcmt_LockInput02;
+    private System.Windows.Forms.NumericUpDown nud_LockBlockLength;
+    private RF_WinGraphicControlLib.RFOriginalLabel lbl_LockBlockLengthTitle;
+    private System.Windows.Forms.GroupBox gb_TagType;
+    private System.Windows.Forms.RadioButton rb_TagTypeOther;
+    private System.Windows.Forms.RadioButton rb_TagTypeTagit;
+    private System.Windows.Forms.Label lbl_TagTypeTitle;
+    #endregion
+
+    #region 共通変数
+    /// <summary>
+    /// The setter pushes values into the controls, with range clamping. The getter writes the
+    /// controls back into the same stored object and returns it, so the caller gets the instance it
+    /// passed in.
+    /// </summary>
+    public LockInputInfo ctrlDATA {
+      set {
+        p_ctrlDATA = value;
+        this.StartBlockInt = p_ctrlDATA.StartBlockInt;
+        this.BlockLength = p_ctrlDATA.BlockLength;
+        this.WriteTagType = p_ctrlDATA.WriteTagType;
+      }
+
+      get {
+        p_ctrlDATA.StartBlockInt = this.StartBlockInt;
+        p_ctrlDATA.BlockLength = this.BlockLength;
+        p_ctrlDATA.WriteTagType = this.WriteTagType;
+        return p_ctrlDATA;
+      }
+    }
+
+    private int StartBlockInt {
+      set {
+        // NumericUpDown.Value throws on an out-of-range value, so out-of-range input falls back to
+        // Minimum instead.
+        if (value >= nud_StartBlock.Minimum && value <= nud_StartBlock.Maximum) {
+          nud_StartBlock.Value = value;
+        } else {
+          nud_StartBlock.Value = (int)nud_StartBlock.Minimum;
+        }
+      }
+
+      get {
+        return (int)nud_StartBlock.Value;
+      }
+    }
+
+    private byte BlockLength {
+      set {
+        if (value >= nud_LockBlockLength.Minimum && value <= nud_LockBlockLength.Maximum) {
+          nud_LockBlockLength.Value = value;
+        } else {
+          nud_LockBlockLength.Value = (byte)nud_LockBlockLength.Minimum;
+        }
+      }
+
+      get {
+        return (byte)nud_LockBlockLength.Value;
+      }
+    }
+
+    private RFID_WriteTagType WriteTagType {
+      set {
+        // A value other than TAG_IT or OTHERS leaves both buttons unchecked, and the getter then
+        // reports OTHERS.
+        this.rb_TagTypeTagit.Checked = (value == RFID_WriteTagType.TAG_IT ? true : false);
+        this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.OTHERS ? true : false);
+      }
+
+      get {
+        return (this.rb_TagTypeTagit.Checked == true ?
+                RFID_WriteTagType.TAG_IT : RFID_WriteTagType.OTHERS);
+      }
+    }
+
+    private LockInputInfo p_ctrlDATA = new LockInputInfo();
+    #endregion
+
+    #region コンポーネント デザイナ変数
+    private System.ComponentModel.IContainer components = null;
+    #endregion
+    #endregion
+
+    #region TR3DlgLockInput2を生成
+    public TR3DlgLockInput2(TR3DlgLockInput2.dlgtype type)
+      : base() {
+      //
+      // Windows フォーム デザイナ サポートに必要です。
+      //
+      InitializeComponent();
+
+      // bt_OK gets no DialogResult, so it closes the form only when its Click handler sets one
+      // after confirmation.
+      this.bt_Cancel.DialogResult = DialogResult.Cancel;
+      this.AcceptButton = this.bt_OK;
+      this.CancelButton = this.bt_Cancel;
+
+      // 表示を初期化する
+      InitializeDialog(type);
+    }
+    #endregion
+
+    #region Windowスタイルの初期化
+    private void InitializeDialog(dlgtype type) {
+      switch (type) {
+        case dlgtype.ExLockBlock:
+          this.Text = "Extended Lock Block";
+          this.TitlePanelText = "Extended Lock Block";
+          this.lbl_StartBlockTitle.Text = "開始ブロック(0～)：";
+          this.lbl_LockBlockLengthTitle.Text = "";
+          this.lbl_LockBlockLengthTitle.Visible = false;
+          this.nud_LockBlockLength.Visible = false;
+          this.lbl_TagTypeTitle.Text = "RFタグの種類：";
+          this.rb_TagTypeTagit.Text = "Tagit-HFI (option_flag=1)";
+          this.rb_TagTypeOther.Text = "その他 (option_flag=0)";
+          this.lblcmt_LockInput01.Text = "ロックされたブロックは書き込み不可となります。";
+          this.lblcmt_LockInput02.Text = "ロックは、解除することができません。";
+          this.bt_OK.Text = "OK";
+          this.bt_Cancel.Text = "Cancel";
+          // This widens the designer's 0-63 range. 65535 still fits the int StartBlockInt.
+          this.nud_StartBlock.Minimum = 0;
+          this.nud_StartBlock.Maximum = 65535;
+          // Length is pinned at 0 and hidden, so ctrlDATA always returns BlockLength 0 in this
+          // mode.
+          this.nud_LockBlockLength.Minimum = 0;
+          this.nud_LockBlockLength.Maximum = 0;
+          this.StartBlockInt = (int)this.nud_StartBlock.Minimum;
+          this.BlockLength = (byte)this.nud_LockBlockLength.Minimum;
+          this.WriteTagType = RFID_WriteTagType.TAG_IT;
+          break;
+      }
+    }
+    #endregion
+
+    #region イベント
+    #region TR3DlgLockInput
+    private void TR3DlgLockInput_Load(object sender, System.EventArgs e) {
+
+    }
+
+    private void TR3DlgLockInput_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+
+    }
+
+    private void TR3DlgLockInput_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e) {
+
+    }
+    #endregion
+
+    private void bt_OK_Click(object sender, System.EventArgs e) {
+      // Button2 (Cancel) is the default, so Enter cannot confirm an irreversible lock. Choosing
+      // Cancel keeps the dialog open.
+      if (MessageBox.Show("ロックは、解除することができません。",
+                          "Information",
+                          MessageBoxButtons.OKCancel,
+                          MessageBoxIcon.Information,
+                          MessageBoxDefaultButton.Button2) == DialogResult.OK) {
+        this.DialogResult = DialogResult.OK;
+      }
+    }
+
+    #endregion
+
+    #region dispose
+    /// <summary>
+    /// 使用されているリソースに後処理を実行します。
+    /// </summary>
+    protected override void Dispose(bool disposing) {
+      if (disposing) {
+        if (components != null) {
+          components.Dispose();
+        }
+      }
+      base.Dispose(disposing);
+    }
+    #endregion
+
+    #region コンポーネント デザイナで生成されたコード
+    /// <summary>
+    /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+    /// コード エディタを使用して変更しないでください。
+    /// </summary>
+    private void InitializeComponent() {
+      this.panel_Client = new RF_WinGraphicControlLib.RFOriginalPanel();
+      this.gb_TagType = new System.Windows.Forms.GroupBox();
+      this.rb_TagTypeOther = new System.Windows.Forms.RadioButton();
+      this.rb_TagTypeTagit = new System.Windows.Forms.RadioButton();
+      this.lbl_TagTypeTitle = new System.Windows.Forms.Label();
+      this.nud_LockBlockLength = new System.Windows.Forms.NumericUpDown();
+      this.lbl_LockBlockLengthTitle = new RF_WinGraphicControlLib.RFOriginalLabel();
+      this.lblcmt_LockInput02 = new System.Windows.Forms.Label();
+      this.lblcmt_LockInput01 = new System.Windows.Forms.Label();
+      this.nud_StartBlock = new System.Windows.Forms.NumericUpDown();
+      this.bt_Cancel = new System.Windows.Forms.Button();
+      this.bt_OK = new System.Windows.Forms.Button();
+      this.lbl_StartBlockTitle = new RF_WinGraphicControlLib.RFOriginalLabel();
+      this.panel_Client.SuspendLayout();
+      this.gb_TagType.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.nud_LockBlockLength)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.nud_StartBlock)).BeginInit();
+      this.SuspendLayout();
+      // 
+      // panel_Client
+      // 
+      this.panel_Client.ActiveGradation = true;
+      this.panel_Client.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+      this.panel_Client.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+      this.panel_Client.Controls.Add(this.gb_TagType);
+      this.panel_Client.Controls.Add(this.lbl_TagTypeTitle);
+      this.panel_Client.Controls.Add(this.nud_LockBlockLength);
+      this.panel_Client.Controls.Add(this.lbl_LockBlockLengthTitle);
+      this.panel_Client.Controls.Add(this.lblcmt_LockInput02);
+      this.panel_Client.Controls.Add(this.lblcmt_LockInput01);
+      this.panel_Client.Controls.Add(this.nud_StartBlock);
+      this.panel_Client.Controls.Add(this.bt_Cancel);
+      this.panel_Client.Controls.Add(this.bt_OK);
+      this.panel_Client.Controls.Add(this.lbl_StartBlockTitle);
+      this.panel_Client.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.panel_Client.GradationText = false;
+      this.panel_Client.Location = new System.Drawing.Point(0, 30);
+      this.panel_Client.Name = "panel_Client";
+      this.panel_Client.ReverseGradation = false;
+      this.panel_Client.Size = new System.Drawing.Size(444, 173);
+      this.panel_Client.TabIndex = 0;
+      this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
+      this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.TopLeft;
+      this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
+      // 
+      // gb_TagType
+      // 
+      this.gb_TagType.BackColor = System.Drawing.Color.Transparent;
+      this.gb_TagType.Controls.Add(this.rb_TagTypeOther);
+      this.gb_TagType.Controls.Add(this.rb_TagTypeTagit);
+      this.gb_TagType.Location = new System.Drawing.Point(119, 38);
+      this.gb_TagType.Name = "gb_TagType";
+      this.gb_TagType.Size = new System.Drawing.Size(312, 25);
+      this.gb_TagType.TabIndex = 3;
+      this.gb_TagType.TabStop = false;
+      // 
+      // rb_TagTypeOther
+      // 
+      this.rb_TagTypeOther.AutoSize = true;
+      this.rb_TagTypeOther.Location = new System.Drawing.Point(170, 8);
+      this.rb_TagTypeOther.Name = "rb_TagTypeOther";
+      this.rb_TagTypeOther.Size = new System.Drawing.Size(132, 16);
+      this.rb_TagTypeOther.TabIndex = 1;
+      this.rb_TagTypeOther.TabStop = true;
+      this.rb_TagTypeOther.Text = "その他 (option_flag=0)";
+      this.rb_TagTypeOther.UseVisualStyleBackColor = true;
+      // 
+      // rb_TagTypeTagit
+      // 
+      this.rb_TagTypeTagit.AutoSize = true;
+      this.rb_TagTypeTagit.Location = new System.Drawing.Point(10, 8);
+      this.rb_TagTypeTagit.Name = "rb_TagTypeTagit";
+      this.rb_TagTypeTagit.Size = new System.Drawing.Size(151, 16);
+      this.rb_TagTypeTagit.TabIndex = 0;
+      this.rb_TagTypeTagit.TabStop = true;
+      this.rb_TagTypeTagit.Text = "Tagit-HFI (option_flag=1)";
+      this.rb_TagTypeTagit.UseVisualStyleBackColor = true;
+      // 
+      // lbl_TagTypeTitle
+      // 
+      this.lbl_TagTypeTitle.AutoSize = true;
+      this.lbl_TagTypeTitle.BackColor = System.Drawing.Color.Transparent;
+      this.lbl_TagTypeTitle.Location = new System.Drawing.Point(6, 48);
+      this.lbl_TagTypeTitle.Name = "lbl_TagTypeTitle";
+      this.lbl_TagTypeTitle.Size = new System.Drawing.Size(77, 12);
+      this.lbl_TagTypeTitle.TabIndex = 2;
+      this.lbl_TagTypeTitle.Text = "RFタグの種類：";
+      // 
+      // nud_LockBlockLength
+      // 
+      this.nud_LockBlockLength.Location = new System.Drawing.Point(119, 76);
+      this.nud_LockBlockLength.Maximum = new decimal(new int[] {
+            254,
+            0,
+            0,
+            0});
+      this.nud_LockBlockLength.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+      this.nud_LockBlockLength.Name = "nud_LockBlockLength";
+      this.nud_LockBlockLength.Size = new System.Drawing.Size(80, 19);
+      this.nud_LockBlockLength.TabIndex = 5;
+      this.nud_LockBlockLength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.nud_LockBlockLength.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+      // 
+      // lbl_LockBlockLengthTitle
+      // 
+      this.lbl_LockBlockLengthTitle.AutoSize = true;
+      this.lbl_LockBlockLengthTitle.BackColor = System.Drawing.Color.Transparent;
+      this.lbl_LockBlockLengthTitle.Location = new System.Drawing.Point(6, 78);
+      this.lbl_LockBlockLengthTitle.Name = "lbl_LockBlockLengthTitle";
+      this.lbl_LockBlockLengthTitle.SelectTextRendering = System.Drawing.Text.TextRenderingHint.AntiAlias;
+      this.lbl_LockBlockLengthTitle.Size = new System.Drawing.Size(106, 12);
+      this.lbl_LockBlockLengthTitle.TabIndex = 4;
+      this.lbl_LockBlockLengthTitle.Text = "ロックブロック数(1～)：";
+      // 
+      // lblcmt_LockInput02
+      // 
+      this.lblcmt_LockInput02.AutoSize = true;
+      this.lblcmt_LockInput02.BackColor = System.Drawing.Color.Transparent;
+      this.lblcmt_LockInput02.Font = new System.Drawing.Font("MS UI Gothic", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+      this.lblcmt_LockInput02.ForeColor = System.Drawing.Color.Navy;
+      this.lblcmt_LockInput02.Location = new System.Drawing.Point(6, 122);
+      this.lblcmt_LockInput02.Name = "lblcmt_LockInput02";
+      this.lblcmt_LockInput02.Size = new System.Drawing.Size(225, 11);
+      this.lblcmt_LockInput02.TabIndex = 7;
+      this.lblcmt_LockInput02.Text = "ロックは、解除することができません。ご注意ください。";
+      // 
+      // lblcmt_LockInput01
+      // 
+      this.lblcmt_LockInput01.AutoSize = true;
+      this.lblcmt_LockInput01.BackColor = System.Drawing.Color.Transparent;
+      this.lblcmt_LockInput01.Font = new System.Drawing.Font("MS UI Gothic", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+      this.lblcmt_LockInput01.ForeColor = System.Drawing.Color.Navy;
+      this.lblcmt_LockInput01.Location = new System.Drawing.Point(6, 108);
+      this.lblcmt_LockInput01.Name = "lblcmt_LockInput01";
+      this.lblcmt_LockInput01.Size = new System.Drawing.Size(202, 11);
+      this.lblcmt_LockInput01.TabIndex = 6;
+      this.lblcmt_LockInput01.Text = "ロックされたブロックは書き込み不可となります。";
+      // 
+      // nud_StartBlock
+      // 
+      this.nud_StartBlock.Location = new System.Drawing.Point(119, 16);
+      this.nud_StartBlock.Maximum = new decimal(new int[] {
+            63,
+            0,
+            0,
+            0});
+      this.nud_StartBlock.Name = "nud_StartBlock";
+      this.nud_StartBlock.Size = new System.Drawing.Size(80, 19);
+      this.nud_StartBlock.TabIndex = 1;
+      this.nud_StartBlock.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      // 
+      // bt_Cancel
+      // 
+      this.bt_Cancel.Location = new System.Drawing.Point(352, 140);
+      this.bt_Cancel.Name = "bt_Cancel";
+      this.bt_Cancel.Size = new System.Drawing.Size(75, 23);
+      this.bt_Cancel.TabIndex = 9;
+      this.bt_Cancel.Text = "Cancel";
+      this.bt_Cancel.UseVisualStyleBackColor = true;
+      // 
+      // bt_OK
+      // 
+      this.bt_OK.Location = new System.Drawing.Point(271, 140);
+      this.bt_OK.Name = "bt_OK";
+      this.bt_OK.Size = new System.Drawing.Size(75, 23);
+      this.bt_OK.TabIndex = 8;
+      this.bt_OK.Text = "OK";
+      this.bt_OK.UseVisualStyleBackColor = true;
+      this.bt_OK.Click += new System.EventHandler(this.bt_OK_Click);
+      // 
+      // lbl_StartBlockTitle
+      // 
+      this.lbl_StartBlockTitle.AutoSize = true;
+      this.lbl_StartBlockTitle.BackColor = System.Drawing.Color.Transparent;
+      this.lbl_StartBlockTitle.Location = new System.Drawing.Point(6, 18);
+      this.lbl_StartBlockTitle.Name = "lbl_StartBlockTitle";
+      this.lbl_StartBlockTitle.SelectTextRendering = System.Drawing.Text.TextRenderingHint.AntiAlias;
+      this.lbl_StartBlockTitle.Size = new System.Drawing.Size(94, 12);
+      this.lbl_StartBlockTitle.TabIndex = 0;
+      this.lbl_StartBlockTitle.Text = "開始ブロック(0～)：";
+      // 
+      // TR3DlgLockInput2
+      // 
+      this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+      this.ClientSize = new System.Drawing.Size(444, 203);
+      this.Controls.Add(this.panel_Client);
+      this.MaximumSize = new System.Drawing.Size(468, 240);
+      this.MinimumSize = new System.Drawing.Size(460, 240);
+      this.Name = "TR3DlgLockInput";
+      this.TitlePanelTextLocation = new System.Drawing.Point(187, 7);
+      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TR3DlgLockInput_FormClosing);
+      this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.TR3DlgLockInput_FormClosed);
+      this.Load += new System.EventHandler(this.TR3DlgLockInput_Load);
+      this.Controls.SetChildIndex(this.panel_Client, 0);
+      this.panel_Client.ResumeLayout(false);
+      this.panel_Client.PerformLayout();
+      this.gb_TagType.ResumeLayout(false);
+      this.gb_TagType.PerformLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.nud_LockBlockLength)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.nud_StartBlock)).EndInit();
+      this.ResumeLayout(false);
+
+    }
+    #endregion
+
+  }
+}
