@@ -1,0 +1,9 @@
+namespace Stubs
+{
+    internal static class Program
+    {
+        private static void Main(string[] args)
+        {
+        }
+    }
+}
