@@ -2,15 +2,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using RF_CommonLib;
-using RF_CommonLib.RFGroup;
-using RF_CommonLib.RFMessage;
 using PriviBex;
-using PriviBex.RFMessage;
-using PriviBex.RFGroup;
 using RF_WinGraphicControlLib;
 using RF_FileControlLib;
-using TR3NET2008Lib.TR3DATA;
 
 namespace TR3NET2008Lib
 {
@@ -183,7 +177,7 @@ namespace TR3NET2008Lib
             this.panel_Top.TabIndex = 1;
             this.panel_Top.TitleText = "基本画面";
             this.panel_Top.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_Top.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ONLY_ONE;
+            this.panel_Top.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Top.TitleTextLocation = new System.Drawing.Point(112, 7);
             // 
             // BaseDialog

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using RF_WinGraphicControlLib;
-using PriviBex.RFGroup;
 
 namespace TR3NET2008Lib
 {
@@ -252,7 +251,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(294, 146);
             this.Panel_Client.TabIndex = 2;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ONLY_ONE;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_Cancel

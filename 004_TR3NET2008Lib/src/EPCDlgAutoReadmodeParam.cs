@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RF_Common;
-using RF_Common.Command.Util;
 
 namespace TR3NET2008Lib
 {
@@ -1482,7 +1480,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size( 896, 605 );
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Top;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point( 1, 1 );
             //
             // ckb_EEPROM

@@ -92,7 +92,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(896, 230);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = global::RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.RotatePhotoMiddle;
+            this.Panel_Client.TitleTextArrangeType = global::RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // cmt_Caution1

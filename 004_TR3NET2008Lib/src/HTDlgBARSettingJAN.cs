@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using RF_WinGraphicControlLib;
 using PriviBex;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {

@@ -53,7 +53,7 @@ namespace TR3NET2008Lib {
 			this.Panel_Client.Size = new System.Drawing.Size(344, 113);
 			this.Panel_Client.TabIndex = 0;
 			this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.自動改行不可;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// txt_BluetoothDeviceName

@@ -149,7 +149,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(594, 476);
             this.Panel_Client.TabIndex = 2;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = global::RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Edge;
+            this.Panel_Client.TitleTextArrangeType = global::RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_CodeAnalysis

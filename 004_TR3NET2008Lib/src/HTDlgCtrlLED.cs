@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using RF_CommonLib;
 
 using RF_FileControlLib;
 using RF_WinGraphicControlLib;
@@ -335,7 +334,7 @@ namespace TR3NET2008Lib
 			this.panel_Client.Size = new System.Drawing.Size(494, 243);
 			this.panel_Client.TabIndex = 0;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.TextToTopLeft;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// lbl_LEDOFFTimeSubTitle

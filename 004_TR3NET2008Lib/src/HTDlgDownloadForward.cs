@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using RF_CommonLib;
 
 
 namespace TR3NET2008Lib
@@ -761,7 +760,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(523, 418);
             this.panel_Client.TabIndex = 1;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.PanelEdge;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lblcmt_UIDTitle

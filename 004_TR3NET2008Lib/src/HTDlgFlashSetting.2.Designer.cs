@@ -57,7 +57,7 @@ namespace TR3NET2008Lib
             this.panel_TabHTModeCommon.Size = new Size(0x23c, 0x245);
             this.panel_TabHTModeCommon.TabIndex = 0;
             this.panel_TabHTModeCommon.TitleTextAlignment = ContentAlignment.TopLeft;
-            this.panel_TabHTModeCommon.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_TabHTModeCommon.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TabHTModeCommon.TitleTextLocation = new Point(1, 1);
             this.cmb_FlowControl.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmb_FlowControl.FormattingEnabled = true;
@@ -121,7 +121,7 @@ namespace TR3NET2008Lib
             this.panel_Timing.Size = new Size(0x1df, 0xae);
             this.panel_Timing.TabIndex = 0x25;
             this.panel_Timing.TitleTextAlignment = ContentAlignment.TopLeft;
-            this.panel_Timing.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing.TitleTextLocation = new Point(1, 1);
             this.panel_Timing04.ActiveGradation = true;
             this.panel_Timing04.Controls.Add(this.panel_Timing04_07);
@@ -141,7 +141,7 @@ namespace TR3NET2008Lib
             this.panel_Timing04.Size = new Size(0x86, 0xac);
             this.panel_Timing04.TabIndex = 3;
             this.panel_Timing04.TitleTextAlignment = ContentAlignment.TopLeft;
-            this.panel_Timing04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing04.TitleTextLocation = new Point(1, 1);
             this.panel_Timing04_07.ActiveGradation = true;
             this.panel_Timing04_07.BorderStyle = BorderStyle.FixedSingle;
@@ -155,7 +155,7 @@ namespace TR3NET2008Lib
             this.panel_Timing04_07.TabIndex = 6;
             this.panel_Timing04_07.TitleText = "鳴動／振動";
             this.panel_Timing04_07.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing04_07.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing04_07.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing04_07.TitleTextLocation = new Point(20, 4);
             this.panel_Timing04_06.ActiveGradation = true;
             this.panel_Timing04_06.BorderStyle = BorderStyle.FixedSingle;
@@ -169,7 +169,7 @@ namespace TR3NET2008Lib
             this.panel_Timing04_06.TabIndex = 5;
             this.panel_Timing04_06.TitleText = "点灯";
             this.panel_Timing04_06.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing04_06.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing04_06.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing04_06.TitleTextLocation = new Point(0x25, 4);
             this.panel_Timing04_05.ActiveGradation = true;
             this.panel_Timing04_05.BorderStyle = BorderStyle.FixedSingle;
@@ -183,7 +183,7 @@ namespace TR3NET2008Lib
             this.panel_Timing04_05.TabIndex = 4;
             this.panel_Timing04_05.TitleText = "鳴動／振動";
             this.panel_Timing04_05.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing04_05.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing04_05.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing04_05.TitleTextLocation = new Point(20, 4);
             this.panel_Timing04_04.ActiveGradation = true;
             this.panel_Timing04_04.BorderStyle = BorderStyle.FixedSingle;
@@ -197,7 +197,7 @@ namespace TR3NET2008Lib
             this.panel_Timing04_04.TabIndex = 3;
             this.panel_Timing04_04.TitleText = "－";
             this.panel_Timing04_04.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing04_04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing04_04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing04_04.TitleTextLocation = new Point(0x2b, 4);
             this.panel_Timing04_03.ActiveGradation = true;
             this.panel_Timing04_03.BorderStyle = BorderStyle.FixedSingle;
@@ -211,7 +211,7 @@ namespace TR3NET2008Lib
             this.panel_Timing04_03.TabIndex = 2;
             this.panel_Timing04_03.TitleText = "－";
             this.panel_Timing04_03.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing04_03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing04_03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing04_03.TitleTextLocation = new Point(0x2b, 4);
             this.panel_Timing04_02.ActiveGradation = true;
             this.panel_Timing04_02.BorderStyle = BorderStyle.FixedSingle;
@@ -225,7 +225,7 @@ namespace TR3NET2008Lib
             this.panel_Timing04_02.TabIndex = 1;
             this.panel_Timing04_02.TitleText = "－";
             this.panel_Timing04_02.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing04_02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing04_02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing04_02.TitleTextLocation = new Point(0x2b, 4);
             this.panel_Timing04_01.ActiveGradation = true;
             this.panel_Timing04_01.BackColor = Color.FromArgb(0xff, 0xc0, 0x80);
@@ -240,7 +240,7 @@ namespace TR3NET2008Lib
             this.panel_Timing04_01.TabIndex = 0;
             this.panel_Timing04_01.TitleText = "新規データ格納時";
             this.panel_Timing04_01.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing04_01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing04_01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing04_01.TitleTextLocation = new Point(7, 3);
             this.panel_Timing03.ActiveGradation = true;
             this.panel_Timing03.Controls.Add(this.panel_Timing03_07);
@@ -260,7 +260,7 @@ namespace TR3NET2008Lib
             this.panel_Timing03.Size = new Size(0x85, 0xac);
             this.panel_Timing03.TabIndex = 2;
             this.panel_Timing03.TitleTextAlignment = ContentAlignment.TopLeft;
-            this.panel_Timing03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing03.TitleTextLocation = new Point(1, 1);
             this.panel_Timing03_07.ActiveGradation = true;
             this.panel_Timing03_07.BorderStyle = BorderStyle.FixedSingle;
@@ -274,7 +274,7 @@ namespace TR3NET2008Lib
             this.panel_Timing03_07.TabIndex = 6;
             this.panel_Timing03_07.TitleText = "－";
             this.panel_Timing03_07.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing03_07.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing03_07.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing03_07.TitleTextLocation = new Point(0x2b, 4);
             this.panel_Timing03_06.ActiveGradation = true;
             this.panel_Timing03_06.BorderStyle = BorderStyle.FixedSingle;
@@ -288,7 +288,7 @@ namespace TR3NET2008Lib
             this.panel_Timing03_06.TabIndex = 5;
             this.panel_Timing03_06.TitleText = "－";
             this.panel_Timing03_06.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing03_06.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing03_06.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing03_06.TitleTextLocation = new Point(0x2b, 4);
             this.panel_Timing03_05.ActiveGradation = true;
             this.panel_Timing03_05.BorderStyle = BorderStyle.FixedSingle;
@@ -302,7 +302,7 @@ namespace TR3NET2008Lib
             this.panel_Timing03_05.TabIndex = 4;
             this.panel_Timing03_05.TitleText = "－";
             this.panel_Timing03_05.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing03_05.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing03_05.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing03_05.TitleTextLocation = new Point(0x2b, 4);
             this.panel_Timing03_04.ActiveGradation = true;
             this.panel_Timing03_04.BorderStyle = BorderStyle.FixedSingle;
@@ -316,7 +316,7 @@ namespace TR3NET2008Lib
             this.panel_Timing03_04.TabIndex = 3;
             this.panel_Timing03_04.TitleText = "点灯";
             this.panel_Timing03_04.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing03_04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing03_04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing03_04.TitleTextLocation = new Point(0x25, 4);
             this.panel_Timing03_03.ActiveGradation = true;
             this.panel_Timing03_03.BorderStyle = BorderStyle.FixedSingle;
@@ -330,7 +330,7 @@ namespace TR3NET2008Lib
             this.panel_Timing03_03.TabIndex = 2;
             this.panel_Timing03_03.TitleText = "鳴動／振動";
             this.panel_Timing03_03.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing03_03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing03_03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing03_03.TitleTextLocation = new Point(20, 4);
             this.panel_Timing03_02.ActiveGradation = true;
             this.panel_Timing03_02.BorderStyle = BorderStyle.FixedSingle;
@@ -344,7 +344,7 @@ namespace TR3NET2008Lib
             this.panel_Timing03_02.TabIndex = 1;
             this.panel_Timing03_02.TitleText = "点灯";
             this.panel_Timing03_02.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing03_02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing03_02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing03_02.TitleTextLocation = new Point(0x25, 4);
             this.panel_Timing03_01.ActiveGradation = true;
             this.panel_Timing03_01.BackColor = Color.FromArgb(0xff, 0xc0, 0x80);
@@ -359,7 +359,7 @@ namespace TR3NET2008Lib
             this.panel_Timing03_01.TabIndex = 0;
             this.panel_Timing03_01.TitleText = "読み取り時";
             this.panel_Timing03_01.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing03_01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing03_01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing03_01.TitleTextLocation = new Point(0x17, 3);
             this.panel_Timing02.ActiveGradation = true;
             this.panel_Timing02.Controls.Add(this.panel_Timing02_07);
@@ -379,7 +379,7 @@ namespace TR3NET2008Lib
             this.panel_Timing02.Size = new Size(0x85, 0xac);
             this.panel_Timing02.TabIndex = 1;
             this.panel_Timing02.TitleTextAlignment = ContentAlignment.TopLeft;
-            this.panel_Timing02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing02.TitleTextLocation = new Point(1, 1);
             this.panel_Timing02_07.ActiveGradation = true;
             this.panel_Timing02_07.BorderStyle = BorderStyle.FixedSingle;
@@ -393,7 +393,7 @@ namespace TR3NET2008Lib
             this.panel_Timing02_07.TabIndex = 6;
             this.panel_Timing02_07.TitleText = "ブザー／バイブレータ";
             this.panel_Timing02_07.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing02_07.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing02_07.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing02_07.TitleTextLocation = new Point(3, 4);
             this.panel_Timing02_06.ActiveGradation = true;
             this.panel_Timing02_06.BorderStyle = BorderStyle.FixedSingle;
@@ -407,7 +407,7 @@ namespace TR3NET2008Lib
             this.panel_Timing02_06.TabIndex = 5;
             this.panel_Timing02_06.TitleText = "LED";
             this.panel_Timing02_06.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing02_06.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing02_06.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing02_06.TitleTextLocation = new Point(0x27, 4);
             this.panel_Timing02_05.ActiveGradation = true;
             this.panel_Timing02_05.BorderStyle = BorderStyle.FixedSingle;
@@ -421,7 +421,7 @@ namespace TR3NET2008Lib
             this.panel_Timing02_05.TabIndex = 4;
             this.panel_Timing02_05.TitleText = "ブザー／バイブレータ";
             this.panel_Timing02_05.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing02_05.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing02_05.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing02_05.TitleTextLocation = new Point(3, 4);
             this.panel_Timing02_04.ActiveGradation = true;
             this.panel_Timing02_04.BorderStyle = BorderStyle.FixedSingle;
@@ -435,7 +435,7 @@ namespace TR3NET2008Lib
             this.panel_Timing02_04.TabIndex = 3;
             this.panel_Timing02_04.TitleText = "LED";
             this.panel_Timing02_04.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing02_04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing02_04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing02_04.TitleTextLocation = new Point(0x27, 4);
             this.panel_Timing02_03.ActiveGradation = true;
             this.panel_Timing02_03.BorderStyle = BorderStyle.FixedSingle;
@@ -449,7 +449,7 @@ namespace TR3NET2008Lib
             this.panel_Timing02_03.TabIndex = 2;
             this.panel_Timing02_03.TitleText = "ブザー／バイブレータ";
             this.panel_Timing02_03.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing02_03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing02_03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing02_03.TitleTextLocation = new Point(3, 4);
             this.panel_Timing02_02.ActiveGradation = true;
             this.panel_Timing02_02.BorderStyle = BorderStyle.FixedSingle;
@@ -463,7 +463,7 @@ namespace TR3NET2008Lib
             this.panel_Timing02_02.TabIndex = 1;
             this.panel_Timing02_02.TitleText = "LED";
             this.panel_Timing02_02.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing02_02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing02_02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing02_02.TitleTextLocation = new Point(0x27, 4);
             this.panel_Timing02_01.ActiveGradation = true;
             this.panel_Timing02_01.BackColor = Color.FromArgb(0xff, 0xc0, 0x80);
@@ -478,7 +478,7 @@ namespace TR3NET2008Lib
             this.panel_Timing02_01.TabIndex = 0;
             this.panel_Timing02_01.TitleText = "項目";
             this.panel_Timing02_01.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing02_01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing02_01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing02_01.TitleTextLocation = new Point(0x25, 3);
             this.panel_Timing01.ActiveGradation = true;
             this.panel_Timing01.Controls.Add(this.panel_Timing01_04);
@@ -495,7 +495,7 @@ namespace TR3NET2008Lib
             this.panel_Timing01.Size = new Size(0x4d, 0xac);
             this.panel_Timing01.TabIndex = 0;
             this.panel_Timing01.TitleTextAlignment = ContentAlignment.TopLeft;
-            this.panel_Timing01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.t_VCenterAlign;
+            this.panel_Timing01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing01.TitleTextLocation = new Point(1, 1);
             this.panel_Timing01_04.ActiveGradation = true;
             this.panel_Timing01_04.BorderStyle = BorderStyle.FixedSingle;

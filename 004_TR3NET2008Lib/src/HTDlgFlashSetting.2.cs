@@ -1,13 +1,12 @@
 using System;
 using System.Windows.Forms;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {
 	/// <summary>
 	/// HT 設定画面 用ダイアログクラス
 	/// </summary>
-	public partial class HTDlgFlashSetting : PriviBex.BaseDialog
+	public partial class HTDlgFlashSetting : BaseDialog
 	{
 		#region 設定値プロパティ
 

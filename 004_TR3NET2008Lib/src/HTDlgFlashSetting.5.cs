@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 
@@ -23,7 +22,7 @@ namespace TR3NET2008Lib
             this.panel_TabLCD.Size = new System.Drawing.Size(572, 581);
             this.panel_TabLCD.TabIndex = 0;
             this.panel_TabLCD.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_TabLCD.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.WithinRectangle;
+            this.panel_TabLCD.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TabLCD.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // nud_BackLightOFFWaitTime
@@ -123,7 +122,7 @@ namespace TR3NET2008Lib
             this.panel_TabPower.Size = new System.Drawing.Size(572, 581);
             this.panel_TabPower.TabIndex = 0;
             this.panel_TabPower.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_TabPower.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.WithinRectangle;
+            this.panel_TabPower.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TabPower.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_AutoPowerOFF
@@ -247,7 +246,7 @@ namespace TR3NET2008Lib
             this.panel_TabLED.Size = new System.Drawing.Size(572, 581);
             this.panel_TabLED.TabIndex = 0;
             this.panel_TabLED.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_TabLED.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.WithinRectangle;
+            this.panel_TabLED.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TabLED.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // cmb_LEDMode
@@ -352,7 +351,7 @@ namespace TR3NET2008Lib
             this.panel_TabSW.Size = new System.Drawing.Size(572, 581);
             this.panel_TabSW.TabIndex = 0;
             this.panel_TabSW.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_TabSW.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.WithinRectangle;
+            this.panel_TabSW.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TabSW.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_PowerLONJudgeTimeSubTitle
@@ -905,7 +904,7 @@ namespace TR3NET2008Lib
             this.panel_TabVibration.Size = new System.Drawing.Size(572, 581);
             this.panel_TabVibration.TabIndex = 0;
             this.panel_TabVibration.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_TabVibration.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.WithinRectangle;
+            this.panel_TabVibration.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TabVibration.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_ReFindVibration

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using RF_WinGraphicControlLib;
 using PriviBex;
-using RF_CommonLib;
 using RF_FileControlLib;
 
 namespace TR3NET2008Lib
@@ -21,7 +20,7 @@ namespace TR3NET2008Lib
         {
             this.panel_Timing01_04.TitleText = "パターン3";
             this.panel_Timing01_04.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing01_04.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.左に詰めて表記する;
+            this.panel_Timing01_04.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing01_04.TitleTextLocation = new Point(7, 14);
             this.panel_Timing01_03.ActiveGradation = true;
             this.panel_Timing01_03.BorderStyle = BorderStyle.FixedSingle;
@@ -35,7 +34,7 @@ namespace TR3NET2008Lib
             this.panel_Timing01_03.TabIndex = 2;
             this.panel_Timing01_03.TitleText = "パターン2";
             this.panel_Timing01_03.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing01_03.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.左に詰めて表記する;
+            this.panel_Timing01_03.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing01_03.TitleTextLocation = new Point(7, 14);
             this.panel_Timing01_02.ActiveGradation = true;
             this.panel_Timing01_02.BorderStyle = BorderStyle.FixedSingle;
@@ -49,7 +48,7 @@ namespace TR3NET2008Lib
             this.panel_Timing01_02.TabIndex = 1;
             this.panel_Timing01_02.TitleText = "パターン1";
             this.panel_Timing01_02.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing01_02.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.左に詰めて表記する;
+            this.panel_Timing01_02.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing01_02.TitleTextLocation = new Point(7, 14);
             this.panel_Timing01_01.ActiveGradation = true;
             this.panel_Timing01_01.BackColor = Color.FromArgb(255, 192, 128);
@@ -64,7 +63,7 @@ namespace TR3NET2008Lib
             this.panel_Timing01_01.TabIndex = 0;
             this.panel_Timing01_01.TitleText = "タイミング";
             this.panel_Timing01_01.TitleTextAlignment = ContentAlignment.MiddleCenter;
-            this.panel_Timing01_01.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.左に詰めて表記する;
+            this.panel_Timing01_01.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Timing01_01.TitleTextLocation = new Point(8, 3);
             this.cmb_LBVActionTiming.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmb_LBVActionTiming.FormattingEnabled = true;

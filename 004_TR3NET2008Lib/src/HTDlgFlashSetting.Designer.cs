@@ -376,7 +376,7 @@ namespace TR3NET2008Lib
             this.panel_TabEncode.Size = new System.Drawing.Size(572, 581);
             this.panel_TabEncode.TabIndex = 0;
             this.panel_TabEncode.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_TabEncode.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.TITLE_OUTSIDE_LEFT_CENTER;
+            this.panel_TabEncode.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TabEncode.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_Separator01
@@ -699,7 +699,7 @@ namespace TR3NET2008Lib
             this.panel_TabLendReturn.Size = new System.Drawing.Size(560, 562);
             this.panel_TabLendReturn.TabIndex = 0;
             this.panel_TabLendReturn.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_TabLendReturn.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.TITLE_OUTSIDE_LEFT_CENTER;
+            this.panel_TabLendReturn.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TabLendReturn.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_StartupMenu

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 using RF_FileControlLib;

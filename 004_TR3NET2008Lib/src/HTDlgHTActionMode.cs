@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 
@@ -91,7 +90,7 @@ namespace TR3NET2008Lib
             // by two. SelectedIndex -1 or an unlisted index yields CommandScanMode.
             get
             {
-                PriviBex.HT_ScanMode ret = HT_ScanMode.CommandScanMode;
+                HT_ScanMode ret = HT_ScanMode.CommandScanMode;
                 if (this.m_EPC_Enable == true)
                 {
                     switch (this.cmb_ScanMode.SelectedIndex)
@@ -218,7 +217,7 @@ namespace TR3NET2008Lib
         {
             get
             {
-                PriviBex.HT_RFIDCondition ret = HT_RFIDCondition.val0;
+                HT_RFIDCondition ret = HT_RFIDCondition.val0;
                 if (this.cmb_RFIDCondition.Items.Count < 1) { return ret; }
                 switch (this.cmb_RFIDCondition.SelectedIndex)
                 {

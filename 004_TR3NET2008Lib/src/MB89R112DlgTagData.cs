@@ -367,7 +367,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(1018, 603);
             this.panel_Client.TabIndex = 2;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.SHIFT_JIS;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_ClientClient
@@ -382,7 +382,7 @@ namespace TR3NET2008Lib
             this.panel_ClientClient.Size = new System.Drawing.Size(1014, 491);
             this.panel_ClientClient.TabIndex = 1;
             this.panel_ClientClient.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.SHIFT_JIS;
+            this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_ClientClient.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // dataGridView
@@ -493,7 +493,7 @@ namespace TR3NET2008Lib
             this.panel_ClientTop.Size = new System.Drawing.Size(1014, 108);
             this.panel_ClientTop.TabIndex = 0;
             this.panel_ClientTop.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.SHIFT_JIS;
+            this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_ClientTop.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rfOriginalGraphicLine1

@@ -103,7 +103,7 @@ namespace TR3NET2008Lib
 			this.Panel_Client.Size = new System.Drawing.Size(534, 321);
 			this.Panel_Client.TabIndex = 0;
 			this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+			this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// lbl_WriteDataByteCountSubTitle

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RF_CommonLib;
 using RF_WinGraphicControlLib;
 using RF_FileControlLib;
 

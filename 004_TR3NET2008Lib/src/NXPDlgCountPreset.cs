@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using RF_CommonLib;
 using RF_WinGraphicControlLib;
 
 namespace TR3NET2008Lib

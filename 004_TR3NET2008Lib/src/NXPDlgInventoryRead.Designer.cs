@@ -120,7 +120,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(704, 353);
             this.panel_Client.TabIndex = 0;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Shadow;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_ext_bit6_7

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using PriviBex;
-using RF_Common.GraphicObject;
 
 namespace TR3NET2008Lib
 {

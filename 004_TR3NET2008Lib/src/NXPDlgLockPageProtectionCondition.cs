@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TR3NET2008Lib
 {
-    public partial class NXPDlgLockPageProtectionCondition : RF_FileControlLib.BaseDialog
+    public partial class NXPDlgLockPageProtectionCondition : BaseDialog
     {
         #region パブリック プロパティ
         /// <summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TR3NET2008Lib
 {
-    public partial class NXPDlgLockPassword : RF_FileControlLib.BaseDialog
+    public partial class NXPDlgLockPassword : BaseDialog
     {
         #region パブリック プロパティ
         public NXP_LockPasswordInfo ctrlDATA

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace TR3NET2008Lib
 {
-    public partial class NXPDlgPasswordProtectEASAFI : RF_FileControlLib.BaseDialog
+    public partial class NXPDlgPasswordProtectEASAFI : BaseDialog
     {
         #region パブリック プロパティ
         /// <summary>

@@ -119,7 +119,7 @@ namespace TR3NET2008Lib
       this.Panel_Client.Size = new System.Drawing.Size(544, 433);
       this.Panel_Client.TabIndex = 0;
       this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-      this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Vertical;
+      this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
       this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
       this.Panel_Client.Paint += new System.Windows.Forms.PaintEventHandler(this.Panel_Client_Paint);
       // 

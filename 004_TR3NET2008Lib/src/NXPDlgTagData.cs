@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using PriviBex;
 using RF_WinGraphicControlLib;
-using RF_CommonLib;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
@@ -584,7 +583,7 @@ namespace TR3NET2008Lib
 			this.panel_Client.Size = new System.Drawing.Size(894, 596);
 			this.panel_Client.TabIndex = 0;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LeftTop_Margin;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_ClientClient
@@ -599,7 +598,7 @@ namespace TR3NET2008Lib
 			this.panel_ClientClient.Size = new System.Drawing.Size(890, 484);
 			this.panel_ClientClient.TabIndex = 1;
 			this.panel_ClientClient.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LeftTop_Margin;
+			this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_ClientClient.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// dataGridView
@@ -726,7 +725,7 @@ namespace TR3NET2008Lib
 			this.panel_ClientTop.Size = new System.Drawing.Size(890, 108);
 			this.panel_ClientTop.TabIndex = 0;
 			this.panel_ClientTop.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LeftTop_Margin;
+			this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_ClientTop.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// bt_Close

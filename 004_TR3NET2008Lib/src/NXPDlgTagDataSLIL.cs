@@ -464,7 +464,7 @@ namespace TR3NET2008Lib
 			this.panel_Client.Size = new System.Drawing.Size(772, 746);
 			this.panel_Client.TabIndex = 0;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.AbosoluteLocate;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			//
 			//panel_ClientClient
@@ -480,7 +480,7 @@ namespace TR3NET2008Lib
 			this.panel_ClientClient.Size = new System.Drawing.Size(768, 608);
 			this.panel_ClientClient.TabIndex = 1;
 			this.panel_ClientClient.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.AbosoluteLocate;
+			this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_ClientClient.TitleTextLocation = new System.Drawing.Point(1, 1);
 			//
 			//dataGridView
@@ -589,7 +589,7 @@ namespace TR3NET2008Lib
 			this.panel_ClientTop.Size = new System.Drawing.Size(768, 134);
 			this.panel_ClientTop.TabIndex = 0;
 			this.panel_ClientTop.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.AbosoluteLocate;
+			this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_ClientTop.TitleTextLocation = new System.Drawing.Point(1, 1);
 			//
 			//bt_Close

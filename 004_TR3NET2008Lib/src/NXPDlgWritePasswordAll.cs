@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using PriviBex;
 using RF_WinGraphicControlLib;
-using RF_FormLib;
-using RF_CommonLib;
 
 
 namespace TR3NET2008Lib
@@ -1617,7 +1615,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(794, 473);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             this.Panel_Client.Paint += new System.Windows.Forms.PaintEventHandler(this.Panel_Client_Paint);
             // 

@@ -745,7 +745,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(894, 651);
             this.panel_Client.TabIndex = 0;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_ClientClient
@@ -760,7 +760,7 @@ namespace TR3NET2008Lib
             this.panel_ClientClient.Size = new System.Drawing.Size(890, 447);
             this.panel_ClientClient.TabIndex = 1;
             this.panel_ClientClient.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_ClientClient.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // dataGridView
@@ -889,7 +889,7 @@ namespace TR3NET2008Lib
             this.panel_ClientTop.Size = new System.Drawing.Size(890, 200);
             this.panel_ClientTop.TabIndex = 0;
             this.panel_ClientTop.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_ClientTop.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_ConfigTitle
@@ -920,7 +920,7 @@ namespace TR3NET2008Lib
             this.panel_LockStatus.Size = new System.Drawing.Size(634, 98);
             this.panel_LockStatus.TabIndex = 36;
             this.panel_LockStatus.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_LockStatus.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_LockStatus.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_LockStatus.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // txt_WipBusy

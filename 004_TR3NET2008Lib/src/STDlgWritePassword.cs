@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using RF_FileControlLib;
 using PriviBex;
-using RF_CommonLib;
 using RF_WinGraphicControlLib;
 
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using RF_Common;
 
 namespace TR3NET2008Lib
 {

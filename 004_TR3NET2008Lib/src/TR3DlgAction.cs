@@ -110,7 +110,7 @@ namespace TR3NET2008Lib
             this.panel_Warning.Size = new System.Drawing.Size(434, 401);
             this.panel_Warning.TabIndex = 3;
             this.panel_Warning.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Warning.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Once;
+            this.panel_Warning.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Warning.TitleTextLocation = new System.Drawing.Point(1, 1);
             this.dataGridView.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using RF_CommonLib;
 using PriviBex;
 using RF_FileControlLib;
 
@@ -245,7 +244,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(509, 318);
             this.panel_Client.TabIndex = 0;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Conventional;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lblline_AutoReadModeTitle

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using RF_CommonLib;
 using RF_FileControlLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
@@ -539,7 +538,7 @@ namespace TR3NET2008Lib {
 			this.panel_Client.Size					 = new System.Drawing.Size(394, 593);
 			this.panel_Client.TabIndex				 = 2;
 			this.panel_Client.TitleTextAlignment	 = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType	 = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.CenterTop;
+			this.panel_Client.TitleTextArrangeType	 = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation		 = new System.Drawing.Point(1, 1);
 			// 
 			// gb_ExternalRerayOUT3

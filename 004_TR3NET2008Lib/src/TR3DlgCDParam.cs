@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 
@@ -422,7 +421,7 @@ namespace TR3NET2008Lib
 			this.panel_Client.Size = new System.Drawing.Size(602, 247);
 			this.panel_Client.TabIndex = 0;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.HorizontalAndVertical;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// nud_ISO15693EndBlock

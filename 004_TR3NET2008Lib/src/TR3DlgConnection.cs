@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RF_CommonLib;
 using RF_FileControlLib;
 using PriviBex;
 using RF_WinGraphicControlLib;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RF_CommonLib;
 using RF_FileControlLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
@@ -287,7 +286,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(334, 343);
             this.panel_Client.TabIndex = 0;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.StringFormat;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_Cancel

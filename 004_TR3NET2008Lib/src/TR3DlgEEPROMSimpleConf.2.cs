@@ -3,7 +3,6 @@ namespace TR3NET2008Lib
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using JStd;
     using _internal;
 
     public partial class TR3DlgEEPROMSimpleConf : BaseDialog

@@ -3,7 +3,6 @@ using System.Timers;
 
 using RF_FileControlLib;
 using PriviBex;
-using RF_CommonLib;
 using RF_WinGraphicControlLib;
 
 namespace TR3NET2008Lib

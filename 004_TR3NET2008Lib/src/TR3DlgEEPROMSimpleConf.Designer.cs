@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PriviBex;
-using RFClass;
 using RF_WinGraphicControlLib;
 
 namespace TR3NET2008Lib
@@ -238,7 +237,7 @@ namespace TR3NET2008Lib
             this.panel_RS485Update.Size = new System.Drawing.Size(65, 87);
             this.panel_RS485Update.TabIndex = 13;
             this.panel_RS485Update.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RS485Update.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RS485Update.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RS485Update.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_RS485
@@ -267,7 +266,7 @@ namespace TR3NET2008Lib
             this.panel_RFCommunicationUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_RFCommunicationUpdate.TabIndex = 12;
             this.panel_RFCommunicationUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RFCommunicationUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RFCommunicationUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RFCommunicationUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_RFCommunication
@@ -296,7 +295,7 @@ namespace TR3NET2008Lib
             this.panel_BlockSizeUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_BlockSizeUpdate.TabIndex = 11;
             this.panel_BlockSizeUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_BlockSizeUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_BlockSizeUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_BlockSizeUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_BlockSize
@@ -325,7 +324,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeErrorSignalUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_AutoModeErrorSignalUpdate.TabIndex = 10;
             this.panel_AutoModeErrorSignalUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeErrorSignalUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeErrorSignalUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeErrorSignalUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_AutoModeErrorSignal
@@ -354,7 +353,7 @@ namespace TR3NET2008Lib
             this.panel_BuzzerTypeUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_BuzzerTypeUpdate.TabIndex = 9;
             this.panel_BuzzerTypeUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_BuzzerTypeUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_BuzzerTypeUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_BuzzerTypeUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_BuzzerType
@@ -383,7 +382,7 @@ namespace TR3NET2008Lib
             this.panel_NoReadCmdUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_NoReadCmdUpdate.TabIndex = 8;
             this.panel_NoReadCmdUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_NoReadCmdUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_NoReadCmdUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_NoReadCmdUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_NoReadCmd
@@ -412,7 +411,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeTrigerUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_AutoModeTrigerUpdate.TabIndex = 7;
             this.panel_AutoModeTrigerUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeTrigerUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeTrigerUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeTrigerUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_AutoModeTriger
@@ -441,7 +440,7 @@ namespace TR3NET2008Lib
             this.panel_SimpleWriteUIDUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_SimpleWriteUIDUpdate.TabIndex = 6;
             this.panel_SimpleWriteUIDUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_SimpleWriteUIDUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_SimpleWriteUIDUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_SimpleWriteUIDUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_SimpleWriteUID
@@ -470,7 +469,7 @@ namespace TR3NET2008Lib
             this.panel_RetryCountUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_RetryCountUpdate.TabIndex = 5;
             this.panel_RetryCountUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RetryCountUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RetryCountUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RetryCountUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_RetryCount
@@ -499,7 +498,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeAFIUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_AutoModeAFIUpdate.TabIndex = 4;
             this.panel_AutoModeAFIUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeAFIUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeAFIUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeAFIUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_AutoModeAFI
@@ -528,7 +527,7 @@ namespace TR3NET2008Lib
             this.panel_AntUpdate.Size = new System.Drawing.Size(65, 137);
             this.panel_AntUpdate.TabIndex = 3;
             this.panel_AntUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AntUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AntUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AntUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_Ant
@@ -557,7 +556,7 @@ namespace TR3NET2008Lib
             this.panel_AntiColSpdUpdate.Size = new System.Drawing.Size(65, 37);
             this.panel_AntiColSpdUpdate.TabIndex = 2;
             this.panel_AntiColSpdUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AntiColSpdUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AntiColSpdUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AntiColSpdUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_AntiColMode
@@ -586,7 +585,7 @@ namespace TR3NET2008Lib
             this.panel_RDLoopUpdate.Size = new System.Drawing.Size(65, 74);
             this.panel_RDLoopUpdate.TabIndex = 1;
             this.panel_RDLoopUpdate.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RDLoopUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RDLoopUpdate.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RDLoopUpdate.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // ckb_RDLoop
@@ -616,7 +615,7 @@ namespace TR3NET2008Lib
             this.panel_TitleCol03.TabIndex = 0;
             this.panel_TitleCol03.TitleText = "更新";
             this.panel_TitleCol03.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_TitleCol03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_TitleCol03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TitleCol03.TitleTextLocation = new System.Drawing.Point(15, 4);
             // 
             // panel_ClientCenter
@@ -661,7 +660,7 @@ namespace TR3NET2008Lib
             this.panel_RS485.Size = new System.Drawing.Size(493, 87);
             this.panel_RS485.TabIndex = 13;
             this.panel_RS485.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RS485.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RS485.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RS485.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_RS485Connect
@@ -756,7 +755,7 @@ namespace TR3NET2008Lib
             this.panel_RFCommunication.Size = new System.Drawing.Size(493, 37);
             this.panel_RFCommunication.TabIndex = 12;
             this.panel_RFCommunication.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RFCommunication.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RFCommunication.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RFCommunication.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_RFCommunicationMB89R
@@ -800,7 +799,7 @@ namespace TR3NET2008Lib
             this.panel_BlockSize.Size = new System.Drawing.Size(493, 37);
             this.panel_BlockSize.TabIndex = 11;
             this.panel_BlockSize.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_BlockSize.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_BlockSize.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_BlockSize.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_BlockSize8
@@ -844,7 +843,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeErrorSignal.Size = new System.Drawing.Size(493, 37);
             this.panel_AutoModeErrorSignal.TabIndex = 10;
             this.panel_AutoModeErrorSignal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeErrorSignal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeErrorSignal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeErrorSignal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_AutoModeErrorSignalEnable
@@ -888,7 +887,7 @@ namespace TR3NET2008Lib
             this.panel_BuzzerType.Size = new System.Drawing.Size(493, 37);
             this.panel_BuzzerType.TabIndex = 9;
             this.panel_BuzzerType.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_BuzzerType.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_BuzzerType.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_BuzzerType.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_BuzzerTypeJirei
@@ -932,7 +931,7 @@ namespace TR3NET2008Lib
             this.panel_NoReadCmd.Size = new System.Drawing.Size(493, 37);
             this.panel_NoReadCmd.TabIndex = 8;
             this.panel_NoReadCmd.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_NoReadCmd.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_NoReadCmd.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_NoReadCmd.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_NoReadCmdEnable
@@ -976,7 +975,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeTriger.Size = new System.Drawing.Size(493, 37);
             this.panel_AutoModeTriger.TabIndex = 7;
             this.panel_AutoModeTriger.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeTriger.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeTriger.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeTriger.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_AutoModeTrigerEnable
@@ -1020,7 +1019,7 @@ namespace TR3NET2008Lib
             this.panel_SimpleWriteUID.Size = new System.Drawing.Size(493, 37);
             this.panel_SimpleWriteUID.TabIndex = 6;
             this.panel_SimpleWriteUID.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_SimpleWriteUID.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_SimpleWriteUID.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_SimpleWriteUID.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_SimpleWriteUIDEnable
@@ -1064,7 +1063,7 @@ namespace TR3NET2008Lib
             this.panel_RetryCount.Size = new System.Drawing.Size(493, 37);
             this.panel_RetryCount.TabIndex = 5;
             this.panel_RetryCount.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RetryCount.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RetryCount.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RetryCount.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // nud_RetryCount
@@ -1107,7 +1106,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeAFI.Size = new System.Drawing.Size(493, 37);
             this.panel_AutoModeAFI.TabIndex = 4;
             this.panel_AutoModeAFI.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeAFI.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeAFI.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeAFI.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_AutoModeAFIEnable
@@ -1159,7 +1158,7 @@ namespace TR3NET2008Lib
             this.panel_Ant.Size = new System.Drawing.Size(493, 137);
             this.panel_Ant.TabIndex = 3;
             this.panel_Ant.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Ant.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_Ant.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Ant.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_AntCountSubTitle
@@ -1353,7 +1352,7 @@ namespace TR3NET2008Lib
             this.panel_AntiColSpd.Size = new System.Drawing.Size(493, 37);
             this.panel_AntiColSpd.TabIndex = 2;
             this.panel_AntiColSpd.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AntiColSpd.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AntiColSpd.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AntiColSpd.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // cmb_AntiColMode
@@ -1385,7 +1384,7 @@ namespace TR3NET2008Lib
             this.panel_RDLoop.Size = new System.Drawing.Size(493, 74);
             this.panel_RDLoop.TabIndex = 1;
             this.panel_RDLoop.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RDLoop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RDLoop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RDLoop.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // nud_RDLoopByteCount
@@ -1451,7 +1450,7 @@ namespace TR3NET2008Lib
             this.panel_TitleCol02.TabIndex = 0;
             this.panel_TitleCol02.TitleText = "設定値";
             this.panel_TitleCol02.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_TitleCol02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_TitleCol02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TitleCol02.TitleTextLocation = new System.Drawing.Point(221, 4);
             // 
             // panel_ClientLeft
@@ -1495,7 +1494,7 @@ namespace TR3NET2008Lib
             this.panel_RS485Title.TabIndex = 13;
             this.panel_RS485Title.TitleText = "RS485接続設定";
             this.panel_RS485Title.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RS485Title.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RS485Title.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RS485Title.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_RS485
@@ -1528,7 +1527,7 @@ namespace TR3NET2008Lib
             this.panel_RFCommunicationTitle.TabIndex = 12;
             this.panel_RFCommunicationTitle.TitleText = "RFタグ通信設定";
             this.panel_RFCommunicationTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RFCommunicationTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RFCommunicationTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RFCommunicationTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_RFCommunication
@@ -1561,7 +1560,7 @@ namespace TR3NET2008Lib
             this.panel_BlockSizeTitle.TabIndex = 11;
             this.panel_BlockSizeTitle.TitleText = "RFタグのメモリブロックサイズ";
             this.panel_BlockSizeTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_BlockSizeTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_BlockSizeTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_BlockSizeTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_BlockSize
@@ -1594,7 +1593,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeErrorSignalTitle.TabIndex = 10;
             this.panel_AutoModeErrorSignalTitle.TitleText = "自動読み取りモード動作時における読み取りエラー信号出力";
             this.panel_AutoModeErrorSignalTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeErrorSignalTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeErrorSignalTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeErrorSignalTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_AutoModeErrorSignal
@@ -1627,7 +1626,7 @@ namespace TR3NET2008Lib
             this.panel_BuzzerTypeTitle.TabIndex = 9;
             this.panel_BuzzerTypeTitle.TitleText = "ブザー種別の設定";
             this.panel_BuzzerTypeTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_BuzzerTypeTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_BuzzerTypeTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_BuzzerTypeTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_BuzzerType
@@ -1660,7 +1659,7 @@ namespace TR3NET2008Lib
             this.panel_NoReadCmdTitle.TabIndex = 8;
             this.panel_NoReadCmdTitle.TitleText = "ノーリードコマンドの設定";
             this.panel_NoReadCmdTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_NoReadCmdTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_NoReadCmdTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_NoReadCmdTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_NoReadCmd
@@ -1693,7 +1692,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeTrigerTitle.TabIndex = 7;
             this.panel_AutoModeTrigerTitle.TitleText = "自動読み取りモード動作時におけるトリガー信号入力";
             this.panel_AutoModeTrigerTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeTrigerTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeTrigerTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeTrigerTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_AutoModeTriger
@@ -1726,7 +1725,7 @@ namespace TR3NET2008Lib
             this.panel_SimpleWriteUIDTitle.TabIndex = 6;
             this.panel_SimpleWriteUIDTitle.TitleText = "SimpleWriteコマンド実行時のUID指定";
             this.panel_SimpleWriteUIDTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_SimpleWriteUIDTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_SimpleWriteUIDTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_SimpleWriteUIDTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_SimpleWriteUID
@@ -1759,7 +1758,7 @@ namespace TR3NET2008Lib
             this.panel_RetryCountTitle.TabIndex = 5;
             this.panel_RetryCountTitle.TitleText = "リトライ回数";
             this.panel_RetryCountTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RetryCountTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RetryCountTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RetryCountTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_RetryCount
@@ -1792,7 +1791,7 @@ namespace TR3NET2008Lib
             this.panel_AutoModeAFITitle.TabIndex = 4;
             this.panel_AutoModeAFITitle.TitleText = "自動読み取りモード動作時におけるAFI値指定読み取り";
             this.panel_AutoModeAFITitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AutoModeAFITitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AutoModeAFITitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AutoModeAFITitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_AutoModeAFI
@@ -1825,7 +1824,7 @@ namespace TR3NET2008Lib
             this.panel_AntTitle.TabIndex = 3;
             this.panel_AntTitle.TitleText = "アンテナ切替設定";
             this.panel_AntTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AntTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AntTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AntTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_Ant
@@ -1858,7 +1857,7 @@ namespace TR3NET2008Lib
             this.panel_AntiColModeTitle.TabIndex = 2;
             this.panel_AntiColModeTitle.TitleText = "アンチコリジョンモード";
             this.panel_AntiColModeTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_AntiColModeTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_AntiColModeTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_AntiColModeTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_AntiColSpd
@@ -1891,7 +1890,7 @@ namespace TR3NET2008Lib
             this.panel_RDLoopTitle.TabIndex = 1;
             this.panel_RDLoopTitle.TitleText = "RDLOOPモード動作時における読み取り範囲";
             this.panel_RDLoopTitle.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RDLoopTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_RDLoopTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RDLoopTitle.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_RDLoop
@@ -1922,7 +1921,7 @@ namespace TR3NET2008Lib
             this.panel_TitleCol01.TabIndex = 0;
             this.panel_TitleCol01.TitleText = "設定内容";
             this.panel_TitleCol01.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_TitleCol01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_TitleCol01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_TitleCol01.TitleTextLocation = new System.Drawing.Point(200, 4);
             // 
             // panel_BtnArea
@@ -1942,7 +1941,7 @@ namespace TR3NET2008Lib
             this.panel_BtnArea.Size = new System.Drawing.Size(1029, 41);
             this.panel_BtnArea.TabIndex = 3;
             this.panel_BtnArea.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_BtnArea.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ccc_Left;
+            this.panel_BtnArea.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_BtnArea.TitleTextLocation = new System.Drawing.Point(0, 0);
             // 
             // bt_Update

@@ -57,7 +57,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(294, 143);
             this.panel_Client.TabIndex = 0;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LeftTop;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_ExIO3

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TR3NET2008Lib;
-using RF_CommonLib;
 using RF_WinGraphicControlLib;
 
 namespace TR3NET2008Lib

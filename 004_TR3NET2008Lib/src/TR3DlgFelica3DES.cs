@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Text;
-using RFClass;
 
 namespace TR3NET2008Lib
 {
@@ -843,7 +842,7 @@ namespace TR3NET2008Lib
 			this.Panel_Client.Size = new System.Drawing.Size(674, 461);
 			this.Panel_Client.TabIndex = 0;
 			this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Vertical;
+			this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// gb_3DES

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using RF_CommonLib.FunctionGroup;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {
@@ -221,7 +219,7 @@ namespace TR3NET2008Lib
         private void InitializeControl
             (byte[] paramIDm, byte[] paramPMm,
             int paramBlockCount, byte paramBlockSize, 
-            RF_CommonLib.RFTagChipType paramChipType, int paramMoney)
+            RFTagChipType paramChipType, int paramMoney)
         {
             // タイトルの指定
             this.Text = "TagData (FeliCa)";
@@ -593,7 +591,7 @@ namespace TR3NET2008Lib
 			this.panel_Client.Size = new System.Drawing.Size(794, 651);
 			this.panel_Client.TabIndex = 0;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.normal;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_ClientClient
@@ -608,7 +606,7 @@ namespace TR3NET2008Lib
 			this.panel_ClientClient.Size = new System.Drawing.Size(790, 537);
 			this.panel_ClientClient.TabIndex = 1;
 			this.panel_ClientClient.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.normal;
+			this.panel_ClientClient.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_ClientClient.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // dataGridView
@@ -681,7 +679,7 @@ namespace TR3NET2008Lib
             this.panel_ClientTop.Size = new System.Drawing.Size(790, 110);
             this.panel_ClientTop.TabIndex = 0;
 			this.panel_ClientTop.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.normal;
+			this.panel_ClientTop.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_ClientTop.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // txt_PMm

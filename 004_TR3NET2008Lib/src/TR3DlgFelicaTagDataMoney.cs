@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RF_CommonLib;
 using System.Windows.Forms;
 
 namespace TR3NET2008Lib

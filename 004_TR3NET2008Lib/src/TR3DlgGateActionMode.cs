@@ -7,7 +7,7 @@ namespace TR3NET2008Lib
 {
 	// ゲート書込ﾀﾞｲｱﾛｸﾞ
 
-	public class TR3DlgGateActionMode : PriviBex.BaseDialog
+	public class TR3DlgGateActionMode : BaseDialog
 	{
 		private RF_WinGraphicControlLib.RFOriginalPanel panel_Client;
 		private System.Windows.Forms.Button bt_Cancel;
@@ -342,7 +342,7 @@ namespace TR3NET2008Lib
 			this.panel_Client.Size = new System.Drawing.Size(594, 243);
 			this.panel_Client.TabIndex = 2;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.TitleTextAndMessageText;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// gb_SilentMode

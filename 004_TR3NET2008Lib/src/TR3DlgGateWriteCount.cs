@@ -675,7 +675,7 @@ namespace TR3NET2008Lib
 			this.panel_Client.Size = new System.Drawing.Size(394, 443);
 			this.panel_Client.TabIndex = 0;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Right;
+			this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// nud_Passage3OUTTagCount

@@ -194,7 +194,7 @@ namespace TR3NET2008Lib
             this.panel_Bottom.Size = new System.Drawing.Size(894, 32);
             this.panel_Bottom.TabIndex = 0;
             this.panel_Bottom.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Bottom.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_Bottom.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Bottom.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_Client
@@ -214,7 +214,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(894, 421);
             this.panel_Client.TabIndex = 2;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IOInitialTitle
@@ -231,7 +231,7 @@ namespace TR3NET2008Lib
             this.panel_IOInitialTitle.TabIndex = 0;
             this.panel_IOInitialTitle.TitleText = "初期値";
             this.panel_IOInitialTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IOInitialTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IOInitialTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IOInitialTitle.TitleTextLocation = new System.Drawing.Point(40, 4);
             // 
             // panel_IO1Initial
@@ -249,7 +249,7 @@ namespace TR3NET2008Lib
             this.panel_IO1Initial.Size = new System.Drawing.Size(120, 50);
             this.panel_IO1Initial.TabIndex = 1;
             this.panel_IO1Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO1Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO1Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO1Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO1Initial1
@@ -289,7 +289,7 @@ namespace TR3NET2008Lib
             this.panel_IO2Initial.Size = new System.Drawing.Size(120, 50);
             this.panel_IO2Initial.TabIndex = 2;
             this.panel_IO2Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO2Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO2Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO2Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO2Initial1
@@ -329,7 +329,7 @@ namespace TR3NET2008Lib
             this.panel_IO3Initial.Size = new System.Drawing.Size(120, 50);
             this.panel_IO3Initial.TabIndex = 3;
             this.panel_IO3Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO3Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO3Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO3Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO3Initial1
@@ -369,7 +369,7 @@ namespace TR3NET2008Lib
             this.panel_IO4Initial.Size = new System.Drawing.Size(120, 50);
             this.panel_IO4Initial.TabIndex = 4;
             this.panel_IO4Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO4Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO4Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO4Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO4Initial1
@@ -409,7 +409,7 @@ namespace TR3NET2008Lib
             this.panel_IO5Initial.Size = new System.Drawing.Size(120, 50);
             this.panel_IO5Initial.TabIndex = 5;
             this.panel_IO5Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO5Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO5Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO5Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO5Initial1
@@ -449,7 +449,7 @@ namespace TR3NET2008Lib
             this.panel_IO6Initial.Size = new System.Drawing.Size(120, 50);
             this.panel_IO6Initial.TabIndex = 6;
             this.panel_IO6Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO6Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO6Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO6Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO6Initial1
@@ -489,7 +489,7 @@ namespace TR3NET2008Lib
             this.panel_IO7Initial.Size = new System.Drawing.Size(120, 50);
             this.panel_IO7Initial.TabIndex = 7;
             this.panel_IO7Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO7Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO7Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO7Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO7Initial1
@@ -529,7 +529,7 @@ namespace TR3NET2008Lib
             this.panel_IO8Initial.Size = new System.Drawing.Size(120, 47);
             this.panel_IO8Initial.TabIndex = 8;
             this.panel_IO8Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO8Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO8Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO8Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO8Initial1
@@ -568,7 +568,7 @@ namespace TR3NET2008Lib
             this.panel_IOInOutTitle.TabIndex = 0;
             this.panel_IOInOutTitle.TitleText = "入出力設定";
             this.panel_IOInOutTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IOInOutTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IOInOutTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IOInOutTitle.TitleTextLocation = new System.Drawing.Point(58, 4);
             // 
             // panel_IO1InOut
@@ -586,7 +586,7 @@ namespace TR3NET2008Lib
             this.panel_IO1InOut.Size = new System.Drawing.Size(180, 50);
             this.panel_IO1InOut.TabIndex = 1;
             this.panel_IO1InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO1InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO1InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO1InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO1InOutOUT
@@ -627,7 +627,7 @@ namespace TR3NET2008Lib
             this.panel_IO2InOut.Size = new System.Drawing.Size(180, 50);
             this.panel_IO2InOut.TabIndex = 2;
             this.panel_IO2InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO2InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO2InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO2InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO2InOutOUT
@@ -668,7 +668,7 @@ namespace TR3NET2008Lib
             this.panel_IO3InOut.Size = new System.Drawing.Size(180, 50);
             this.panel_IO3InOut.TabIndex = 3;
             this.panel_IO3InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO3InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO3InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO3InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO3InOutOUT
@@ -709,7 +709,7 @@ namespace TR3NET2008Lib
             this.panel_IO4InOut.Size = new System.Drawing.Size(180, 50);
             this.panel_IO4InOut.TabIndex = 4;
             this.panel_IO4InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO4InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO4InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO4InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO4InOutOUT
@@ -750,7 +750,7 @@ namespace TR3NET2008Lib
             this.panel_IO5InOut.Size = new System.Drawing.Size(180, 50);
             this.panel_IO5InOut.TabIndex = 5;
             this.panel_IO5InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO5InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO5InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO5InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO5InOutOUT
@@ -791,7 +791,7 @@ namespace TR3NET2008Lib
             this.panel_IO6InOut.Size = new System.Drawing.Size(180, 50);
             this.panel_IO6InOut.TabIndex = 6;
             this.panel_IO6InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO6InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO6InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO6InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO6InOutOUT
@@ -832,7 +832,7 @@ namespace TR3NET2008Lib
             this.panel_IO7InOut.Size = new System.Drawing.Size(180, 50);
             this.panel_IO7InOut.TabIndex = 7;
             this.panel_IO7InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO7InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO7InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO7InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO7InOutOUT
@@ -873,7 +873,7 @@ namespace TR3NET2008Lib
             this.panel_IO8InOut.Size = new System.Drawing.Size(180, 47);
             this.panel_IO8InOut.TabIndex = 8;
             this.panel_IO8InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO8InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO8InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO8InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO8InOutOUT
@@ -919,7 +919,7 @@ namespace TR3NET2008Lib
             this.panel_Client02.Size = new System.Drawing.Size(340, 417);
             this.panel_Client02.TabIndex = 2;
             this.panel_Client02.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_Client02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client02.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IOFunctionTitle
@@ -936,7 +936,7 @@ namespace TR3NET2008Lib
             this.panel_IOFunctionTitle.TabIndex = 0;
             this.panel_IOFunctionTitle.TitleText = "機能";
             this.panel_IOFunctionTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IOFunctionTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IOFunctionTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IOFunctionTitle.TitleTextLocation = new System.Drawing.Point(156, 4);
             // 
             // panel_IO1Function
@@ -954,7 +954,7 @@ namespace TR3NET2008Lib
             this.panel_IO1Function.Size = new System.Drawing.Size(340, 50);
             this.panel_IO1Function.TabIndex = 1;
             this.panel_IO1Function.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO1Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO1Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO1Function.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO1FunctionGeneralIO
@@ -995,7 +995,7 @@ namespace TR3NET2008Lib
             this.panel_IO2Function.Size = new System.Drawing.Size(340, 50);
             this.panel_IO2Function.TabIndex = 2;
             this.panel_IO2Function.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO2Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO2Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO2Function.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO2FunctionGeneralIO
@@ -1035,7 +1035,7 @@ namespace TR3NET2008Lib
             this.panel_IO3Function.Size = new System.Drawing.Size(340, 50);
             this.panel_IO3Function.TabIndex = 3;
             this.panel_IO3Function.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO3Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO3Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO3Function.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO3FunctionGeneralIO
@@ -1075,7 +1075,7 @@ namespace TR3NET2008Lib
             this.panel_IO4Function.TabIndex = 4;
             this.panel_IO4Function.TitleText = "汎用ポート";
             this.panel_IO4Function.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IO4Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO4Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO4Function.TitleTextLocation = new System.Drawing.Point(139, 18);
             // 
             // panel_IO5Function
@@ -1093,7 +1093,7 @@ namespace TR3NET2008Lib
             this.panel_IO5Function.TabIndex = 5;
             this.panel_IO5Function.TitleText = "汎用ポート";
             this.panel_IO5Function.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IO5Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO5Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO5Function.TitleTextLocation = new System.Drawing.Point(139, 18);
             // 
             // panel_IO6Function
@@ -1111,7 +1111,7 @@ namespace TR3NET2008Lib
             this.panel_IO6Function.TabIndex = 6;
             this.panel_IO6Function.TitleText = "汎用ポート";
             this.panel_IO6Function.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IO6Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO6Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO6Function.TitleTextLocation = new System.Drawing.Point(139, 18);
             // 
             // panel_IO7Function
@@ -1129,7 +1129,7 @@ namespace TR3NET2008Lib
             this.panel_IO7Function.Size = new System.Drawing.Size(340, 50);
             this.panel_IO7Function.TabIndex = 7;
             this.panel_IO7Function.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO7Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO7Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO7Function.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO7FunctionGeneralIO
@@ -1169,7 +1169,7 @@ namespace TR3NET2008Lib
             this.panel_IO8Function.TabIndex = 8;
             this.panel_IO8Function.TitleText = "汎用ポート";
             this.panel_IO8Function.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IO8Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO8Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO8Function.TitleTextLocation = new System.Drawing.Point(139, 16);
             // 
             // panel_Client01
@@ -1192,7 +1192,7 @@ namespace TR3NET2008Lib
             this.panel_Client01.Size = new System.Drawing.Size(130, 417);
             this.panel_Client01.TabIndex = 1;
             this.panel_Client01.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_Client01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client01.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IOTitle
@@ -1209,7 +1209,7 @@ namespace TR3NET2008Lib
             this.panel_IOTitle.TabIndex = 0;
             this.panel_IOTitle.TitleText = "汎用ポート";
             this.panel_IOTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IOTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IOTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IOTitle.TitleTextLocation = new System.Drawing.Point(37, 4);
             // 
             // panel_IO1
@@ -1227,7 +1227,7 @@ namespace TR3NET2008Lib
             this.panel_IO1.TabIndex = 1;
             this.panel_IO1.TitleText = "汎用ポート1";
             this.panel_IO1.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO1.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO1.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO1.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO2
@@ -1245,7 +1245,7 @@ namespace TR3NET2008Lib
             this.panel_IO2.TabIndex = 2;
             this.panel_IO2.TitleText = "汎用ポート2";
             this.panel_IO2.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO2.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO2.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO2.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO3
@@ -1263,7 +1263,7 @@ namespace TR3NET2008Lib
             this.panel_IO3.TabIndex = 3;
             this.panel_IO3.TitleText = "汎用ポート3";
             this.panel_IO3.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO3.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO3.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO3.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO4
@@ -1281,7 +1281,7 @@ namespace TR3NET2008Lib
             this.panel_IO4.TabIndex = 4;
             this.panel_IO4.TitleText = "汎用ポート4";
             this.panel_IO4.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO4.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO4.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO4.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO5
@@ -1299,7 +1299,7 @@ namespace TR3NET2008Lib
             this.panel_IO5.TabIndex = 5;
             this.panel_IO5.TitleText = "汎用ポート5";
             this.panel_IO5.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO5.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO5.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO5.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO6
@@ -1317,7 +1317,7 @@ namespace TR3NET2008Lib
             this.panel_IO6.TabIndex = 6;
             this.panel_IO6.TitleText = "汎用ポート6";
             this.panel_IO6.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO6.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO6.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO6.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO7
@@ -1335,7 +1335,7 @@ namespace TR3NET2008Lib
             this.panel_IO7.TabIndex = 7;
             this.panel_IO7.TitleText = "汎用ポート7";
             this.panel_IO7.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO7.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO7.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO7.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO8
@@ -1353,7 +1353,7 @@ namespace TR3NET2008Lib
             this.panel_IO8.TabIndex = 8;
             this.panel_IO8.TitleText = "汎用ポート8";
             this.panel_IO8.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO8.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO8.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO8.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_Client03
@@ -1376,7 +1376,7 @@ namespace TR3NET2008Lib
             this.panel_Client03.Size = new System.Drawing.Size(180, 417);
             this.panel_Client03.TabIndex = 3;
             this.panel_Client03.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_Client03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client03.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO8CurVal
@@ -1394,7 +1394,7 @@ namespace TR3NET2008Lib
             this.panel_IO8CurVal.Size = new System.Drawing.Size(120, 47);
             this.panel_IO8CurVal.TabIndex = 8;
             this.panel_IO8CurVal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO8CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO8CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO8CurVal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO7CurVal
@@ -1412,7 +1412,7 @@ namespace TR3NET2008Lib
             this.panel_IO7CurVal.Size = new System.Drawing.Size(120, 50);
             this.panel_IO7CurVal.TabIndex = 7;
             this.panel_IO7CurVal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO7CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO7CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO7CurVal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO6CurVal
@@ -1430,7 +1430,7 @@ namespace TR3NET2008Lib
             this.panel_IO6CurVal.Size = new System.Drawing.Size(120, 50);
             this.panel_IO6CurVal.TabIndex = 6;
             this.panel_IO6CurVal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO6CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO6CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO6CurVal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO5CurVal
@@ -1448,7 +1448,7 @@ namespace TR3NET2008Lib
             this.panel_IO5CurVal.Size = new System.Drawing.Size(120, 50);
             this.panel_IO5CurVal.TabIndex = 5;
             this.panel_IO5CurVal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO5CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO5CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO5CurVal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO4CurVal
@@ -1466,7 +1466,7 @@ namespace TR3NET2008Lib
             this.panel_IO4CurVal.Size = new System.Drawing.Size(120, 50);
             this.panel_IO4CurVal.TabIndex = 4;
             this.panel_IO4CurVal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO4CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO4CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO4CurVal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO3CurVal
@@ -1484,7 +1484,7 @@ namespace TR3NET2008Lib
             this.panel_IO3CurVal.Size = new System.Drawing.Size(120, 50);
             this.panel_IO3CurVal.TabIndex = 3;
             this.panel_IO3CurVal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO3CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO3CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO3CurVal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO2CurVal
@@ -1502,7 +1502,7 @@ namespace TR3NET2008Lib
             this.panel_IO2CurVal.Size = new System.Drawing.Size(120, 50);
             this.panel_IO2CurVal.TabIndex = 2;
             this.panel_IO2CurVal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO2CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO2CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO2CurVal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IO1CurVal
@@ -1520,7 +1520,7 @@ namespace TR3NET2008Lib
             this.panel_IO1CurVal.Size = new System.Drawing.Size(120, 50);
             this.panel_IO1CurVal.TabIndex = 1;
             this.panel_IO1CurVal.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_IO1CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IO1CurVal.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IO1CurVal.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_IOCurValTitle
@@ -1537,7 +1537,7 @@ namespace TR3NET2008Lib
             this.panel_IOCurValTitle.TabIndex = 0;
             this.panel_IOCurValTitle.TitleText = "現状値";
             this.panel_IOCurValTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.panel_IOCurValTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_IOCurValTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_IOCurValTitle.TitleTextLocation = new System.Drawing.Point(40, 4);
             // 
             // panel_Client04
@@ -1560,7 +1560,7 @@ namespace TR3NET2008Lib
             this.panel_Client04.Size = new System.Drawing.Size(120, 417);
             this.panel_Client04.TabIndex = 4;
             this.panel_Client04.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_Client04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client04.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_Client05
@@ -1583,7 +1583,7 @@ namespace TR3NET2008Lib
             this.panel_Client05.Size = new System.Drawing.Size(120, 417);
             this.panel_Client05.TabIndex = 5;
             this.panel_Client05.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client05.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LocationSpecification;
+            this.panel_Client05.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client05.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // rb_IO8CurVal1

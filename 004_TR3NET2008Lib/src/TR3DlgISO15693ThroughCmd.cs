@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using PriviBex;
 using RF_WinGraphicControlLib;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {
@@ -715,7 +714,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(444, 543);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Vertical;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_AFI_flag

@@ -97,7 +97,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(354, 83);
             this.panel_Client.TabIndex = 2;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Vertical;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_Cancel

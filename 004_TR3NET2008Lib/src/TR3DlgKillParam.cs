@@ -5,7 +5,6 @@ using System.Drawing;
 
 using PriviBex;
 using RF_WinGraphicControlLib;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {
@@ -415,7 +414,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(562, 317);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LETTERSTORKE;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // cmt_Recom4

@@ -76,7 +76,7 @@ namespace TR3NET2008Lib
             this.panel_SelectArea.Size = new System.Drawing.Size(150, 496);
             this.panel_SelectArea.TabIndex = 13;
             this.panel_SelectArea.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_SelectArea.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.HorizontalVertical;
+            this.panel_SelectArea.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_SelectArea.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_MAC

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
 using TR3NET2008Lib._internal;
-using RF_CommonLib;
 using PriviBex;
 
 namespace TR3NET2008Lib

@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 #endregion

@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 

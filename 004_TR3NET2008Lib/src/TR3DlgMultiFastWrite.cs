@@ -663,7 +663,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(434, 361);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Horizontal;
+            this.Panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             //
             //lblcmt_WriteData5Title

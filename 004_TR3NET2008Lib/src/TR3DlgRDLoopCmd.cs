@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using PriviBex;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using RF_WinGraphicControlLib;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {
@@ -191,7 +190,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(294, 163);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.FreeInput;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // nud_TSlotNo

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using RF_Common;
-using RF_Component;
 
 namespace TR3NET2008Lib
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Threading;
 using RF_WinGraphicControlLib;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {
@@ -32,7 +31,7 @@ namespace TR3NET2008Lib
         /// One waiter is shared by every command. Commands are issued one after another, so only
         /// one wait is pending at a time.
         /// </summary>
-        private RF_CommonLib.chkWaiter m_chkWaiter = new RF_CommonLib.chkWaiter();
+        private chkWaitTimer m_chkWaiter = new chkWaitTimer();
 
         #endregion
 
@@ -975,7 +974,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(424, 431);
             this.panel_Client.TabIndex = 0;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             this.panel_Client.DoubleClick += new System.EventHandler(this.panel_Client_DoubleClick);
             // 
@@ -1296,7 +1295,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level15.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level15.TabIndex = 45;
             this.panel_RSSI_Level15.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level15.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level15.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level15.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level14
@@ -1311,7 +1310,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level14.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level14.TabIndex = 44;
             this.panel_RSSI_Level14.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level14.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level14.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level14.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level13
@@ -1326,7 +1325,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level13.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level13.TabIndex = 43;
             this.panel_RSSI_Level13.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level13.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level13.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level13.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level12
@@ -1341,7 +1340,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level12.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level12.TabIndex = 42;
             this.panel_RSSI_Level12.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level12.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level12.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level12.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level11
@@ -1356,7 +1355,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level11.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level11.TabIndex = 41;
             this.panel_RSSI_Level11.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level11.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level11.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level11.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level10
@@ -1371,7 +1370,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level10.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level10.TabIndex = 40;
             this.panel_RSSI_Level10.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level10.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level10.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level10.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level9
@@ -1386,7 +1385,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level9.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level9.TabIndex = 39;
             this.panel_RSSI_Level9.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level9.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level9.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level9.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level8
@@ -1401,7 +1400,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level8.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level8.TabIndex = 38;
             this.panel_RSSI_Level8.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level8.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level8.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level8.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level7
@@ -1416,7 +1415,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level7.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level7.TabIndex = 37;
             this.panel_RSSI_Level7.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level7.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level7.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level7.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level6
@@ -1431,7 +1430,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level6.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level6.TabIndex = 36;
             this.panel_RSSI_Level6.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level6.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level6.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level6.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level5
@@ -1446,7 +1445,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level5.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level5.TabIndex = 34;
             this.panel_RSSI_Level5.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level5.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level5.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level5.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_RSSI
@@ -1472,7 +1471,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level4.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level4.TabIndex = 33;
             this.panel_RSSI_Level4.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level4.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level4.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level4.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level3
@@ -1487,7 +1486,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level3.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level3.TabIndex = 32;
             this.panel_RSSI_Level3.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level3.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level3.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level3.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level2
@@ -1502,7 +1501,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level2.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level2.TabIndex = 31;
             this.panel_RSSI_Level2.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level2.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level2.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level2.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_RSSI_Level1
@@ -1517,7 +1516,7 @@ namespace TR3NET2008Lib
             this.panel_RSSI_Level1.Size = new System.Drawing.Size(40, 15);
             this.panel_RSSI_Level1.TabIndex = 30;
             this.panel_RSSI_Level1.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_RSSI_Level1.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_RSSI_Level1.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_RSSI_Level1.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // TR3DlgRSSI

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 using RF_FileControlLib;
@@ -200,7 +199,7 @@ namespace TR3NET2008Lib
 			panel_Client.Size = new Size(344, 143);
 			panel_Client.TabIndex = 0;
 			panel_Client.TitleTextAlignment = ContentAlignment.TopLeft;
-			panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Left;
+			panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
 			panel_Client.TitleTextLocation = new Point(1, 1);
 			// 
 			// lblcmt_LockInfo01

@@ -113,7 +113,7 @@ namespace TR3NET2008Lib
             this.panel_Warning.Size = new System.Drawing.Size(776, 523);
             this.panel_Warning.TabIndex = 3;
             this.panel_Warning.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Warning.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Font;
+            this.panel_Warning.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Warning.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // dataGridView

@@ -1,4 +1,3 @@
-using RF_Com.WinForm;
 using RF_WinGraphicControlLib;
 using System;
 using System.Windows.Forms;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace TR3NET2008Lib
 {
-    public class TR3DlgSB01Params : PriviBex.BaseDialog
+    public class TR3DlgSB01Params : BaseDialog
     {
         #region プロパティ等
         #region ダイアログ結果データプロパティ
@@ -389,7 +389,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(394, 293);
             this.panel_Client.TabIndex = 2;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Integrate;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_BattType

@@ -4,14 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 
 
-using TR3NET; 
-using TR3NET.Common;
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 
-using RF_UtilityLib;
-using TranserialVer3;
 
 namespace TR3NET2008Lib
 {
@@ -701,7 +696,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(389, 543);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.StringFormat;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_AddressNoSubTitle

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 namespace TR3NET2008Lib
@@ -178,7 +177,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(344, 143);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.None;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lblcmt_WriteDataTitle

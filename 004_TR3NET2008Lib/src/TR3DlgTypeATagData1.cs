@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RF_Common;
-using RF_CommonLib;
 using PriviBex;
 
-using functionGroup = RF_CommonLib.CommonClass;
 
 namespace TR3NET2008Lib
 {
@@ -1562,7 +1559,7 @@ public partial class TR3DlgTypeATagData1 : BaseDialog
 						/* BlockLock部ここまで */
 						/*--------------------------*/
 
-						dataGridView.Rows[i].Cells[6].Value = " " + CommonClass.ByteArrayToHexString(list.ToArray(), true);
+						dataGridView.Rows[i].Cells[6].Value = " " + functionGroup.ByteArrayToHexString(list.ToArray(), true);
 
 						// The block's bytes have gone to column 6 in read order, first byte on the
 						// left as the column header says. Clearing here lets the next block start
@@ -1684,7 +1681,7 @@ public partial class TR3DlgTypeATagData1 : BaseDialog
 								/* BlockLock部ここまで */
 								/*--------------------------*/
 	
-								dataGridView.Rows[i].Cells[6].Value = " " + CommonClass.ByteArrayToHexString(list.ToArray(), true);
+								dataGridView.Rows[i].Cells[6].Value = " " + functionGroup.ByteArrayToHexString(list.ToArray(), true);
 	
 								list.Clear();
 	
@@ -1814,7 +1811,7 @@ public partial class TR3DlgTypeATagData1 : BaseDialog
 								/*--------------------------*/
 
 
-								dataGridView.Rows[i].Cells[6].Value = " " + CommonClass.ByteArrayToHexString(list.ToArray(), true);
+								dataGridView.Rows[i].Cells[6].Value = " " + functionGroup.ByteArrayToHexString(list.ToArray(), true);
 	
 								list.Clear();
 	
@@ -1916,7 +1913,7 @@ public partial class TR3DlgTypeATagData1 : BaseDialog
 								/*--------------------------*/
 
 
-								dataGridView.Rows[i].Cells[6].Value = " " + CommonClass.ByteArrayToHexString(list.ToArray(), true);
+								dataGridView.Rows[i].Cells[6].Value = " " + functionGroup.ByteArrayToHexString(list.ToArray(), true);
 	
 								list.Clear();
 	

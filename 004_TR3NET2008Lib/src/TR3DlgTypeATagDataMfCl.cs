@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using PriviBex;
-using RF_CommonLib;
 #endregion
 
 namespace TR3NET2008Lib

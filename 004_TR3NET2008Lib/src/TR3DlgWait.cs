@@ -168,7 +168,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(294, 103);
             this.panel_Client.TabIndex = 2;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Relative;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             this.lbl_Information.BackColor = System.Drawing.Color.Transparent;
             this.lbl_Information.Location = new System.Drawing.Point(8, 1);

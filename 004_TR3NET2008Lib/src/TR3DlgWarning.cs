@@ -89,7 +89,7 @@ namespace TR3NET2008Lib
             this.panel_Warning.Size = new System.Drawing.Size(434, 361);
             this.panel_Warning.TabIndex = 3;
             this.panel_Warning.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Warning.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Relative;
+            this.panel_Warning.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Warning.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lbl_Warning2

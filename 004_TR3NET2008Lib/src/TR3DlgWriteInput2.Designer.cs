@@ -1,6 +1,5 @@
 namespace TR3NET2008Lib
 {
-    using RF_CommonLib;
     using RF_WinGraphicControlLib;
     using System;
     using System.ComponentModel;
@@ -49,7 +48,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new Size(0x1bc, 0x8d);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.TopLeftMiddle;
+            this.Panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new Point(1, 1);
             this.lbl_WriteDataByteCountSubTitle.AutoSize = true;
             this.lbl_WriteDataByteCountSubTitle.BackColor = Color.Transparent;

@@ -1,6 +1,5 @@
 namespace TR3NET2008Lib
 {
-    using RF_CommonLib;
     using RF_WinGraphicControlLib;
     using System;
     using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 
-using TR3NET2008Lib.Properties;
 
 namespace TR3NET2008Lib
 {

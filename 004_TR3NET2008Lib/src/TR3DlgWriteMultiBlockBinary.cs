@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using RF_Common;
 using PriviBex;
 using RF_WinGraphicControlLib;
 

@@ -957,7 +957,7 @@ namespace TR3NET2008Lib
             this.panel_Client.Size = new System.Drawing.Size(344, 141);
             this.panel_Client.TabIndex = 0;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.UserDefine;
+            this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // cmb_OneByte1

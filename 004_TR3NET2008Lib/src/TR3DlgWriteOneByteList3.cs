@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RF_Common;
 using RF_WinGraphicControlLib;
 
 
@@ -321,7 +320,7 @@ namespace TR3NET2008Lib {
 			this.panel_Client.Size = new Size(634, 191);
 			this.panel_Client.TabIndex = 0;
 			this.panel_Client.TitleTextAlignment = ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Horizontal;
+			this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new Point(1, 1);
 			//
 			// cmb_OneByte3

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using RF_CommonLib.Common;
 using System.Text;
 
 namespace TR3NET2008Lib

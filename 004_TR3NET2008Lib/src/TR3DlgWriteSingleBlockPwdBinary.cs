@@ -7,7 +7,6 @@ using System.Diagnostics;//Debug用
 
 using RF_WinGraphicControlLib;
 using PriviBex;
-using RF_CommonLib;
 using System.Xml;//XMLファイル用
 
 namespace TR3NET2008Lib
@@ -316,7 +315,7 @@ namespace TR3NET2008Lib
             this.Panel_Client.Size = new System.Drawing.Size(394, 193);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Fixed;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lblcmt_WriteDataTitle

@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using PriviBex;
 using RF_WinGraphicControlLib;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {

@@ -1,12 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
-using RF_CommonLib;
-using RF_CommonLib.FileControl;
-using RF_CommonLib.WinControl;
-using RF_CommonLib.WinGraphicControl;
-using System.Torisan.BinEncoding;
-using RF_CommonLib._internal;
 using TR3NET2008Lib._internal;
 
 namespace TR3NET2008Lib
@@ -16,35 +10,6 @@ namespace TR3NET2008Lib
     //
     public partial class TR3RWController
     {
-        /// <summary>
-        /// Restarted by the Inventory2 and SendUID handlers with a 200 ms period.
-        /// </summary>
-        private chkWaitTimer m_chkWaitTimerInv2;
-        /// <summary>
-        /// Set from byte 5 of the Inventory2 reply.
-        /// </summary>
-        private int m_Inventory2GetUIDCount;
-        /// <summary>
-        /// Reset to 0 by Inventory2 and incremented once per SendUID frame.
-        /// </summary>
-        private int m_Inventory2SendUIDCount;
-        /// <summary>
-        /// Restarted by the SimpleRead and SimpleReadWithUID handlers with a 200 ms period.
-        /// </summary>
-        private chkWaitTimer m_chkWaitTimerSR;
-        /// <summary>
-        /// Restarted by the RDLoopCmd and RDLOOP handlers with a 500 ms period.
-        /// </summary>
-        private chkWaitTimer m_chkWaitTimerRD;
-        /// <summary>
-        /// Written only by the EEPROMGetByteConfidential70Low handler.
-        /// </summary>
-        byte m_localEEPROMByte;
-
-        //==========================
-        //Iso15693 64Bit MODE 通信仕様対応
-        private responseWaiter m_Waiter;
-
         /// <summary>
         /// Every handler follows this shape: only when the pending send command matches does it
         /// mark the waiter as ACK and set ExitTimer. Otherwise the event is still raised, tagged

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lanbevel.Tag;
-using VeltetecTag;
-using RF_CommonLib;
 
 
 namespace TR3NET2008Lib

@@ -3,7 +3,6 @@ using System.Timers;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {

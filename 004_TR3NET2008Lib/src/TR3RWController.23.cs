@@ -5,7 +5,6 @@ namespace TR3NET2008Lib
 {
     using System;
     using System.Collections.Generic;
-    using RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW;
 
     public partial class TR3RWController
     {
@@ -62,7 +61,7 @@ namespace TR3NET2008Lib
 
                 // Sent as a plain ISO 15693 frame type rather than Custom, unlike the lock-status
                 // read.
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_ReadLockBlock);
+                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadLockBlock);
             }
             catch(Exception ex)
             {
@@ -152,7 +151,7 @@ namespace TR3NET2008Lib
                 cmdLen = (byte)(3 + (blocklen +1));
 
                 // Sent as a Custom frame type.
-                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_GetMultipleReadLockStatus);
+                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_GetMultipleReadLockStatus);
             }
             catch (Exception ex)
             {
@@ -226,7 +225,7 @@ namespace TR3NET2008Lib
                 // commands.
                 cmdLen = 0x09;
 
-                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_EAS);
+                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_EAS);
             }
             catch (Exception ex)
             {
@@ -300,7 +299,7 @@ namespace TR3NET2008Lib
                 cmdData.Add(EASbit);
                 cmdLen = 0x03;
 
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_WriteEAS);
+                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_WriteEAS);
             }
             catch (Exception ex)
             {
@@ -382,7 +381,7 @@ namespace TR3NET2008Lib
 
                 // The result is cast to byte, so totals above 255 wrap, e.g. 3 + 4*64 = 259
                 // becomes 3; large reads depend on how ISO15693Direct treats that value.
-                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_ReadMultipleBlocksUnlimited);
+                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadMultipleBlocksUnlimited);
             }
             catch (Exception ex)
             {
@@ -455,7 +454,7 @@ namespace TR3NET2008Lib
                 }
                 cmdLen = 0x03;
 
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_Kill);
+                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_Kill);
             }
             catch (Exception ex)
             {
@@ -548,7 +547,7 @@ namespace TR3NET2008Lib
                 cmdLen = 0x03;
 
                 // Fast commands use the NO_CRC frame types.
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_FastWriteMultipleBlocks);
+                return this.ISO15693Direct(ISO15693DirectType.ISO15693_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastWriteMultipleBlocks);
             }
             catch (Exception ex)
             {
@@ -622,7 +621,7 @@ namespace TR3NET2008Lib
                 cmdData.Add(EASbit);
                 cmdLen = 0x03;
 
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_FastWriteEAS);
+                return this.ISO15693Direct(ISO15693DirectType.ISO15693_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastWriteEAS);
             }
             catch (Exception ex)
             {
@@ -702,7 +701,7 @@ namespace TR3NET2008Lib
                     cmdLen = (byte)(3 + (blocksize + 1) * (blocklen + 1));
 
                 // Sent as CUSTOM_NO_CRC, unlike the non-fast read which uses Custom.
-                return this.ISO15693Direct(ISO15693DirectType.CUSTOM_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.FJ_FastReadMultipleBlocksUnlimited);
+                return this.ISO15693Direct(ISO15693DirectType.CUSTOM_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastReadMultipleBlocksUnlimited);
             }
             catch (Exception ex)
             {
@@ -777,7 +776,7 @@ namespace TR3NET2008Lib
                 }
 
                 // Length is a fixed 5.
-                return this.ISO15693Direct(ISO15693DirectType.Custom, 0x05, flag, cmdData.ToArray(), rwid, timeout, RF_CommonLib.RW.ISO.ISO15693.APP.TR3RW.TR3_SendCommand.NXP_Get_Random_Number);
+                return this.ISO15693Direct(ISO15693DirectType.Custom, 0x05, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Get_Random_Number);
             }
             catch (Exception ex)
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RF_Command;
 namespace TR3NET2008Lib {
     /// <summary>
     /// ISO15693クラス(NXP版)

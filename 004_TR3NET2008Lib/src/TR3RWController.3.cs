@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RFReaderSDKWrapper;
-using Silicon.RFID.RF_IO.Device.Port;
-using Silicon.RFID.RF_IO.Device.Command;
 using System.Windows.Forms;
 using System.IO.Ports;
 using TR3NET2008Lib._internal;

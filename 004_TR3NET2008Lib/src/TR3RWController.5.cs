@@ -665,7 +665,7 @@ namespace TR3NET2008Lib
                 }
                 // The transport is chosen by the configured interface; anything other than RS232
                 // uses the socket.
-                if (this.m_RWIF == TR3_RWInterface.RS232)
+                if (this.m_RWIF == TR3_RWInterface.Serial)
                 {
                     if (!this.mobj_commTR3Serial.SendCommand(cmd_buff))
                         return TR3_CommandResult.Fail;
@@ -1474,7 +1474,7 @@ namespace TR3NET2008Lib
                 m_Waiter.ExitTimer = false;
                 // The transport is chosen by the configured interface; anything other than RS232
                 // uses the socket.
-                if (this.m_RWIF == TR3_RWInterface.RS232)
+                if (this.m_RWIF == TR3_RWInterface.Serial)
                 {
                     if (!this.mobj_commTR3Serial.SendCommand(cmd_buff))
                         return TR3_CommandResult.Fail;

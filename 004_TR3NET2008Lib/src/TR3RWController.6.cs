@@ -3,13 +3,8 @@ using System.Collections.Generic;
 // obsolete警告消し
 #pragma warning disable 0612
 using TR3NET2008Lib._internal;
-using DefineID = TR3NET2008Lib._internal.DefineID;
 using TR3CmdKind = TR3NET2008Lib._internal.TR3CmdKind;
-using RDRespOption = TR3NET2008Lib._internal.RDRespOption;
-using TR3NET2008Lib.ModifyWaveIda;
 
-using NXT2k4;
-using BRANORIA.TR3.TR3LibHelper;
 using System.Windows.Forms;
 
 namespace TR3NET2008Lib

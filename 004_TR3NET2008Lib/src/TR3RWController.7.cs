@@ -1,11 +1,7 @@
-using CommonLib;
-using FileControlLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TR3NET2008Lib._exception;
 using TR3NET2008Lib._internal;
-using TR3NET2008Lib.Structure;
 
 namespace TR3NET2008Lib
 {

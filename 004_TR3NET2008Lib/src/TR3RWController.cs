@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using RF_Common;
 
 using TR3NET2008Lib._internal;
 
@@ -17,47 +16,6 @@ using TR3NET2008Lib._internal;
 
 namespace TR3NET2008Lib
 {
-    /// <summary>
-    /// 接続形態
-    /// </summary>
-    public enum TR3_RWInterface
-    {
-        /// <summary>
-        /// Chooses which transport IsConnect, SendCommand and DisConnect use.
-        /// </summary>
-        Serial,
-        LAN
-    }
-
-    /// <summary>
-    /// 現在の接続状態
-    /// </summary>
-    public enum TR3_ConnState
-    {
-        /// <summary>
-        /// None is set by DisConnect. The other values are set only after the matching open
-        /// succeeds.
-        /// </summary>
-        None,
-        Serial,
-        /// <summary>
-        /// ActiveOpen means this side connected out to IPAddr:TCPPort. PassiveOpen means it waited
-        /// on TCPPort for the reader to connect in.
-        /// </summary>
-        ActiveOpen,
-        PassiveOpen,
-    }
-
-    /// <summary>
-    /// ブロックサイズ
-    /// </summary>
-    public enum TR3_BlockSize
-    {
-        byte1,
-        byte2,
-        byte4
-    }
-
     /// <summary>
     /// TR3リーダライタを制御するクラス
     /// </summary>

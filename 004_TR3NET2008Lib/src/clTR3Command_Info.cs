@@ -1,6 +1,5 @@
 using RF_FileControlLib;
 using System.Windows.Forms;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib
 {

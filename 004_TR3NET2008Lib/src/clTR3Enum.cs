@@ -120,15 +120,6 @@ namespace TR3NET2008Lib
     }
 
     /// <summary>
-    /// 受信確認応答要求値
-    /// </summary>
-    public enum TR3_RequestNACK
-    {
-        Disable = 0,
-        Enable
-    }
-
-    /// <summary>
     /// 緑ＬＥＤ点灯時間値
     /// </summary>
 	public enum TR3_LightGreenLED
@@ -155,14 +146,6 @@ namespace TR3NET2008Lib
         /// </summary>
         val0 = 0,//0
         val1     //1
-    }
-    /// <summary>
-    /// 税関係値
-    /// </summary>
-    public enum TR3_UseBuzzer : byte
-    {
-        buzer0 = 0,//0
-        buzer1     //1
     }
 
     /// <summary>

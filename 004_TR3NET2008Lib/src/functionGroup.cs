@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using RF_Comms;
-using NXPLib;
 
 namespace TR3NET2008Lib
 {

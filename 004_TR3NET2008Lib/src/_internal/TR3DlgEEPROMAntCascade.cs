@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RF_CommonLib;
 using RF_FileControlLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
@@ -352,7 +351,7 @@ namespace TR3NET2008Lib._internal
             this.panel_Client.Size = new System.Drawing.Size(507, 437);
             this.panel_Client.TabIndex = 7;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.fixedPoint;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             //
             // lblline_SecondCascadeTitle

@@ -845,7 +845,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_Bottom.Size = new System.Drawing.Size(1024, 120);
 			this.panel_Bottom.TabIndex = 3;
 			this.panel_Bottom.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Bottom.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_Bottom.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Bottom.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// bt_OK
@@ -876,7 +876,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_Client.Size = new System.Drawing.Size(1024, 630);
 			this.panel_Client.TabIndex = 2;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_Client04
@@ -900,7 +900,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_Client04.Size = new System.Drawing.Size(171, 630);
 			this.panel_Client04.TabIndex = 3;
 			this.panel_Client04.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_Client04.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client04.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO8Initial
@@ -919,7 +919,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO8Initial.Size = new System.Drawing.Size(171, 110);
 			this.panel_IO8Initial.TabIndex = 8;
 			this.panel_IO8Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO8Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO8Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO8Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO8Initial1
@@ -962,7 +962,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO7Initial.Size = new System.Drawing.Size(171, 62);
 			this.panel_IO7Initial.TabIndex = 7;
 			this.panel_IO7Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO7Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO7Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO7Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO7Initial1
@@ -1005,7 +1005,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO6Initial.Size = new System.Drawing.Size(171, 62);
 			this.panel_IO6Initial.TabIndex = 6;
 			this.panel_IO6Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO6Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO6Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO6Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO6Initial1
@@ -1048,7 +1048,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO5Initial.Size = new System.Drawing.Size(171, 62);
 			this.panel_IO5Initial.TabIndex = 5;
 			this.panel_IO5Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO5Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO5Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO5Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO5Initial1
@@ -1091,7 +1091,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO4Initial.Size = new System.Drawing.Size(171, 62);
 			this.panel_IO4Initial.TabIndex = 4;
 			this.panel_IO4Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO4Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO4Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO4Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO4Initial1
@@ -1134,7 +1134,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO3Initial.Size = new System.Drawing.Size(171, 124);
 			this.panel_IO3Initial.TabIndex = 3;
 			this.panel_IO3Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO3Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO3Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO3Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO3Initial1
@@ -1177,7 +1177,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO2Initial.Size = new System.Drawing.Size(171, 62);
 			this.panel_IO2Initial.TabIndex = 2;
 			this.panel_IO2Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO2Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO2Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO2Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO2Initial1
@@ -1220,7 +1220,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO1Initial.Size = new System.Drawing.Size(171, 62);
 			this.panel_IO1Initial.TabIndex = 1;
 			this.panel_IO1Initial.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO1Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO1Initial.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO1Initial.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO1Initial1
@@ -1262,7 +1262,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IOInitialTitle.TabIndex = 0;
 			this.panel_IOInitialTitle.TitleText = "初期値";
 			this.panel_IOInitialTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-			this.panel_IOInitialTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IOInitialTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IOInitialTitle.TitleTextLocation = new System.Drawing.Point(60, 4);
 			// 
 			// panel_Client03
@@ -1286,7 +1286,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_Client03.Size = new System.Drawing.Size(240, 630);
 			this.panel_Client03.TabIndex = 2;
 			this.panel_Client03.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_Client03.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client03.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO8InOut
@@ -1305,7 +1305,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO8InOut.Size = new System.Drawing.Size(240, 110);
 			this.panel_IO8InOut.TabIndex = 8;
 			this.panel_IO8InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO8InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO8InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO8InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO8InOutOUT
@@ -1348,7 +1348,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO7InOut.Size = new System.Drawing.Size(240, 62);
 			this.panel_IO7InOut.TabIndex = 7;
 			this.panel_IO7InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO7InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO7InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO7InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO7InOutOUT
@@ -1391,7 +1391,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO6InOut.Size = new System.Drawing.Size(240, 62);
 			this.panel_IO6InOut.TabIndex = 6;
 			this.panel_IO6InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO6InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO6InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO6InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO6InOutOUT
@@ -1434,7 +1434,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO5InOut.Size = new System.Drawing.Size(240, 62);
 			this.panel_IO5InOut.TabIndex = 5;
 			this.panel_IO5InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO5InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO5InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO5InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO5InOutOUT
@@ -1477,7 +1477,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO4InOut.Size = new System.Drawing.Size(240, 62);
 			this.panel_IO4InOut.TabIndex = 4;
 			this.panel_IO4InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO4InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO4InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO4InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO4InOutOUT
@@ -1520,7 +1520,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO3InOut.Size = new System.Drawing.Size(240, 124);
 			this.panel_IO3InOut.TabIndex = 3;
 			this.panel_IO3InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO3InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO3InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO3InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO3InOutOUT
@@ -1563,7 +1563,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO2InOut.Size = new System.Drawing.Size(240, 62);
 			this.panel_IO2InOut.TabIndex = 2;
 			this.panel_IO2InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO2InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO2InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO2InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO2InOutOUT
@@ -1606,7 +1606,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO1InOut.Size = new System.Drawing.Size(240, 62);
 			this.panel_IO1InOut.TabIndex = 1;
 			this.panel_IO1InOut.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO1InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO1InOut.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO1InOut.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO1InOutOUT
@@ -1648,7 +1648,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IOInOutTitle.TabIndex = 0;
 			this.panel_IOInOutTitle.TitleText = "入出力設定";
 			this.panel_IOInOutTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-			this.panel_IOInOutTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IOInOutTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IOInOutTitle.TitleTextLocation = new System.Drawing.Point(79, 4);
 			// 
 			// panel_Client02
@@ -1672,7 +1672,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_Client02.Size = new System.Drawing.Size(453, 630);
 			this.panel_Client02.TabIndex = 1;
 			this.panel_Client02.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_Client02.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client02.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO8Function
@@ -1691,7 +1691,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO8Function.TabIndex = 8;
 			this.panel_IO8Function.TitleText = "汎用ポート";
 			this.panel_IO8Function.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-			this.panel_IO8Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO8Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO8Function.TitleTextLocation = new System.Drawing.Point(187, 46);
 			// 
 			// panel_IO7Function
@@ -1710,7 +1710,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO7Function.Size = new System.Drawing.Size(453, 62);
 			this.panel_IO7Function.TabIndex = 7;
 			this.panel_IO7Function.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO7Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO7Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO7Function.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO7FunctionGeneralIO
@@ -1753,7 +1753,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO6Function.TabIndex = 6;
 			this.panel_IO6Function.TitleText = "汎用ポート";
 			this.panel_IO6Function.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-			this.panel_IO6Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO6Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO6Function.TitleTextLocation = new System.Drawing.Point(187, 22);
 			// 
 			// panel_IO5Function
@@ -1772,7 +1772,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO5Function.TabIndex = 5;
 			this.panel_IO5Function.TitleText = "汎用ポート";
 			this.panel_IO5Function.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-			this.panel_IO5Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO5Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO5Function.TitleTextLocation = new System.Drawing.Point(187, 22);
 			// 
 			// panel_IO4Function
@@ -1791,7 +1791,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO4Function.TabIndex = 4;
 			this.panel_IO4Function.TitleText = "汎用ポート";
 			this.panel_IO4Function.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-			this.panel_IO4Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO4Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO4Function.TitleTextLocation = new System.Drawing.Point(187, 22);
 			// 
 			// panel_IO3Function
@@ -1811,7 +1811,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO3Function.Size = new System.Drawing.Size(453, 124);
 			this.panel_IO3Function.TabIndex = 3;
 			this.panel_IO3Function.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO3Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO3Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO3Function.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO3FunctionGeneralIO
@@ -1891,7 +1891,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO2Function.Size = new System.Drawing.Size(453, 62);
 			this.panel_IO2Function.TabIndex = 2;
 			this.panel_IO2Function.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO2Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO2Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO2Function.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO2FunctionGeneralIO
@@ -1934,7 +1934,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO1Function.Size = new System.Drawing.Size(453, 62);
 			this.panel_IO1Function.TabIndex = 1;
 			this.panel_IO1Function.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO1Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO1Function.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO1Function.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// rb_IO1FunctionGeneralIO
@@ -1976,7 +1976,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IOFunctionTitle.TabIndex = 0;
 			this.panel_IOFunctionTitle.TitleText = "機能";
 			this.panel_IOFunctionTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-			this.panel_IOFunctionTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IOFunctionTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IOFunctionTitle.TitleTextLocation = new System.Drawing.Point(209, 4);
 			// 
 			// panel_Client01
@@ -2000,7 +2000,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_Client01.Size = new System.Drawing.Size(160, 630);
 			this.panel_Client01.TabIndex = 0;
 			this.panel_Client01.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_Client01.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client01.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO8
@@ -2019,7 +2019,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO8.TabIndex = 8;
 			this.panel_IO8.TitleText = "汎用ポート8";
 			this.panel_IO8.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO8.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO8.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO8.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO7
@@ -2038,7 +2038,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO7.TabIndex = 7;
 			this.panel_IO7.TitleText = "汎用ポート7";
 			this.panel_IO7.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO7.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO7.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO7.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO6
@@ -2057,7 +2057,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO6.TabIndex = 6;
 			this.panel_IO6.TitleText = "汎用ポート6";
 			this.panel_IO6.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO6.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO6.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO6.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO5
@@ -2076,7 +2076,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO5.TabIndex = 5;
 			this.panel_IO5.TitleText = "汎用ポート5";
 			this.panel_IO5.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO5.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO5.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO5.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO4
@@ -2095,7 +2095,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO4.TabIndex = 4;
 			this.panel_IO4.TitleText = "汎用ポート4";
 			this.panel_IO4.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO4.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO4.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO4.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO3
@@ -2114,7 +2114,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO3.TabIndex = 3;
 			this.panel_IO3.TitleText = "汎用ポート3";
 			this.panel_IO3.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO3.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO3.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO3.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO2
@@ -2133,7 +2133,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO2.TabIndex = 2;
 			this.panel_IO2.TitleText = "汎用ポート2";
 			this.panel_IO2.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO2.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO2.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO2.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IO1
@@ -2152,7 +2152,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IO1.TabIndex = 1;
 			this.panel_IO1.TitleText = "汎用ポート1";
 			this.panel_IO1.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_IO1.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IO1.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IO1.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_IOTitle
@@ -2170,7 +2170,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_IOTitle.TabIndex = 0;
 			this.panel_IOTitle.TitleText = "汎用ポート";
 			this.panel_IOTitle.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-			this.panel_IOTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.OneLine;
+			this.panel_IOTitle.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_IOTitle.TitleTextLocation = new System.Drawing.Point(44, 4);
 			// 
 			// TR3DlgEEPROMIOPort

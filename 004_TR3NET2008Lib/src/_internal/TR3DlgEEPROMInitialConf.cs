@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using RF_CommonLib;
 using RF_WinGraphicControlLib;
 using TR3NET2008Lib._internal;
 using PriviBex;

@@ -994,7 +994,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_Client.Size = new System.Drawing.Size(1024, 750);
 			this.panel_Client.TabIndex = 1;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Normal;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// panel_ClientRight
@@ -1010,7 +1010,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_ClientRight.Size = new System.Drawing.Size(539, 750);
 			this.panel_ClientRight.TabIndex = 3;
 			this.panel_ClientRight.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_ClientRight.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Normal;
+			this.panel_ClientRight.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_ClientRight.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// dataGridView2
@@ -1072,7 +1072,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_ClientLeft.Size = new System.Drawing.Size(485, 750);
 			this.panel_ClientLeft.TabIndex = 2;
 			this.panel_ClientLeft.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_ClientLeft.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Normal;
+			this.panel_ClientLeft.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_ClientLeft.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// dataGridView1

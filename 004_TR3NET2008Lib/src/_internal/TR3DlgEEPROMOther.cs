@@ -691,7 +691,7 @@ internal class TR3DlgEEPROMOther : OwnerDlgEEPROM
 		panel_Client.Size = new Size(1024, 750);
 		panel_Client.TabIndex = 3;
 		panel_Client.TitleTextAlignment = ContentAlignment.TopLeft;
-		panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Horizontal;
+		panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
 		panel_Client.TitleTextLocation = new Point(1, 1);
 		//
 		// panel_ClientLeft
@@ -734,7 +734,7 @@ internal class TR3DlgEEPROMOther : OwnerDlgEEPROM
 		panel_ClientLeft.Size = new Size(907, 748);
 		panel_ClientLeft.TabIndex = 0;
 		panel_ClientLeft.TitleTextAlignment = ContentAlignment.TopLeft;
-		panel_ClientLeft.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Horizontal;
+		panel_ClientLeft.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
 		panel_ClientLeft.TitleTextLocation = new Point(1, 1);
 		//
 		// gb_SLIXSupport

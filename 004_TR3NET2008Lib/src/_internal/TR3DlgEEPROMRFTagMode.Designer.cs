@@ -69,7 +69,7 @@ namespace TR3NET2008Lib._internal
             this.panel_Client.Size = new System.Drawing.Size(1024, 750);
             this.panel_Client.TabIndex = 2;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Vertical;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_ClientLeft
@@ -95,7 +95,7 @@ namespace TR3NET2008Lib._internal
             this.panel_ClientLeft.Size = new System.Drawing.Size(507, 748);
             this.panel_ClientLeft.TabIndex = 0;
             this.panel_ClientLeft.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_ClientLeft.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Vertical;
+            this.panel_ClientLeft.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_ClientLeft.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // bt_OK

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PriviBex;
 using RF_WinGraphicControlLib;
-using RF_CommonLib;
 using RF_FileControlLib;
 
 namespace TR3NET2008Lib._internal

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RF_CommonLib;
 using PriviBex;
 using RF_WinGraphicControlLib;
 using RF_FileControlLib;
@@ -287,7 +286,7 @@ namespace TR3NET2008Lib._internal
             this.panel_Client.Size = new System.Drawing.Size(1024, 750);
             this.panel_Client.TabIndex = 1;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Above;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_ClientLeft
@@ -309,7 +308,7 @@ namespace TR3NET2008Lib._internal
             this.panel_ClientLeft.Size = new System.Drawing.Size(884, 750);
             this.panel_ClientLeft.TabIndex = 0;
             this.panel_ClientLeft.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_ClientLeft.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Above;
+            this.panel_ClientLeft.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_ClientLeft.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_ExternalRelayBaseTime

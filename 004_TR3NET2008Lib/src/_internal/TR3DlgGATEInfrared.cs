@@ -412,7 +412,7 @@ namespace TR3NET2008Lib._internal
       this.panel_Client.Size = new Size( 1024, 750 );
       this.panel_Client.TabIndex = 1;
       this.panel_Client.TitleTextAlignment = ContentAlignment.TopLeft;
-      this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Normal;
+      this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
       this.panel_Client.TitleTextLocation = new Point( 1, 1 );
       // 
       // panel_ClientLeft
@@ -445,7 +445,7 @@ namespace TR3NET2008Lib._internal
       this.panel_ClientLeft.Size = new Size( 884, 750 );
       this.panel_ClientLeft.TabIndex = 0;
       this.panel_ClientLeft.TitleTextAlignment = ContentAlignment.TopLeft;
-      this.panel_ClientLeft.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Normal;
+      this.panel_ClientLeft.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
       this.panel_ClientLeft.TitleTextLocation = new Point( 1, 1 );
       // 
       // lbl_InfraredSamplingTimeSubTitle

@@ -52,7 +52,7 @@ namespace TR3NET2008Lib._internal {
             panel_Client.Size = new System.Drawing.Size(1024, 750);
             panel_Client.TabIndex = 4;
             panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.CharactorBaseLocation;
+            panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_ClientLeft
@@ -70,7 +70,7 @@ namespace TR3NET2008Lib._internal {
             panel_ClientLeft.Size = new System.Drawing.Size(585, 748);
             panel_ClientLeft.TabIndex = 0;
             panel_ClientLeft.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            panel_ClientLeft.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.CharactorBaseLocation;
+            panel_ClientLeft.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             panel_ClientLeft.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_GateType

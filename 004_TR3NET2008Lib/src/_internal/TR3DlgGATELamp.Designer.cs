@@ -240,7 +240,7 @@ namespace TR3NET2008Lib._internal
             this.panel_Client.Size = new System.Drawing.Size(768, 600);
             this.panel_Client.TabIndex = 1;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.TextArrange_None;
+            this.panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // panel_ClientLeft
@@ -283,7 +283,7 @@ namespace TR3NET2008Lib._internal
             this.panel_ClientLeft.Size = new System.Drawing.Size(745, 600);
             this.panel_ClientLeft.TabIndex = 0;
             this.panel_ClientLeft.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_ClientLeft.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.TextArrange_None;
+            this.panel_ClientLeft.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_ClientLeft.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // gb_AlwaysLampBlinkOffTime

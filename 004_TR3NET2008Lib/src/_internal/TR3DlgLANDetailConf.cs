@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using RF_CommonLib;
 using RF_WinGraphicControlLib;
 using System.ComponentModel;
 using TR3NET2008Lib;
@@ -655,7 +654,7 @@ namespace TR3NET2008Lib._internal
 			this.panel_Client.Size = new System.Drawing.Size(320, 465);
 			this.panel_Client.TabIndex = 5;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.TextWithoutGradation;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// lblcmt_Timv01

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RF_CommonLib;
 using RF_WinGraphicControlLib;
 using PriviBex;
 
@@ -352,7 +351,7 @@ internal class TR3DlgLANInputPermitIP : BaseDialog
 			this.panel_Client.Size = new System.Drawing.Size(394, 346);
 			this.panel_Client.TabIndex = 0;
 			this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.DownRight;
+			this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// bt_Erase08

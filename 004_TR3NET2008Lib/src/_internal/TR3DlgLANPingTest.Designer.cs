@@ -42,7 +42,7 @@ namespace TR3NET2008Lib._internal
             this.panel_Client.Size = new System.Drawing.Size(320, 466);
             this.panel_Client.TabIndex = 7;
             this.panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Horizontal;
+            this.panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
             this.panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // lblcmt_PingTest01

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using RF_CommonLib;
 
 namespace TR3NET2008Lib._internal
 {

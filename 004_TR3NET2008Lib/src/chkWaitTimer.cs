@@ -3,14 +3,13 @@ namespace TR3NET2008Lib
    using System;
    using System.Windows.Forms;
    using System.Threading;
-   using RF_CommonLib;
    using PriviBex;
    using RF_WinGraphicControlLib;
    
    /// <summary>
    /// タイマによる時間待ち処理用ライブラリ
    /// </summary>
-   public class chkWaitTimer_Debug
+   public class chkWaitTimer
    {
 		public enum TimerType
 		{
@@ -22,7 +21,6 @@ namespace TR3NET2008Lib
 		/// start time.
 		/// </summary>
 		private int StTime = 0;
-		private RF_FileControlLib.FileController debug_file = new RF_FileControlLib.FileController("c:\\debug_timrfile.log", false);
 
 		public bool ChkWait(TimerType type, ushort waittime)
 		{
@@ -168,7 +166,6 @@ namespace TR3NET2008Lib
 
 			outputTxt = outputTxt + log;
 
-			debug_file.output(outputTxt );
 
 
 		}
