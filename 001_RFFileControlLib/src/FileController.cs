@@ -61,9 +61,7 @@ namespace RF_FileControlLib
                 // also goes to this file while the listener is registered.
                 Trace.Listeners.Add(obj);
 
-                // The listener is fetched back from the shared collection by its name, which is
-                // the file name without extension.
-                m_twtl = (TextWriterTraceListener)Trace.Listeners[objName];
+                m_twtl = obj;
             }
             catch (Exception ex)
             {

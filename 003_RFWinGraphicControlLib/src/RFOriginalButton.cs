@@ -214,6 +214,7 @@ namespace RF_WinGraphicControlLib
             gPath.AddLine(rc.Right, rc.Bottom, rc.Left, rc.Bottom);
             gPath.AddLine(rc.Left, rc.Bottom, rc.Left, rc.Top);
 
+            gPath.CloseFigure();
             return gPath;
         }
         /// <summary>

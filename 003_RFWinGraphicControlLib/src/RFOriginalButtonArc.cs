@@ -234,6 +234,7 @@ namespace RF_WinGraphicControlLib
                 rc.Left, rc.Top + arcSize.Height / 2);
             gPath.AddArc(rc.Left, rc.Top, arcSize.Width, arcSize.Height, 180.0f, 90.0f);
 
+            gPath.CloseFigure();
             return gPath;
         }
         /// <summary>

@@ -208,6 +208,7 @@ namespace RF_WinGraphicControlLib
           path.AddLine(r.Left, r.Bottom - roundSize.Height / 2,
                         r.Left, r.Top + roundSize.Height / 2);
 
+      path.CloseFigure();
       return path;
     }
 

@@ -79,7 +79,7 @@ namespace RF_WinGraphicControlLib
         return;
       }
 
-      LinearGradientBrush br = new LinearGradientBrush(g.VisibleClipBounds, panelStartColor, panelEndColor, LinearGradientMode.Horizontal);
+      LinearGradientBrush br = new LinearGradientBrush(newsize, panelStartColor, panelEndColor, LinearGradientMode.Horizontal);
       g.FillRectangle(br, newsize);
 
       newsize.Width -= 1;
@@ -89,7 +89,6 @@ namespace RF_WinGraphicControlLib
       newsize.Inflate(1, 1);
       g.DrawRectangle(new Pen(this.BackColor, 1), newsize);
       br.Dispose();
-      g.Dispose();
 
     }
     #region "オーバーライド処理"

@@ -308,7 +308,6 @@ namespace RF_WinGraphicControlLib
         g.DrawString(panelTitleText, this.Font, br, panelTitleTextLocation.X, panelTitleTextLocation.Y);
 
         br.Dispose();
-        g.Dispose();
       
     }
 
