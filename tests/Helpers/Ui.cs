@@ -144,5 +144,16 @@ namespace Tests.Helpers
             timer.Start();
             return texts;
         }
+
+        /// <summary>A field of o (private ones and those of its base classes too), e.g. a dialog's control.</summary>
+        public static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
     }
 }
