@@ -26,7 +26,9 @@ namespace Stubs
                 new byte[] { 0xF0, 0xDE, 0xBC, 0x9A, 0x00, 0x00, 0x07, 0xE0 }, 4, 64);
 
             ReaderStandIn reader = new ReaderStandIn("1230TRF00", "STANDIN-RW", tag1, tag2);
-            reader.RWInfo[0x00] = System.Text.Encoding.ASCII.GetBytes("SN000001");
+            // GetRWInfo kinds (TR3_RWInfo): 0 transmit power, 1 CPU temperature
+            reader.RWInfo[0x00] = new byte[] { 0x64 };
+            reader.RWInfo[0x01] = new byte[] { 0x29 };
             reader.Start(port);
             Console.WriteLine("reader stand-in on 127.0.0.1:" + reader.Port);
             Thread.Sleep(Timeout.Infinite);

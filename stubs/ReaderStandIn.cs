@@ -110,6 +110,7 @@ namespace Stubs
                 Tags.AddRange(tags);
             FactoryEeprom = (byte[])Eeprom.Clone();
             InitCommands();
+            InitGateCommands();
         }
 
         /// <summary>Port listened on after Start (the real one when Start was given 0).</summary>

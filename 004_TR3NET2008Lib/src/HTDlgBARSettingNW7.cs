@@ -78,16 +78,16 @@ namespace TR3NET2008Lib {
 				// With no selection (index -1) the result stays None.
 				switch (cmb_CheckDigit.SelectedIndex) {
 					case 0: cd = HT_BARCheckDigit.None; break;            // 検査無し
-					case 1: cd = HT_BARCheckDigit.Exist; break;           // 検査有り + 送信無し
-					case 2: cd = HT_BARCheckDigit.ExistAndSend; break;    // 検査有り + 送信有り
+					case 1: cd = HT_BARCheckDigit.Exist_Mod10; break;           // 検査有り + 送信無し
+					case 2: cd = HT_BARCheckDigit.Exist_Mod47; break;    // 検査有り + 送信有り
 				}
 				return cd;
 			}
 			set {
 				switch (value) {
 					case HT_BARCheckDigit.None: cmb_CheckDigit.SelectedIndex = 0; break;
-					case HT_BARCheckDigit.Exist: cmb_CheckDigit.SelectedIndex = 1; break;
-					case HT_BARCheckDigit.ExistAndSend: cmb_CheckDigit.SelectedIndex = 2; break;
+					case HT_BARCheckDigit.Exist_Mod10: cmb_CheckDigit.SelectedIndex = 1; break;
+					case HT_BARCheckDigit.Exist_Mod47: cmb_CheckDigit.SelectedIndex = 2; break;
 					default: cmb_CheckDigit.SelectedIndex = 0; break;
 				}
 			}

@@ -312,11 +312,10 @@ namespace TR3NET2008Lib
                 // Select Case
                 switch (cmdResult)
                 {
-                    case TR3_CommandResult.Success:
+                    case TR3_CommandResult.ACK:
                         break;
 
                     case TR3_CommandResult.NACK:
-                    case TR3_CommandResult.ACK:
                         //FLOW:ここに来ることはない
                         functionReturnValue = false;
                         return functionReturnValue;

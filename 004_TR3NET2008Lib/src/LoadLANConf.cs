@@ -138,7 +138,7 @@ namespace TR3NET2008Lib
             {
                 // With DefaultIPAddr set, the entered IPAddr is ignored and the address depends
                 // only on LANIFType.
-                ipaddr = this.LANConfPswData.LANIFType == eLANIFType.IPv4 ? "10.16.77.170" : "192.168.0.1";
+                ipaddr = this.LANConfPswData.LANIFType == TR3_LANIFType.TR3 ? "10.16.77.170" : "192.168.0.1";
             }
             else
             {
@@ -240,7 +240,7 @@ namespace TR3NET2008Lib
         /// </summary>
         public bool ImportLANConf(string ipaddr, string psw)
         {
-            // Returns true only when the import returns DialogResult.None; the settings are copied
+            // Returns true only when the import returns TelnetResult.OK; the settings are copied
             // back either way. Unlike the configuration dialog, the reconnect here shows no
             // message form and has no delay.
             bool bReturnValue = false;
@@ -266,7 +266,7 @@ namespace TR3NET2008Lib
             using (TR3DlgLANConf form = new TR3DlgLANConf(ipaddr, psw,m_WinUserAdmin))
             {
                 form.LANInitialConf = this.LANInitialConf;
-                if (form.ImportLANConf() != DialogResult.None)
+                if (form.ImportLANConf() != TelnetResult.OK)
                 {
                     bReturnValue = false;
                 }

@@ -105,8 +105,8 @@ namespace TR3NET2008Lib
         public NXP_WritePasswordAllInfo ctrlDATA
         {
             // Each read copies the current control values into p_ctrlDATA and then returns it, so
-            // read it after the dialog closes with OK to get the user's input. Every OLD and NEW
-            // array must already hold at least four entries.
+            // read it after the dialog closes with OK to get the user's input. A ctrlDATA set by the
+            // caller must hold at least four entries in every OLD and NEW array.
             get
             {
                 // RandomNumber reads the label text. That text carries the "0x" prefix the setter
@@ -966,10 +966,12 @@ namespace TR3NET2008Lib
         }
 
         /// <summary>
-        /// This default instance is what ctrlDATA fills when it is read before ever being set. Such
-        /// a read relies on this constructor having created the four-entry arrays.
+        /// This default instance is what ctrlDATA fills when it is read before ever being set, so
+        /// its ten arrays are created here with four entries each.
         /// </summary>
-        NXP_WritePasswordAllInfo p_ctrlDATA = new NXP_WritePasswordAllInfo();
+        NXP_WritePasswordAllInfo p_ctrlDATA = new NXP_WritePasswordAllInfo() {
+            RDPSW_OLD = new byte[4], WRPSW_OLD = new byte[4], PRPSW_OLD = new byte[4], DSPSW_OLD = new byte[4], EAPSW_OLD = new byte[4],
+            RDPSW_NEW = new byte[4], WRPSW_NEW = new byte[4], PRPSW_NEW = new byte[4], DSPSW_NEW = new byte[4], EAPSW_NEW = new byte[4] };
         NXP_ChipType m_ChipType = NXP_ChipType.SLI;
         private System.ComponentModel.IContainer components = null;
 

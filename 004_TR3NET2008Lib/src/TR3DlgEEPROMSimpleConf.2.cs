@@ -334,10 +334,10 @@ namespace TR3NET2008Lib
             switch (this.AntProductType)
             {
                 case TR3_AntProductType.Short:
-                case TR3_AntProductType.Long:
+                case TR3_AntProductType.MiddleLong_TRFShort:
                     break;
-                case TR3_AntProductType.Middle9:
-                case TR3_AntProductType.Long9:
+                case TR3_AntProductType.MiddleCascade:
+                case TR3_AntProductType.LongCascade_TRFShortCascade:
                     fVisible = true;
                     break;
             }
@@ -456,18 +456,18 @@ namespace TR3NET2008Lib
             else
                 this.UpdateAnt = false;
 
-            // Middle9 and Long9 hide the count spinner and its subtitle and show the cascade
-            // button instead. Short, Long and any other value show the spinner and hide the
-            // button. This repeats the block in Load, which sets the starting layout, so both must
+            // MiddleCascade and LongCascade_TRFShortCascade hide the count spinner and its subtitle
+            // and show the cascade button instead. Short, MiddleLong_TRFShort and any other value
+            // show the spinner and hide the button. This repeats the block in Load, which sets the starting layout, so both must
             // change together.
             bool fVisible = false;
             switch (this.AntProductType)
             {
                 case TR3_AntProductType.Short:
-                case TR3_AntProductType.Long:
+                case TR3_AntProductType.MiddleLong_TRFShort:
                     break;
-                case TR3_AntProductType.Middle9:
-                case TR3_AntProductType.Long9:
+                case TR3_AntProductType.MiddleCascade:
+                case TR3_AntProductType.LongCascade_TRFShortCascade:
                     fVisible = true;
                     break;
             }

@@ -304,12 +304,12 @@ namespace TR3NET2008Lib
                 // The Slot16 radio is the one captioned "0" and the slot1 radio is captioned "1".
                 // Anything other than Slot16 reads as slot1.
                 return (rb_Nb_slots_flagSlot16.Checked)
-                            ? Nb_slots_flag.Slot16
+                            ? Nb_slots_flag.slot16
                             : Nb_slots_flag.slot1;
             }
             set
             {
-                rb_Nb_slots_flagSlot16.Checked = (value == Nb_slots_flag.Slot16) ? true : false;
+                rb_Nb_slots_flagSlot16.Checked = (value == Nb_slots_flag.slot16) ? true : false;
                 rb_Nb_slots_flagSlot1.Checked = (value == Nb_slots_flag.slot1) ? true : false;
             }
         }

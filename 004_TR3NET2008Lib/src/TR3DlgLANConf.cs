@@ -650,7 +650,7 @@ namespace TR3NET2008Lib
             // フォーム入力不可
             Enabled = false;
 
-            Form msg = new showMsg();
+            showMsg msg = new showMsg();
             msg.Show();
             try
             {
@@ -690,7 +690,7 @@ namespace TR3NET2008Lib
             // フォーム入力不可
             Enabled = false;
 
-            Form msg = new showMsg();
+            showMsg msg = new showMsg();
             msg.Show();
             try
             {
@@ -1253,7 +1253,7 @@ namespace TR3NET2008Lib
         /// </summary>
         private void TR3DlgLANConf_Shown(object sender, EventArgs e)
         {
-            Form msg;
+            showMsg msg;
             // Steps run in a fixed order: connect, MAC, basic, detail. Any failure shows a message
             // matching the result, sets RetryLogin and closes the dialog. The pages are attached
             // and the worker and timer started only after all four steps succeed.

@@ -123,14 +123,14 @@ namespace TR3NET2008Lib
             {
                 // Any state other than the Tagit button being checked reads as TAG_OTHER,
                 // including neither button checked.
-                return (this.rb_TagTypeTagit.Checked) ? (RFID_WriteTagType.TAG_IT) : (RFID_WriteTagType.TAG_OTHER);
+                return (this.rb_TagTypeTagit.Checked) ? (RFID_WriteTagType.TAG_IT) : (RFID_WriteTagType.Other);
             }
             set
             {
                 // Both buttons are set explicitly. A value that is neither TAG_IT nor TAG_OTHER
                 // clears both, and the getter then reports TAG_OTHER.
                 this.rb_TagTypeTagit.Checked = (value == RFID_WriteTagType.TAG_IT) ? (true) : (false);
-                this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.TAG_OTHER) ? (true) : (false);
+                this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.Other) ? (true) : (false);
             }
         }
 

@@ -88,12 +88,12 @@ namespace TR3NET2008Lib {
         // A value other than TAG_IT or OTHERS leaves both buttons unchecked, and the getter then
         // reports OTHERS.
         this.rb_TagTypeTagit.Checked = (value == RFID_WriteTagType.TAG_IT ? true : false);
-        this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.OTHERS ? true : false);
+        this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.Other ? true : false);
       }
 
       get {
         return (this.rb_TagTypeTagit.Checked == true ?
-                RFID_WriteTagType.TAG_IT : RFID_WriteTagType.OTHERS);
+                RFID_WriteTagType.TAG_IT : RFID_WriteTagType.Other);
       }
     }
 

@@ -207,8 +207,6 @@ namespace TR3NET2008Lib
 
 			this.lbl_RDataTitle.Text = "レスポンスデータ：";
 			this.lblcmt_RDataTitle.Text = "（バイナリデータ）";
-			this.lblcmt_SelectInput01.Text = Localization.GetString("TID_SELECT_INPUT_CMT01");
-			this.lblcmt_SelectInput02.Text = Localization.GetString("TID_SELECT_INPUT_CMT02");
 			this.bt_OK.Text = "OK";
 			this.bt_Cancel.Text = "Cancel";
 

@@ -80,13 +80,13 @@ namespace TR3NET2008Lib
       set
       {
         rb_TagTypeTagit.Checked = ( value == RFID_WriteTagType.TAG_IT ) ? ( true ) : ( false );
-        rb_TagTypeOther.Checked = ( value == RFID_WriteTagType.OTHER  ) ? ( true ) : ( false );
+        rb_TagTypeOther.Checked = ( value == RFID_WriteTagType.Other  ) ? ( true ) : ( false );
       }
       get
       {
         // Any state other than a checked Tagit button reads as OTHER. This includes both buttons
         // being unchecked after the setter gets a value that is neither TAG_IT nor OTHER.
-        return( rb_TagTypeTagit.Checked ? (RFID_WriteTagType.TAG_IT) : (RFID_WriteTagType.OTHER) );
+        return( rb_TagTypeTagit.Checked ? (RFID_WriteTagType.TAG_IT) : (RFID_WriteTagType.Other) );
       }
     }
 

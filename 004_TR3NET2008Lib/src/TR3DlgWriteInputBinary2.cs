@@ -75,14 +75,14 @@ namespace TR3NET2008Lib
                 if (this.rb_TagTypeTagit.Checked){
                     return RFID_WriteTagType.TAG_IT;
                 }else{
-                    return RFID_WriteTagType.OTHERS;
+                    return RFID_WriteTagType.Other;
                 } 
             }
             // A value that is neither TAG_IT nor OTHERS leaves both buttons unchecked, and the
             // getter then reports OTHERS.
             set { 
                 this.rb_TagTypeTagit.Checked = (value == RFID_WriteTagType.TAG_IT);
-                this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.OTHERS) ? true : false;
+                this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.Other) ? true : false;
             }
         }
 

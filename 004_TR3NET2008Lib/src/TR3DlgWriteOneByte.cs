@@ -117,7 +117,7 @@ namespace TR3NET2008Lib
       get
       {
         // If neither radio button is checked, the result is OTHER.
-        return (rb_TagTypeTagit.Checked ? RFID_WriteTagType.TAG_IT : RFID_WriteTagType.OTHER);
+        return (rb_TagTypeTagit.Checked ? RFID_WriteTagType.TAG_IT : RFID_WriteTagType.Other);
       }
       set
       {

@@ -670,6 +670,60 @@ namespace TR3NET2008Lib
 
     #endregion
 
+    #region < Felica関係 >
+
+    #region < Felica 関連 振り分け >
+
+    /// <summary>
+    /// Felicaスルーコマンドタイプ（デフォルト0）。Read sends no wait bytes; Write and ReadWrite send
+    /// the two wait bytes before the command.
+    /// </summary>
+    public enum FelicaThroughCmdType : byte
+    {
+        Read = 0x00,
+        Write = 0x01,
+        ReadWrite = 0x02
+    }
+
+    #endregion
+
+    #region < Felica 関連 構造体 >
+
+    /// <summary>
+    /// As with TagDataInfo, the array fields and Moneylog default to null.
+    /// </summary>
+    public struct Felica_TagDataInfo
+    {
+        public byte[] IDm;
+        public byte[] PMm;
+        public int BlockCount;
+        public byte BlockSize;
+        public RFTagChipType TagChipType;
+        public int Money;                   //残高
+        public byte[] UserData;
+        public byte[] ReadBlockResult;
+        public System.Collections.Generic.List<Felica_MoneyLogInfo> Moneylog;  //利用履歴
+    }
+
+    /// <summary>
+    /// 利用履歴1件。A record with usemoney and realmoney both 0 is not shown.
+    /// </summary>
+    public struct Felica_MoneyLogInfo
+    {
+        public int year;
+        public int month;
+        public int day;
+        public int hour;
+        public int minute;
+        public int usemoney;                //利用金額
+        public int realmoney;               //残高
+        public string UsageType;            //利用種別
+    }
+
+    #endregion
+
+    #endregion
+
     #region < テルネットコマンド実行関連 >
 
     #region < 振り分け >

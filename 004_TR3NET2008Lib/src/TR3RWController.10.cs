@@ -1064,20 +1064,20 @@ namespace TR3NET2008Lib
                                     }
                                     break;
                                 case 0xc6:
-                                    // All the TKY password and AFI requests answer with 0xc6 and
+                                    // All the DRADEVIA password and AFI requests answer with 0xc6 and
                                     // are reported through raise_normal under their own command.
-                                    if (m_Waiter.SendCmd == TR3_SendCommand.TKY_SendPassword) {
-                                        raise_normal(respcmd, TR3_SendCommand.TKY_SendPassword);
-                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.TKY_SetPassword) {
-                                        raise_normal(respcmd, TR3_SendCommand.TKY_SetPassword);
-                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.TKY_WritePassword) {
-                                        raise_normal(respcmd, TR3_SendCommand.TKY_WritePassword);
-                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.TKY_PasswordProtectAFI) {
-                                        raise_normal(respcmd, TR3_SendCommand.TKY_PasswordProtectAFI);
-                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.TKY_WriteAFI) {
-                                        raise_normal(respcmd, TR3_SendCommand.TKY_WriteAFI);
-                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.TKY_LockPassword) {
-                                        raise_normal(respcmd, TR3_SendCommand.TKY_LockPassword);
+                                    if (m_Waiter.SendCmd == TR3_SendCommand.DRADEVIA_SendPassword) {
+                                        raise_normal(respcmd, TR3_SendCommand.DRADEVIA_SendPassword);
+                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.DRADEVIA_SetPassword) {
+                                        raise_normal(respcmd, TR3_SendCommand.DRADEVIA_SetPassword);
+                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.DRADEVIA_WritePassword) {
+                                        raise_normal(respcmd, TR3_SendCommand.DRADEVIA_WritePassword);
+                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.DRADEVIA_PasswordProtectAFI) {
+                                        raise_normal(respcmd, TR3_SendCommand.DRADEVIA_PasswordProtectAFI);
+                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.DRADEVIA_WriteAFI) {
+                                        raise_normal(respcmd, TR3_SendCommand.DRADEVIA_WriteAFI);
+                                    } else if (m_Waiter.SendCmd == TR3_SendCommand.DRADEVIA_LockPassword) {
+                                        raise_normal(respcmd, TR3_SendCommand.DRADEVIA_LockPassword);
                                     } else {
                                         raise_event_Other(respcmd);
                                     }

@@ -1341,7 +1341,7 @@ namespace TR3NET2008Lib
 
 
                 // TR3SendCmdイベントハンドラ
-                TR3SendCmd(this, commanddata);
+                if (this.TR3SendCmd != null) { this.TR3SendCmd(this, commanddata); }
 
                 //========送信したコマンドに対しての応答を待つ
                 m_Waiter.SendCmd = TR3_SendCommand.EPCInventoryCount;

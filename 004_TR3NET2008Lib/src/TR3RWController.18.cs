@@ -118,7 +118,7 @@ namespace TR3NET2008Lib
                 byte[] CMD = constructCmd(rwid, TR3CmdKind.EPC, CommandParam.ToArray());
                 // TR3SendCmd receives the frame before it is transmitted, so it runs even when the
                 // send below fails.
-                TR3SendCmd(this, CMD);
+                if (this.TR3SendCmd != null) { this.TR3SendCmd(this, CMD); }
 
                 // The waiter state is reset and the timer started before the command goes out, so
                 // a reply that arrives at once still finds the right expected command.

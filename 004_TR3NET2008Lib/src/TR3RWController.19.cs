@@ -95,9 +95,9 @@ namespace TR3NET2008Lib
                 }
 
                 len = 0x03;
-                // A write is sent as a WRITE_AND_LOCK type, so it shares that handling with the
+                // A write is sent as a Write type, so it shares that handling with the
                 // lock commands.
-                return ISO15693Direct(ISO15693DirectType.WRITE_AND_LOCK, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedWriteSingleBlock);
+                return ISO15693Direct(ISO15693DirectType.Write, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedWriteSingleBlock);
 
             }
             catch (Exception ex)
@@ -203,8 +203,8 @@ namespace TR3NET2008Lib
 
 
                 len = 0x03;
-                // The lock uses the same WRITE_AND_LOCK type and length value as the writes.
-                return ISO15693Direct(ISO15693DirectType.WRITE_AND_LOCK, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedLockBlock);
+                // The lock uses the same Write type and length value as the writes.
+                return ISO15693Direct(ISO15693DirectType.Write, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedLockBlock);
 
             }
             catch (Exception ex)
@@ -324,8 +324,8 @@ namespace TR3NET2008Lib
                 }
 
        
-                // Multiple-block reads go out as READ_ONLY. Only the fast variant uses FAST_READ.
-                return ISO15693Direct(ISO15693DirectType.READ_ONLY, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedReadMultipleBlocks);
+                // Multiple-block reads go out as Read. Only the fast variant uses FastRead.
+                return ISO15693Direct(ISO15693DirectType.Read, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedReadMultipleBlocks);
 
             }
             catch (Exception ex)
@@ -446,7 +446,7 @@ namespace TR3NET2008Lib
                 }
 
                 len = 0x03;
-                return ISO15693Direct(ISO15693DirectType.WRITE_AND_LOCK, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedWriteMultipleBlocks);
+                return ISO15693Direct(ISO15693DirectType.Write, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedWriteMultipleBlocks);
 
             }
             catch (Exception ex)
@@ -551,7 +551,7 @@ namespace TR3NET2008Lib
                 len = (byte)(3 + (blocklen + 1));
 
 
-                return ISO15693Direct(ISO15693DirectType.READ_ONLY, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedGetMultiBlockSecStatus);
+                return ISO15693Direct(ISO15693DirectType.Read, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedGetMultiBlockSecStatus);
 
             }
             catch (Exception ex)
@@ -671,8 +671,8 @@ namespace TR3NET2008Lib
                 }
        
                 // This variant differs from ExtendedReadMultipleBlocks only in the command byte,
-                // the forced flag fields and the FAST_READ type.
-                return ISO15693Direct(ISO15693DirectType.FAST_READ, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_FastExtendedReadMultipleBlocks);
+                // the forced flag fields and the FastRead type.
+                return ISO15693Direct(ISO15693DirectType.FastRead, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_FastExtendedReadMultipleBlocks);
 
             }
             catch (Exception ex)
@@ -772,7 +772,7 @@ namespace TR3NET2008Lib
                 // the UID.
                 len = 22;
        
-                return ISO15693Direct(ISO15693DirectType.READ_ONLY, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedGetSystemInformation);
+                return ISO15693Direct(ISO15693DirectType.Read, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ISO15693Direct_ExtendedGetSystemInformation);
 
             }
             catch (Exception ex)
@@ -895,7 +895,7 @@ namespace TR3NET2008Lib
                     len += 1;
                 }
        
-                return ISO15693Direct(ISO15693DirectType.READ_ONLY, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadSingleBlock);
+                return ISO15693Direct(ISO15693DirectType.Read, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadSingleBlock);
 
             }
             catch (Exception ex)
@@ -1029,7 +1029,7 @@ namespace TR3NET2008Lib
                 // Every write and lock command passes the same length value, 3, regardless of how
                 // much data is sent.
                 len = 0x03;
-                return ISO15693Direct(ISO15693DirectType.WRITE_AND_LOCK, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteSingleBlock);
+                return ISO15693Direct(ISO15693DirectType.Write, len, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteSingleBlock);
 
             }
             catch (Exception ex)

@@ -57,7 +57,7 @@
                       // are raw bytes in units of 100 ms, so 255 is the longest at 25.5 s.
                       List<byte> lstParam = new List<byte>();
                                            
-                      lstParam.Add((byte)TR3LowCmd.CmdSetLEDBuzzer); 
+                      lstParam.Add((byte)TR3DetailCmdKind.SetLEDBuzzer); 
   				    lstParam.Add((byte)CtrlPort);
   				    lstParam.Add((byte)LEDMode);
   				    lstParam.Add(LEDTime);
@@ -122,7 +122,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.CmdGetROMVersion);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetROMVersion);
                                         
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
                       res = SendCommand(TR3_SendCommand.GetROMVersion, tarr, timeout);
@@ -159,11 +159,11 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();                                         
-                      lstParam.Add((byte)TR3LowCmd.CmdSetInitRF);
+                      lstParam.Add((byte)TR3DetailCmdKind.Restart);
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.SetParameter, lstParam.ToArray());
                       // TR3SendCmd is called with the frame before the transport write, so it runs
                       // even when that write then fails.
-                      TR3SendCmd(this, tarr);
+                      if (this.TR3SendCmd != null) { this.TR3SendCmd(this, tarr); }
                       // Restart writes directly to the serial or socket link that m_RWIF selects.
                       // It does not go through SendCommand, so it never waits for a reply and no
                       // timeout applies.
@@ -235,7 +235,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.ReadModelName);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetRWModelName);
                                         
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
                       res = SendCommand(TR3_SendCommand.GetRWModelName, tarr, timeout);
@@ -292,7 +292,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.ReadModelName);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetRWModelName);
                   
                       // This builds the same ReadModelName request as GetRWModelName. Only the
                       // command kind (GateParameter instead of GetParameter) and the result tag
@@ -362,7 +362,7 @@
                       // device class, 3 for firmware version, 4 for device ID, 5 for auto
                       // power-off and 6 for battery type. The setter for an item uses the same
                       // code, so a getter and its setter have to agree on it.
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       lstParam.Add((byte)0);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
@@ -425,7 +425,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       lstParam.Add((byte)1);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
@@ -488,7 +488,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       lstParam.Add((byte)2);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
@@ -552,7 +552,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       lstParam.Add((byte)3);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
@@ -614,7 +614,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       lstParam.Add((byte)4);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
@@ -676,7 +676,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       lstParam.Add((byte)5);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
@@ -739,7 +739,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       lstParam.Add((byte)6);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
@@ -807,7 +807,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       // Sub-code 4 is the same one GetBtDevID reads. The value is sent as one raw
                       // byte after it, and the whole frame goes out as a SetParameter command.
                       lstParam.Add((byte)4);
@@ -876,7 +876,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       // Sub-code 5 matches GetAutoPowerOFF. The enum is sent as one byte, so only
                       // values from 0 to 255 survive the cast.
                       lstParam.Add((byte)5);
@@ -947,7 +947,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.BluetoothInfo);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
                       // Sub-code 6 matches GetBattType. The battery type enum is sent as one byte
                       // after it.
                       lstParam.Add((byte)6);
@@ -1012,7 +1012,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3LowCmd.ReadRWInformation);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetRWInfo);
                       // info_kind is passed through unchecked as the byte that follows
                       // ReadRWInformation. Which kinds the device accepts is up to the device.
                       lstParam.Add(info_kind);
@@ -1073,7 +1073,7 @@
                       List<byte> lstParam = new List<byte>();                                       
                       // This command is sent as SetParameter with no arguments beyond the command
                       // code.
-                      lstParam.Add((byte)TR3LowCmd.CmdSetEEPROMInit);
+                      lstParam.Add((byte)TR3DetailCmdKind.InitEEPROM);
                                                             
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.SetParameter, lstParam.ToArray());
                       res = SendCommand(TR3_SendCommand.InitEEPROM, tarr, timeout);
@@ -1130,7 +1130,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();                                       
-                      lstParam.Add((byte)TR3LowCmd.CmdGetActionMode);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetActionMode);
                                                             
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
                       res = SendCommand(TR3_SendCommand.GetActionMode, tarr, timeout);
@@ -1188,7 +1188,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();                                       
-                      lstParam.Add((byte)TR3LowCmd.CmdGetRFTagMode);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetRFTagMode);
                                                             
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
                       res = SendCommand(TR3_SendCommand.GetRFTagMode, tarr, timeout);
@@ -1246,7 +1246,7 @@
                   {
                       List<byte> lstParam = new List<byte>();                                       
                       // The AFI query sends the literal 0x51 as its command byte, where the other
-                      // queries use a named TR3LowCmd value.
+                      // queries use a named TR3DetailCmdKind value.
                       lstParam.Add((byte)0x51);    
                                                             
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
@@ -1311,7 +1311,7 @@
                       List<byte> lstParam = new List<byte>();                                       
                       // The general and extended I/O port queries differ only in the command code
                       // and in the result tag passed to SendCommand.
-                      lstParam.Add((byte)TR3LowCmd.CmdGetGeneralIOPortStatus);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetGeneralIOPortState);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
                       res = SendCommand(TR3_SendCommand.GetGeneralIOPortState, tarr, timeout);
@@ -1372,7 +1372,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();                                       
-                      lstParam.Add((byte)TR3LowCmd.CmdGetExtendsIOPortStatus);
+                      lstParam.Add((byte)TR3DetailCmdKind.GetExtendsIOPortState);
                       
                       byte[] tarr = constructCmd(rwid, TR3CmdKind.GetParameter, lstParam.ToArray());
                       res = SendCommand(TR3_SendCommand.GetExtendsIOPortState, tarr, timeout);
@@ -1489,9 +1489,9 @@
                       // the settings should be stored in ROM, and ActionMode when they should not.
                       // Everything after this byte has the same layout in both cases.
                       if (WriteEEPROM) {
-    					    lstParam.Add((byte)TR3LowCmd.CmdSetActionMode); //0x10
+    					    lstParam.Add((byte)TR3DetailCmdKind.SetActionModeWithEEPROM); //0x10
   		   			}else{
-  						lstParam.Add((byte)TR3LowCmd.ActionMode); //0x00
+  						lstParam.Add((byte)TR3DetailCmdKind.SetActionMode); //0x00
   					}  	
   			   			   
   			        // The scan mode is sent as one byte, and the same value also decides below

@@ -61,7 +61,7 @@ namespace TR3NET2008Lib
                 // A UID goes into the frame only for addressed, non-inventory requests. In every
                 // other mode the block number follows the command code directly. The same rule and
                 // 8-byte padding are repeated in every command of this file.
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -122,9 +122,9 @@ namespace TR3NET2008Lib
                 }
 
 
-                // Type7 is used for read-style commands here. The write, lock and password
-                // commands below use Type8.
-                return ISO15693Direct(ISO15693DirectType.Type7, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadMultipleBlocks);
+                // Read is used for read-style commands here. The write, lock and password
+                // commands below use Write.
+                return ISO15693Direct(ISO15693DirectType.Read, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadMultipleBlocks);
             }
             catch (Exception Exp)
             {
@@ -210,7 +210,7 @@ namespace TR3NET2008Lib
 
                 buffer.Add(0x2B);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -238,7 +238,7 @@ namespace TR3NET2008Lib
                 Len = 18;
 
 
-                return ISO15693Direct(ISO15693DirectType.Type7, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_GetSystemInfo);
+                return ISO15693Direct(ISO15693DirectType.Read, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_GetSystemInfo);
                 
             }
             catch (Exception Exp)
@@ -326,7 +326,7 @@ namespace TR3NET2008Lib
 
                 buffer.Add(0x2C);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -370,7 +370,7 @@ namespace TR3NET2008Lib
                 Len = (byte)(3 + (blocklen + 1));
 
 
-                return ISO15693Direct(ISO15693DirectType.Type7, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_GetMultipleBlockSecurityStatus);
+                return ISO15693Direct(ISO15693DirectType.Read, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_GetMultipleBlockSecurityStatus);
                 
             }
             catch (Exception Exp)
@@ -454,7 +454,7 @@ namespace TR3NET2008Lib
 
                 // Unlike the block commands above, the protocol extension bit is left as the
                 // caller set it.
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -483,7 +483,7 @@ namespace TR3NET2008Lib
                 Len = 0x04;
 
 
-                return ISO15693Direct(ISO15693DirectType.Type7, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadCfg);
+                return ISO15693Direct(ISO15693DirectType.Read, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadCfg);
                 
             }
             catch (Exception Exp)
@@ -566,7 +566,7 @@ namespace TR3NET2008Lib
                 buffer.Add(0xA1);
                 buffer.Add(0x02);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -597,8 +597,8 @@ namespace TR3NET2008Lib
                 Len = 0x03;
 
 
-                // Type8 is used here, while ST_SetRstEHEn below sends its setting with Type7.
-                return ISO15693Direct(ISO15693DirectType.Type8, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteEHCfg);
+                // Write is used here, while ST_SetRstEHEn below sends its setting with Read.
+                return ISO15693Direct(ISO15693DirectType.Write, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteEHCfg);
                 
             }
             catch (Exception Exp)
@@ -681,7 +681,7 @@ namespace TR3NET2008Lib
                 buffer.Add(0xA2);
                 buffer.Add(0x02);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -711,7 +711,7 @@ namespace TR3NET2008Lib
                 Len = 0x03;
 
 
-                return ISO15693Direct(ISO15693DirectType.Type7, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_SetRstEHEn);
+                return ISO15693Direct(ISO15693DirectType.Read, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_SetRstEHEn);
                 
             }
             catch (Exception Exp)
@@ -791,7 +791,7 @@ namespace TR3NET2008Lib
                 buffer.Add(0xA3);
                 buffer.Add(0x02);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -818,7 +818,7 @@ namespace TR3NET2008Lib
                 Len = 0x04;
 
 
-                return ISO15693Direct(ISO15693DirectType.Type7, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_CheckEHEn);
+                return ISO15693Direct(ISO15693DirectType.Read, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_CheckEHEn);
                 
             }
             catch (Exception Exp)
@@ -901,7 +901,7 @@ namespace TR3NET2008Lib
                 buffer.Add(0xA4);
                 buffer.Add(0x02);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -931,7 +931,7 @@ namespace TR3NET2008Lib
                 Len = 0x03;
 
 
-                return ISO15693Direct(ISO15693DirectType.Type8, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteDOCfg);
+                return ISO15693Direct(ISO15693DirectType.Write, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteDOCfg);
                 
             }
             catch (Exception Exp)
@@ -1016,7 +1016,7 @@ namespace TR3NET2008Lib
                 buffer.Add(0xB1);
                 buffer.Add(0x02);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -1068,7 +1068,7 @@ namespace TR3NET2008Lib
                 Len = 0x03;
 
 
-                return ISO15693Direct(ISO15693DirectType.Type8, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteSectorPassword);
+                return ISO15693Direct(ISO15693DirectType.Write, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteSectorPassword);
                 
             }
             catch (Exception Exp)
@@ -1153,7 +1153,7 @@ namespace TR3NET2008Lib
                 buffer.Add(0xB2);
                 buffer.Add(0x02);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -1203,7 +1203,7 @@ namespace TR3NET2008Lib
                 Len = 0x03;
 
 
-                return ISO15693Direct(ISO15693DirectType.Type8, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_LockSector);
+                return ISO15693Direct(ISO15693DirectType.Write, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_LockSector);
                 
             }
             catch (Exception Exp)
@@ -1288,7 +1288,7 @@ namespace TR3NET2008Lib
                 buffer.Add(0xB3);
                 buffer.Add(0x02);
 
-                if (flag.Inventory == Inventory_flag.Clear && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -1340,7 +1340,7 @@ namespace TR3NET2008Lib
                 Len = 0x03;
 
 
-                return ISO15693Direct(ISO15693DirectType.Type8, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_PresentSectorPassword);
+                return ISO15693Direct(ISO15693DirectType.Write, Len, flag, buffer.ToArray(), rwid, timeout, TR3_SendCommand.ST_PresentSectorPassword);
                 
             }
             catch (Exception Exp)

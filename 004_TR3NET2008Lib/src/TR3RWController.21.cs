@@ -118,7 +118,7 @@ namespace TR3NET2008Lib
                 len = 3 + 4; //Calculate length of command string(non-extended to extended)
                 len += (byte)(flag.Option == Option_flag.None ? 0 : 1);
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC_Fast, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_FastReadSingleBlock);
+                return this.ISO15693Direct(ISO15693DirectType.FastRead, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_FastReadSingleBlock);
             }
             catch (Exception ex)
             {
@@ -209,7 +209,7 @@ namespace TR3NET2008Lib
                 // This length does not depend on AFI. It is 3 + 9 = 12.
                 len = 3 + 9;
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC_Fast, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_FastInventoryInitiated);
+                return this.ISO15693Direct(ISO15693DirectType.FastRead, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_FastInventoryInitiated);
             }
             catch (Exception ex)
             {
@@ -275,7 +275,7 @@ namespace TR3NET2008Lib
                 // This length is fixed at 12, the same as the fast inventory command.
                 len = 3 + 9;
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC_Fast, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_FastInitiate);
+                return this.ISO15693Direct(ISO15693DirectType.FastRead, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_FastInitiate);
             }
             catch (Exception ex)
             {
@@ -426,7 +426,7 @@ namespace TR3NET2008Lib
                 else
                     len = (byte)(3 + 5 * (blocklen + 1));
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC_Fast, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_FastReadMultipleBlocks);
+                return this.ISO15693Direct(ISO15693DirectType.FastRead, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_FastReadMultipleBlocks);
             }
             catch (Exception ex)
             {
@@ -493,7 +493,7 @@ namespace TR3NET2008Lib
             try
             {
                 // Unlike the fast variant, this does not force the subcarrier, and it sends in
-                // CmdMode_PICC rather than the fast mode.
+                // Read rather than the fast mode.
                 flag.Inventory = Inventory_flag.Set;
 
                 List<byte> param = new List<byte>();
@@ -510,7 +510,7 @@ namespace TR3NET2008Lib
                 // This length is fixed at 3 + 9 = 12.
                 len = 3 + 9; //Calculate length of command string(non-extended to extended)
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_InventoryInitiated);
+                return this.ISO15693Direct(ISO15693DirectType.Read, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_InventoryInitiated);
             }
             catch (Exception ex)
             {
@@ -575,7 +575,7 @@ namespace TR3NET2008Lib
                 // This length is fixed at 12.
                 len = 3 + 9;
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_Initiate);
+                return this.ISO15693Direct(ISO15693DirectType.Read, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_Initiate);
             }
             catch (Exception ex)
             {
@@ -697,7 +697,7 @@ namespace TR3NET2008Lib
                 // The length is fixed at 3 + 1 = 4, whatever the register address is.
                 len = 3 + 1; //Calculate length of command string(non-extended to extended)
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadCfg2);
+                return this.ISO15693Direct(ISO15693DirectType.Read, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadCfg2);
             }
             catch (Exception ex)
             {
@@ -827,9 +827,9 @@ namespace TR3NET2008Lib
                 // Write-mode commands pass a fixed length of 3.
                 len = 3; //Calculate length of command string(non-extended to extended)
 
-                // This uses CmdMode_PICC_Write rather than CmdMode_PICC, as the other write-type
+                // This uses Write rather than Read, as the other write-type
                 // commands here do.
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC_Write, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteCfg2);
+                return this.ISO15693Direct(ISO15693DirectType.Write, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteCfg2);
             }
             catch (Exception ex)
             {
@@ -950,7 +950,7 @@ namespace TR3NET2008Lib
                 // Write-mode commands pass a fixed length of 3.
                 len = 3; //Calculate length of command string(non-extended to extended)
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC_Write, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_ManageGPO);
+                return this.ISO15693Direct(ISO15693DirectType.Write, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_ManageGPO);
             }
             catch (Exception ex)
             {
@@ -1093,7 +1093,7 @@ namespace TR3NET2008Lib
                 // The length is fixed at 3, no matter how many message bytes are sent.
                 len = 3; //Calculate length of command string(non-extended to extended)
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC_Write, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteMessage);
+                return this.ISO15693Direct(ISO15693DirectType.Write, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteMessage);
             }
             catch (Exception ex)
             {
@@ -1206,7 +1206,7 @@ namespace TR3NET2008Lib
                 // The frame carries no payload beyond any UID. The length is fixed at 3 + 1 = 4.
                 len = 3 + 1; //Calculate length of command string(non-extended to extended)
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadMessageLength);
+                return this.ISO15693Direct(ISO15693DirectType.Read, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadMessageLength);
             }
             catch (Exception ex)
             {
@@ -1339,7 +1339,7 @@ namespace TR3NET2008Lib
                 // becomes 3.
                 len = (byte)(3 + bytelen + 1); //Calculate length of command string(non-extended to extended)
 
-                return this.ISO15693Direct(ISO15693DirectType.CmdMode_PICC, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadMessage);
+                return this.ISO15693Direct(ISO15693DirectType.Read, len, flag, param.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadMessage);
             }
             catch (Exception ex)
             {

@@ -67,7 +67,7 @@ namespace TR3NET2008Lib
                 // Expected response length of 4 bytes, fixed whatever the block number; unlike the
                 // FJ_ reads, this method leaves the sub-carrier flag as the caller set it.
                 buflen = 2 + 1 + 1;
-                return ISO15693Direct(ISO15693DirectType.Request, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadDynamicCfg);
+                return ISO15693Direct(ISO15693DirectType.Read, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.ST_ReadDynamicCfg);
 
             }
             catch(Exception ex)
@@ -157,7 +157,7 @@ namespace TR3NET2008Lib
 
                 // Writes expect a fixed 3-byte response, independent of the block number or value.
                 buflen = 3;
-                return ISO15693Direct(ISO15693DirectType.RequestWrite, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteDynamicCfg);
+                return ISO15693Direct(ISO15693DirectType.Write, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.ST_WriteDynamicCfg);
 
             }
             catch (Exception ex)
@@ -255,7 +255,7 @@ namespace TR3NET2008Lib
                 // The sum is cast to byte, so a blocksize of 253 or more wraps around modulo 256.
                 buflen += (byte)(flag.Option == Option_flag.None ? 0 : 1);
 
-                return ISO15693Direct(ISO15693DirectType.Request, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadSingleBlock);
+                return ISO15693Direct(ISO15693DirectType.Read, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadSingleBlock);
 
             }
             catch (Exception ex)
@@ -366,7 +366,7 @@ namespace TR3NET2008Lib
                 // The expected response length stays 3 regardless of how many data bytes were
                 // written.
                 buflen = (byte)(3);
-                return ISO15693Direct(ISO15693DirectType.RequestWrite, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_WriteSingleBlock);
+                return ISO15693Direct(ISO15693DirectType.Write, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_WriteSingleBlock);
 
             }
             catch (Exception ex)
@@ -469,7 +469,7 @@ namespace TR3NET2008Lib
                     buflen = (byte)(3 + (((int)blocksize + 1) * ((int)blocklen + 1)));
                 }
 
-                return ISO15693Direct(ISO15693DirectType.Request, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadMultipleBlocks);
+                return ISO15693Direct(ISO15693DirectType.Read, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadMultipleBlocks);
 
             }
             catch (Exception ex)
@@ -535,7 +535,7 @@ namespace TR3NET2008Lib
                 // The expected response is 12 bytes, 3 + 8 + 1, with an 8-byte span matching a
                 // UID's length.
                 buflen = 3 + 8 + 1;
-                return ISO15693Direct(ISO15693DirectType.RequestFast, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastInventory);
+                return ISO15693Direct(ISO15693DirectType.FastRead, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastInventory);
 
             }
             catch (Exception ex)
@@ -625,9 +625,9 @@ namespace TR3NET2008Lib
                 data.Add(bankno);
 
                 // Expects the same fixed 3-byte response as the write commands and is sent as a
-                // RequestWrite.
+                // Write.
                 buflen = 3;
-                return ISO15693Direct(ISO15693DirectType.RequestWrite, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_RefreshSystemBlocks);
+                return ISO15693Direct(ISO15693DirectType.Write, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_RefreshSystemBlocks);
 
             }
             catch (Exception ex)
@@ -675,8 +675,8 @@ namespace TR3NET2008Lib
 
             try
             {
-                // The fast variants also force a single sub-carrier but are sent as RequestFast
-                // instead of Request.
+                // The fast variants also force a single sub-carrier but are sent as FastRead
+                // instead of Read.
                 flag.Sub_carrier = Sub_carrier_flag.Single;
 
                 List<byte> data = new List<byte>();
@@ -720,7 +720,7 @@ namespace TR3NET2008Lib
                 buflen = (byte)(3 + blocksize);
                 buflen += (byte)(flag.Option == Option_flag.None ? 0 : 1);
 
-                return ISO15693Direct(ISO15693DirectType.RequestFast, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadSingleBlock);
+                return ISO15693Direct(ISO15693DirectType.FastRead, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastReadSingleBlock);
 
             }
             catch (Exception ex)
@@ -829,9 +829,9 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                // A fixed 3-byte response is expected, and the frame is sent as RequestFastWrite.
+                // A fixed 3-byte response is expected, and the frame is sent as FastWrite.
                 buflen = (byte)(3);
-                return ISO15693Direct(ISO15693DirectType.RequestFastWrite, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastWriteSingleBlock);
+                return ISO15693Direct(ISO15693DirectType.FastWrite, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastWriteSingleBlock);
 
             }
             catch (Exception ex)
@@ -930,7 +930,7 @@ namespace TR3NET2008Lib
                     buflen = (byte)(3 + (((int)blocksize + 1) * ((int)blocklen + 1)));
                 }
 
-                return ISO15693Direct(ISO15693DirectType.RequestFast, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastReadMultipleBlocks);
+                return ISO15693Direct(ISO15693DirectType.FastRead, buflen, flag, data.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastReadMultipleBlocks);
 
             }
             catch (Exception ex)

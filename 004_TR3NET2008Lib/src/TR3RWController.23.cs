@@ -32,7 +32,7 @@ namespace TR3NET2008Lib
                 cmdData.Add(0x08);
                 // The 8-byte UID goes into the frame only for an addressed, non-inventory request;
                 // otherwise the frame has no UID and the tag is selected by the flags alone.
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     // A null UID still adds eight zero bytes, so addressed frames always carry
                     // exactly 8 UID bytes.
@@ -61,7 +61,7 @@ namespace TR3NET2008Lib
 
                 // Sent as a plain ISO 15693 frame type rather than Custom, unlike the lock-status
                 // read.
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadLockBlock);
+                return this.ISO15693Direct(ISO15693DirectType.Write, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadLockBlock);
             }
             catch(Exception ex)
             {
@@ -123,7 +123,7 @@ namespace TR3NET2008Lib
                 cmdData.Add(0xDA);
                 cmdData.Add(0x08);     
 
-               if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+               if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -151,7 +151,7 @@ namespace TR3NET2008Lib
                 cmdLen = (byte)(3 + (blocklen +1));
 
                 // Sent as a Custom frame type.
-                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_GetMultipleReadLockStatus);
+                return this.ISO15693Direct(ISO15693DirectType.Read, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_GetMultipleReadLockStatus);
             }
             catch (Exception ex)
             {
@@ -203,7 +203,7 @@ namespace TR3NET2008Lib
                 // Create Command Data
                 cmdData.Add(0xA0);
                 cmdData.Add(0x08);
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -225,7 +225,7 @@ namespace TR3NET2008Lib
                 // commands.
                 cmdLen = 0x09;
 
-                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_EAS);
+                return this.ISO15693Direct(ISO15693DirectType.Read, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_EAS);
             }
             catch (Exception ex)
             {
@@ -277,7 +277,7 @@ namespace TR3NET2008Lib
                 // Create Command Data
                 cmdData.Add(0xA1);
                 cmdData.Add(0x08);
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -299,7 +299,7 @@ namespace TR3NET2008Lib
                 cmdData.Add(EASbit);
                 cmdLen = 0x03;
 
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_WriteEAS);
+                return this.ISO15693Direct(ISO15693DirectType.Write, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_WriteEAS);
             }
             catch (Exception ex)
             {
@@ -351,7 +351,7 @@ namespace TR3NET2008Lib
                 // Create Command Data
                 cmdData.Add(0xA5);
                 cmdData.Add(0x08);
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -381,7 +381,7 @@ namespace TR3NET2008Lib
 
                 // The result is cast to byte, so totals above 255 wrap, e.g. 3 + 4*64 = 259
                 // becomes 3; large reads depend on how ISO15693Direct treats that value.
-                return this.ISO15693Direct(ISO15693DirectType.Custom, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadMultipleBlocksUnlimited);
+                return this.ISO15693Direct(ISO15693DirectType.Read, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_ReadMultipleBlocksUnlimited);
             }
             catch (Exception ex)
             {
@@ -434,7 +434,7 @@ namespace TR3NET2008Lib
                 // Create Command Data
                 cmdData.Add(0xA6);
                 cmdData.Add(0x08);
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -454,7 +454,7 @@ namespace TR3NET2008Lib
                 }
                 cmdLen = 0x03;
 
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_Kill);
+                return this.ISO15693Direct(ISO15693DirectType.Write, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_Kill);
             }
             catch (Exception ex)
             {
@@ -506,7 +506,7 @@ namespace TR3NET2008Lib
                 // Create Command Data
                 cmdData.Add(0xC4);
                 cmdData.Add(0x08);
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -546,8 +546,8 @@ namespace TR3NET2008Lib
                 // Length stays 3 regardless of how many blocks are written.
                 cmdLen = 0x03;
 
-                // Fast commands use the NO_CRC frame types.
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastWriteMultipleBlocks);
+                // Fast commands use the FastRead/FastWrite frame types.
+                return this.ISO15693Direct(ISO15693DirectType.FastWrite, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastWriteMultipleBlocks);
             }
             catch (Exception ex)
             {
@@ -600,7 +600,7 @@ namespace TR3NET2008Lib
                 // Create Command Data
                 cmdData.Add(0xD1);
                 cmdData.Add(0x08);
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -621,7 +621,7 @@ namespace TR3NET2008Lib
                 cmdData.Add(EASbit);
                 cmdLen = 0x03;
 
-                return this.ISO15693Direct(ISO15693DirectType.ISO15693_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastWriteEAS);
+                return this.ISO15693Direct(ISO15693DirectType.FastWrite, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastWriteEAS);
             }
             catch (Exception ex)
             {
@@ -673,7 +673,7 @@ namespace TR3NET2008Lib
                 // Create Command Data
                 cmdData.Add(0xD5);
                 cmdData.Add(0x08);
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -700,8 +700,8 @@ namespace TR3NET2008Lib
                 else
                     cmdLen = (byte)(3 + (blocksize + 1) * (blocklen + 1));
 
-                // Sent as CUSTOM_NO_CRC, unlike the non-fast read which uses Custom.
-                return this.ISO15693Direct(ISO15693DirectType.CUSTOM_NO_CRC, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastReadMultipleBlocksUnlimited);
+                // Sent as FastRead, unlike the non-fast read which uses Read.
+                return this.ISO15693Direct(ISO15693DirectType.FastRead, cmdLen, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.FJ_FastReadMultipleBlocksUnlimited);
             }
             catch (Exception ex)
             {
@@ -754,7 +754,7 @@ namespace TR3NET2008Lib
                 // This command uses 0x04 in the manufacturer code field instead of the 0x08 used
                 // by the FJ_ commands.
                 cmdData.Add(0x04);
-                if (flag.Inventory == Inventory_flag.Unable && flag.Address == Address_flag.Set)
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
                     {
@@ -776,7 +776,7 @@ namespace TR3NET2008Lib
                 }
 
                 // Length is a fixed 5.
-                return this.ISO15693Direct(ISO15693DirectType.Custom, 0x05, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Get_Random_Number);
+                return this.ISO15693Direct(ISO15693DirectType.Read, 0x05, flag, cmdData.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Get_Random_Number);
             }
             catch (Exception ex)
             {

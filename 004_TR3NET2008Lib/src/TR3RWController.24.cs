@@ -35,12 +35,12 @@ namespace TR3NET2008Lib {
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, password ID, then 4
                 // password bytes. The UID block is the only part whose presence varies, so the
                 // receiving side must read the same flags to find where the password ID starts.
-                cmd.Add((byte)NET2008_CMD.NXP_PassWordProtection);      //NXP専用 バスワード制御
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Set_password);      //NXP専用 バスワード制御
                 // Every command in this region sends 0x04 as its second byte.
                 cmd.Add(0x04);                                          //NXP Set_password
 
                 //フラグからリクエストに事になるデータがあるかを取得
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         // The UID field is always exactly 8 bytes. A shorter array is padded with
@@ -76,9 +76,9 @@ namespace TR3NET2008Lib {
                 if (passid == NXP_PassID.Privacy) {
                     // The length argument 03 is fixed for this command; only the data bytes in cmd
                     // vary with the address mode.
-                    result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Set_password);
+                    result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Set_password);
                 }else{
-                    result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step1, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Set_password);
+                    result = ISO15693Direct(ISO15693DirectType.Read, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Set_password);
                 }
                 
                 return result;
@@ -187,12 +187,12 @@ namespace TR3NET2008Lib {
 
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, password ID, then 4
                 // password bytes.
-                cmd.Add((byte)NET2008_CMD.NXP_Write_password);      //NXP専用 バスワード書込
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Write_password);      //NXP専用 バスワード書込
                 cmd.Add(0x04);                                          //NXP_Write_password
 
                 // The UID is added only for a non-inventory, addressed request. It is padded with
                 // zeros or truncated to exactly 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -218,7 +218,7 @@ namespace TR3NET2008Lib {
 
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Write_password);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Write_password);
 
                 return result;
 
@@ -308,12 +308,12 @@ namespace TR3NET2008Lib {
 
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, password ID. No
                 // password value is sent.
-                cmd.Add((byte)NET2008_CMD.NXP_Lock_password);      //NXP専用 バスワードロック
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Lock_password);      //NXP専用 バスワードロック
                 cmd.Add(0x04);                                          //NXP Lock_password
 
                 // The UID is included only in non-inventory addressed mode. A null or short UID is
                 // zero-filled to 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -331,7 +331,7 @@ namespace TR3NET2008Lib {
                 cmd.Add((byte)passid);                                  //制御対象パスワードID 読み書き、プライバシーパスワード
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Lock_password);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Lock_password);
 
                 return result;
 
@@ -416,12 +416,12 @@ namespace TR3NET2008Lib {
 
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, with nothing after it.
                 // In non-addressed modes the frame is only two bytes.
-                cmd.Add((byte)NET2008_CMD.NXP_64bit_password_protection);      //NXP専用  64bit_password_protection
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Bit64_password_protection);      //NXP専用  64bit_password_protection
                 cmd.Add(0x04);                                          //NXP 64bit_password_protection
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -435,7 +435,7 @@ namespace TR3NET2008Lib {
                 }
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_64bit_password_protection);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_64bit_password_protection);
                 return result;
 
             } catch (Exception ex) { ex = null;
@@ -535,12 +535,12 @@ namespace TR3NET2008Lib {
 
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, page number,
                 // protection state.
-                cmd.Add((byte)NET2008_CMD.NXP_Protect_page);      //NXP専用 ページ保護
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Protect_page);      //NXP専用 ページ保護
                 cmd.Add(0x04);                                          //NXP Protect_page
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -563,7 +563,7 @@ namespace TR3NET2008Lib {
 
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Protect_page);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Protect_page);
 
 
                 return result;
@@ -661,14 +661,14 @@ namespace TR3NET2008Lib {
                 if (!this.IsConnect) return TR3_CommandResult.Fail;
                 int i = 0;
                 // This method sends the same command byte as NXP_Protect_page
-                // (NET2008_CMD.NXP_Protect_page). The two methods are told apart only by the
+                // (NXPCustomCMDCode.Protect_page). The two methods are told apart only by the
                 // TR3_SendCommand value passed to ISO15693Direct below.
-                cmd.Add((byte)NET2008_CMD.NXP_Protect_page);      //NXP専用 ページ保護
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Protect_page);      //NXP専用 ページ保護
                 cmd.Add(0x04);                                          //NXP Protect_page
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -688,7 +688,7 @@ namespace TR3NET2008Lib {
                 cmd.Add(pp_state);                                     //0のページ保護状態（物理アドレス3ページ分） 必須
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Protect_page2);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Protect_page2);
 
                 return result;
 
@@ -780,12 +780,12 @@ namespace TR3NET2008Lib {
 
                 int i = 0;
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, one page-number byte.
-                cmd.Add((byte)NET2008_CMD.NXP_Lock_page_protection_condition);      //NXP専用 ページ保護条件ロック
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Lock_page_protection_condition);      //NXP専用 ページ保護条件ロック
                 cmd.Add(0x04);                                          //NXP Lock_page_protection_condition
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -803,7 +803,7 @@ namespace TR3NET2008Lib {
 
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Lock_page_protection_condition);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Lock_page_protection_condition);
                 return result;
 
             } catch (Exception ex) { ex = null;
@@ -904,12 +904,12 @@ namespace TR3NET2008Lib {
 
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, first block number,
                 // count.
-                cmd.Add((byte)NET2008_CMD.NXP_Get_multiple_block_protection_status);      //NXP専用 ページ保護状態
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Get_multiple_block_protection_status);      //NXP専用 ページ保護状態
                 cmd.Add(0x04);                                          //NXP  Get_multiple_block_protection_status
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -934,7 +934,7 @@ namespace TR3NET2008Lib {
                 cmdlen = (byte)(3 + (count + 1));
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.PCD2PICC_NoCrcTx_CrcRx, cmdlen, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Get_multiple_block_protection_status);
+                result = ISO15693Direct(ISO15693DirectType.Read, cmdlen, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Get_multiple_block_protection_status);
 
                 return result;
 
@@ -1019,13 +1019,13 @@ namespace TR3NET2008Lib {
 
                 // Frame layout is: command byte, 0x04, optional 8-byte UID. No password is sent.
                 // Destroy2 is the variant that adds a masked password.
-                cmd.Add((byte)NET2008_CMD.NXP_Destroy);      //NXP専用 論理消去
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Destroy);      //NXP専用 論理消去
                 cmd.Add(0x04);                                          //NXP Destroy
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes. In other modes the request goes to
                 // whatever tag or tags the flags select.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -1040,7 +1040,7 @@ namespace TR3NET2008Lib {
 
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Destroy);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Destroy);
 
                 return result;
 
@@ -1139,12 +1139,12 @@ namespace TR3NET2008Lib {
                 // This method sends the same command byte as NXP_Destroy. It is told apart only by
                 // TR3_SendCommand.NXP_Destroy2 and by the four password bytes appended after the
                 // UID.
-                cmd.Add((byte)NET2008_CMD.NXP_Destroy);      //NXP専用 論理消去
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Destroy);      //NXP専用 論理消去
                 cmd.Add(0x04);                                          //NXP Destroy
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -1167,7 +1167,7 @@ namespace TR3NET2008Lib {
 
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Destroy2);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Destroy2);
 
                 return result;
 
@@ -1250,12 +1250,12 @@ namespace TR3NET2008Lib {
                 int i = 0;
 
                 // Frame layout is: command byte, 0x04, optional 8-byte UID. No password is sent.
-                cmd.Add((byte)NET2008_CMD.NXP_Enable_privacy);      //NXP専用 プライバシー有効
+                cmd.Add((byte)_internal.NXPCustomCMDCode.Enable_privacy);      //NXP専用 プライバシー有効
                 cmd.Add(0x04);                                          //NXP Enable_privacy
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
-                if (flag.Inventory == Inventory_flag.NoInventory && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
+                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
                         for (i = 0; i < 8; i++) {
@@ -1269,7 +1269,7 @@ namespace TR3NET2008Lib {
                 }
 
                 //ISO15693 Direct呼び出し
-                result = ISO15693Direct(ISO15693DirectType.DirectPCD2PICC_step2, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Enable_privacy);
+                result = ISO15693Direct(ISO15693DirectType.Write, 03, flag, cmd.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Enable_privacy);
 
                 return result;
             } catch (Exception ex) { ex = null;

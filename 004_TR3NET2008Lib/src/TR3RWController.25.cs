@@ -84,7 +84,7 @@ namespace TR3NET2008Lib
                 vTX3.Add((byte)(((pass & 0X00FF0000) >> 16) ^ (byte)(rnd & 0x00FF)));
                 vTX3.Add((byte)(((pass & 0xFF000000) >> 24) ^ (byte)((rnd & 0xFF00) >> 8)));
 
-                return ISO15693Direct(ISO15693DirectType.WithCRC, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Enable_privacy2);
+                return ISO15693Direct(ISO15693DirectType.Write, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Enable_privacy2);
             }
             catch (Exception ex)
             {
@@ -168,7 +168,7 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                return ISO15693Direct(ISO15693DirectType.WithCRC, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Set_EAS);
+                return ISO15693Direct(ISO15693DirectType.Write, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Set_EAS);
             }
             catch (Exception ex)
             {
@@ -242,7 +242,7 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                return ISO15693Direct(ISO15693DirectType.WithCRC, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Reset_EAS);
+                return ISO15693Direct(ISO15693DirectType.Write, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Reset_EAS);
             }
             catch (Exception ex)
             {
@@ -316,7 +316,7 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                return ISO15693Direct(ISO15693DirectType.WithCRC, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Lock_EAS);
+                return ISO15693Direct(ISO15693DirectType.Write, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Lock_EAS);
             }
             catch (Exception ex)
             {
@@ -391,10 +391,10 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                // The alarm uses Normal framing with length 0x23. The state-changing NXP commands
-                // in this region use WithCRC with length 0x03 instead. Keep these values matched
+                // The alarm uses Read framing with length 0x23. The state-changing NXP commands
+                // in this region use Write with length 0x03 instead. Keep these values matched
                 // to each command.
-                return ISO15693Direct(ISO15693DirectType.Normal, 0x23, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_EAS_Alarm);
+                return ISO15693Direct(ISO15693DirectType.Read, 0x23, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_EAS_Alarm);
             }
             catch (Exception ex)
             {
@@ -497,7 +497,7 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                return ISO15693Direct(ISO15693DirectType.Normal, (byte)lengh, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_EAS_Alarm);
+                return ISO15693Direct(ISO15693DirectType.Read, (byte)lengh, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_EAS_Alarm);
             }
             catch (Exception ex)
             {
@@ -570,7 +570,7 @@ namespace TR3NET2008Lib
                         }
                     }
                 }
-                return ISO15693Direct(ISO15693DirectType.WithCRC, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Password_protect_EAS);
+                return ISO15693Direct(ISO15693DirectType.Write, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Password_protect_EAS);
             }
             catch (Exception ex)
             {
@@ -650,7 +650,7 @@ namespace TR3NET2008Lib
                 vTX3.Add((byte)((easid & 0xFF00) >> 8));
 
 
-                return ISO15693Direct(ISO15693DirectType.WithCRC, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Write_EAS_ID);
+                return ISO15693Direct(ISO15693DirectType.Write, 0x03, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Write_EAS_ID);
             }
             catch (Exception ex)
             {
@@ -725,7 +725,7 @@ namespace TR3NET2008Lib
                     length = (byte)(0x0B + 17 * (count + 1));
                 }
 
-                return ISO15693Direct(ISO15693DirectType.Normal, length, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Inventory_page_read);
+                return ISO15693Direct(ISO15693DirectType.Read, length, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Inventory_page_read);
             }
             catch (Exception ex)
             {
@@ -795,7 +795,7 @@ namespace TR3NET2008Lib
                     length = (byte)(0x0B + 4 * (count + 1));
                 }
 
-                return ISO15693Direct(ISO15693DirectType.Normal, length, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Inventory_read);
+                return ISO15693Direct(ISO15693DirectType.Read, length, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Inventory_read);
             }
             catch (Exception ex)
             {
@@ -895,7 +895,7 @@ namespace TR3NET2008Lib
 
                 // This sends the same command identifier as NXP_Inventory_read. The only
                 // differences are in how the frame and the length are built.
-                return ISO15693Direct(ISO15693DirectType.Normal, (byte)lengh, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Inventory_read);
+                return ISO15693Direct(ISO15693DirectType.Read, (byte)lengh, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Inventory_read);
             }
             catch (Exception ex)
             {

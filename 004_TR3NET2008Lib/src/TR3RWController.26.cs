@@ -42,7 +42,7 @@ namespace TR3NET2008Lib
                 byte retLen = 0;
                 // Builds the argument bytes in wire order: command, manufacturer byte, optional
                 // AFI, mask length, optional extension option, then block range.
-                argList.Add((byte)TR3_SendCommand.NXP_Fast_Inventory_read);     // Command_
+                argList.Add((byte)NXPCustomCMDCode.Fast_inventory_read);     // Command_
                 // 0x04 follows the command byte in every NXP custom command here; it is placed
                 // second and must not be reordered.
                 argList.Add(0x04);                                              // IC_Manufacturer_Command_
@@ -84,7 +84,7 @@ namespace TR3NET2008Lib
                         retLen = (byte)(11 + 4 * (count + 1));
                 }
 
-                return ISO15693Direct(ISO15693DirectType.Inventory, retLen, flag, argList.ToArray(),
+                return ISO15693Direct(ISO15693DirectType.FastRead, retLen, flag, argList.ToArray(),
                     rwid, timeout, TR3_SendCommand.NXP_Fast_Inventory_read);
             }
             catch (Exception ex) { ex = null; }
@@ -182,7 +182,7 @@ namespace TR3NET2008Lib
             {
                 var argList = new List<byte>();
                 Int32 i = 0;
-                argList.Add((byte)TR3_SendCommand.NXP_Get_nxp_system_info); // Command_
+                argList.Add((byte)NXPCustomCMDCode.Get_nxp_system_info); // Command_
                 argList.Add(0x04);                                          // IC_Manufacturer_Command_
 
                 // The UID is sent only in addressed, non-inventory mode; in all other flag
@@ -212,7 +212,7 @@ namespace TR3NET2008Lib
                     } 
                 }
                 // The expected reply length is fixed at 10 bytes regardless of the flags.
-                return ISO15693Direct(ISO15693DirectType.Normal, 10, flag, argList.ToArray(),
+                return ISO15693Direct(ISO15693DirectType.Read, 10, flag, argList.ToArray(),
                     rwid, timeout, TR3_SendCommand.NXP_Get_nxp_system_info);
             }
             catch (Exception ex) { ex = null; }
@@ -306,7 +306,7 @@ namespace TR3NET2008Lib
             {
                 var argList = new List<byte>();
                 Int32 i = 0;
-                argList.Add((byte)TR3_SendCommand.NXP_Read_signature); // Command_
+                argList.Add((byte)NXPCustomCMDCode.Read_signature); // Command_
                 argList.Add(0x04);                                     // IC_Manufacturer_Command_
 
                 // Same UID rule as system info: 8 bytes, zero-padded or truncated, only when
@@ -332,7 +332,7 @@ namespace TR3NET2008Lib
                 }
 
                 // The expected reply is 32 signature bytes plus 3 header bytes, 35 in all.
-                return ISO15693Direct(ISO15693DirectType.Normal, 32 + 3, flag, argList.ToArray(),
+                return ISO15693Direct(ISO15693DirectType.Read, 32 + 3, flag, argList.ToArray(),
                     rwid, timeout, TR3_SendCommand.NXP_Read_signature);
             }
             catch (Exception ex) { ex = null; }
@@ -373,7 +373,7 @@ namespace TR3NET2008Lib
             {
                 var argList = new List<byte>();
                 Int32 i = 0;
-                argList.Add((byte)TR3_SendCommand.NXP_Stayquiet_persistent); // Command_
+                argList.Add((byte)NXPCustomCMDCode.Stayquiet_persistent); // Command_
                 argList.Add(0x04);                                           // IC_Manufacturer_Command_
 
                 // UID field follows the same 8-byte pad-or-truncate rule as the other addressed
@@ -398,8 +398,8 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                // Sent as NoResponse with an expected length of 0, so no reply data is waited for.
-                return ISO15693Direct(ISO15693DirectType.NoResponse, 0, flag, argList.ToArray(),
+                // Sent as Send with an expected length of 0, so no reply data is waited for.
+                return ISO15693Direct(ISO15693DirectType.Send, 0, flag, argList.ToArray(),
                     rwid, timeout, TR3_SendCommand.NXP_Stayquiet_persistent);
             }
             catch (Exception ex) { ex = null; }
@@ -499,7 +499,7 @@ namespace TR3NET2008Lib
             {
                 var argList = new List<byte>();
                 byte retLen = 0;
-                argList.Add((byte)TR3_SendCommand.NXP_Fast_Inventory_read);     // Command_
+                argList.Add((byte)NXPCustomCMDCode.Fast_inventory_read);     // Command_
                 argList.Add(0x04);                                              // IC_Manufacturer_Command_
 
                 // AFI is appended only when the inventory and AFI flags are both set.
@@ -519,7 +519,7 @@ namespace TR3NET2008Lib
                 else
                     retLen = (byte)(11 + 4 * (count + 1));
 
-                return ISO15693Direct(ISO15693DirectType.Inventory, retLen, flag, argList.ToArray(),
+                return ISO15693Direct(ISO15693DirectType.FastRead, retLen, flag, argList.ToArray(),
                     rwid, timeout, TR3_SendCommand.NXP_Fast_Inventory_read);
             }
             catch (Exception ex) { ex = null; }
@@ -619,7 +619,7 @@ namespace TR3NET2008Lib
             {
                 var argList = new List<byte>();
                 byte retLen = 0;
-                argList.Add((byte)TR3_SendCommand.NXP_Fast_Inventory_page_read);    // Command_
+                argList.Add((byte)NXPCustomCMDCode.Fast_inventory_page_read);    // Command_
                 argList.Add(0x04);                                                  // IC_Manufacturer_Command_
 
                 // AFI is appended only when the inventory and AFI flags are both set.
@@ -640,7 +640,7 @@ namespace TR3NET2008Lib
                 else
                     retLen = (byte)(11 + 17 * (count + 1));
 
-                return ISO15693Direct(ISO15693DirectType.Inventory, retLen, flag, argList.ToArray(),
+                return ISO15693Direct(ISO15693DirectType.FastRead, retLen, flag, argList.ToArray(),
                     rwid, timeout, TR3_SendCommand.NXP_Fast_Inventory_page_read);
             }
             catch (Exception ex) { ex = null; }
@@ -754,7 +754,7 @@ namespace TR3NET2008Lib
                 var argList = new List<byte>();
                 byte retLen = 0;
                 Int32 i = 0;
-                argList.Add((byte)TR3_SendCommand.NXP_Read_Configuration);    // Command_
+                argList.Add((byte)NXPCustomCMDCode.Read_Configuration);    // Command_
                 argList.Add(0x04);                                            // IC_Manufacturer_Command_
 
                 // UID field is 8 bytes, zero-padded or truncated, sent only when addressed and not
@@ -787,7 +787,7 @@ namespace TR3NET2008Lib
                 // リターン値はControbyte＋（読み出しブロック１つ分+CRC）＊読み出しブロック分
                 retLen = (byte)(3 + ((blockcount + 1) * 4));
 
-                return ISO15693Direct(ISO15693DirectType.Normal, retLen, flag,
+                return ISO15693Direct(ISO15693DirectType.Read, retLen, flag,
                     argList.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Read_Configuration);
             }
             catch (Exception ex) { ex = null; }
@@ -848,7 +848,7 @@ namespace TR3NET2008Lib
                 var argList = new List<byte>();
                 // ISO14443 Type A commands are framed by constructCmd with a single sub-command
                 // byte plus any data, unlike the ISO15693Direct path.
-                argList.Add((byte)ISO14443_TypeA_Command.ActivateIdle);         // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.ActivateIdle);         // IC_Manufacturer_Command_
 
                 // 送信コマンドパケットを構成
                 var packet = constructCmd(rwid, TR3CmdKind.ISO14443TypeA, argList.ToArray());
@@ -908,7 +908,7 @@ namespace TR3NET2008Lib
             try
             {
                 var argList = new List<byte>();
-                argList.Add((byte)ISO14443_TypeA_Command.REQA);     // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.REQA);     // IC_Manufacturer_Command_
 
                 // 送信コマンドパケットを構成
                 var packet = constructCmd(rwid, TR3CmdKind.ISO14443TypeA, argList.ToArray());
@@ -967,7 +967,7 @@ namespace TR3NET2008Lib
             try
             {
                 var argList = new List<byte>();
-                argList.Add((byte)ISO14443_TypeA_Command.WUPA); // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.WUPA); // IC_Manufacturer_Command_
 
                 // 送信コマンドパケットを構成
                 var packet = constructCmd(rwid, TR3CmdKind.ISO14443TypeA, argList.ToArray());
@@ -1026,7 +1026,7 @@ namespace TR3NET2008Lib
             try
             {
                 var argList = new List<byte>();
-                argList.Add((byte)ISO14443_TypeA_Command.Anticol1); // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.Anticol1); // IC_Manufacturer_Command_
 
                 // 送信コマンドパケットを構成
                 var packet = constructCmd(rwid, TR3CmdKind.ISO14443TypeA, argList.ToArray());
@@ -1092,7 +1092,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Select takes exactly the first five bytes of respData; an array shorter than
                 // five throws and the method returns Exception, and bytes beyond five are ignored.
-                argList.Add((byte)ISO14443_TypeA_Command.Select1);  // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.Select1);  // IC_Manufacturer_Command_
 
                 // 送信データ１
                 for (i = 0; i < 5; i++)
@@ -1155,7 +1155,7 @@ namespace TR3NET2008Lib
             try
             {
                 var argList = new List<byte>();
-                argList.Add((byte)ISO14443_TypeA_Command.Anticol2); // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.Anticol2); // IC_Manufacturer_Command_
 
                 // 送信コマンドパケットを構成
                 var packet = constructCmd(rwid, TR3CmdKind.ISO14443TypeA, argList.ToArray());
@@ -1221,7 +1221,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Same five-byte rule as Select1: shorter arrays end in Exception, longer ones are
                 // cut at five.
-                argList.Add((byte)ISO14443_TypeA_Command.Select2);  // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.Select2);  // IC_Manufacturer_Command_
 
                 // 送信データ１
                 for (i = 0; i < 5; i++)
@@ -1284,7 +1284,7 @@ namespace TR3NET2008Lib
             try
             {
                 var argList = new List<byte>();
-                argList.Add((byte)ISO14443_TypeA_Command.Anticol3); // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.Anticol3); // IC_Manufacturer_Command_
 
                 // 送信コマンドパケットを構成
                 var packet = constructCmd(rwid, TR3CmdKind.ISO14443TypeA, argList.ToArray());
@@ -1349,7 +1349,7 @@ namespace TR3NET2008Lib
                 var argList = new List<byte>();
                 int i = 0;
                 // Same five-byte rule as the other select levels.
-                argList.Add((byte)ISO14443_TypeA_Command.Select3);  // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.Select3);  // IC_Manufacturer_Command_
 
                 // 送信データ１
                 for (i = 0; i < 5; i++)
@@ -1412,7 +1412,7 @@ namespace TR3NET2008Lib
             try
             {
                 var argList = new List<byte>();
-                argList.Add((byte)ISO14443_TypeA_Command.HLTA); // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.HLTA); // IC_Manufacturer_Command_
 
                 // 送信コマンドパケットを構成
                 var packet = constructCmd(rwid, TR3CmdKind.ISO14443TypeA, argList.ToArray());
@@ -1474,7 +1474,7 @@ namespace TR3NET2008Lib
             try
             {
                 var argList = new List<byte>();
-                argList.Add((byte)ISO14443_TypeA_Command.ReadNFCT2); // IC_Manufacturer_Command_
+                argList.Add((byte)TR3DetailCmdKind.ReadNFCT2); // IC_Manufacturer_Command_
                 // Only the start block is sent; the number of bytes read back is left to the
                 // reader.
                 argList.Add(startBlockNo);

@@ -81,7 +81,7 @@ namespace TR3NET2008Lib
                 byte cmdsize = 0; cmdsize++; cmdsize++; cmdsize += 8; cmdsize++; cmdsize++;
 
                 // Writes pass 500 in this argument, while the read commands pass 0x0000.
-                return FelicaThroughCmd(FelicaThroughCmdType.WithOutEncryption, cmdsize, lAll.ToArray(), 500, rwid, timeout, TR3_SendCommand.NFC_WriteWithoutEncryption);
+                return FelicaThroughCmd(FelicaThroughCmdType.Write, cmdsize, lAll.ToArray(), 500, rwid, timeout, TR3_SendCommand.NFC_WriteWithoutEncryption);
             }
             catch (Exception ex)
             {
@@ -160,7 +160,7 @@ namespace TR3NET2008Lib
                 // it is added, so 16 blocks add 0 and the total also wraps past 255.
                 byte cmdsize = 0; cmdsize++; cmdsize++; cmdsize += 8; cmdsize++; cmdsize++; cmdsize++; cmdsize += (byte)(BlockLength * 16);
 
-                return FelicaThroughCmd(FelicaThroughCmdType.ReadWithoutEncryption, cmdsize, lAll.ToArray(), 0x0000, rwid, timeout, TR3_SendCommand.NFC_ReadWithoutEncryption);
+                return FelicaThroughCmd(FelicaThroughCmdType.Write, cmdsize, lAll.ToArray(), 0x0000, rwid, timeout, TR3_SendCommand.NFC_ReadWithoutEncryption);
             }
             catch (Exception ex)
             {
@@ -236,7 +236,7 @@ namespace TR3NET2008Lib
 
                 byte cmdsize = 0; cmdsize++; cmdsize++; cmdsize += 8; cmdsize++; cmdsize++; cmdsize++; cmdsize += (byte)(BlockLength * 16);
 
-                return FelicaThroughCmd(FelicaThroughCmdType.ReadWithoutEncryption, cmdsize, lAll.ToArray(), 0x0000, rwid, timeout, TR3_SendCommand.NFC_ReadWithoutEncryption);
+                return FelicaThroughCmd(FelicaThroughCmdType.Write, cmdsize, lAll.ToArray(), 0x0000, rwid, timeout, TR3_SendCommand.NFC_ReadWithoutEncryption);
             }
             catch (Exception ex)
             {
@@ -308,7 +308,7 @@ namespace TR3NET2008Lib
 
                 byte cmdsize = 0; cmdsize++; cmdsize++; cmdsize += 8; cmdsize++; cmdsize++; cmdsize++; cmdsize += (byte)(BlockLength * 16);
 
-                return FelicaThroughCmd(FelicaThroughCmdType.ReadWithoutEncryption, cmdsize, lAll.ToArray(), 0x0000, rwid, timeout, TR3_SendCommand.NFC_ReadWithoutEncryption);
+                return FelicaThroughCmd(FelicaThroughCmdType.Write, cmdsize, lAll.ToArray(), 0x0000, rwid, timeout, TR3_SendCommand.NFC_ReadWithoutEncryption);
             }
             catch (Exception ex)
             {
@@ -387,7 +387,7 @@ namespace TR3NET2008Lib
 
                 byte cmdsize = 0; cmdsize++; cmdsize++; cmdsize += 8; cmdsize++; cmdsize++;
 
-                return FelicaThroughCmd(FelicaThroughCmdType.WithOutEncryption, cmdsize, lAll.ToArray(), 500, rwid, timeout, TR3_SendCommand.NFC_WriteWithoutEncryption);
+                return FelicaThroughCmd(FelicaThroughCmdType.Write, cmdsize, lAll.ToArray(), 500, rwid, timeout, TR3_SendCommand.NFC_WriteWithoutEncryption);
             }
             catch (Exception ex)
             {
@@ -465,7 +465,7 @@ namespace TR3NET2008Lib
                 // As in the other writes, the expected size stays at 12 whatever the data length.
                 byte cmdsize = 0; cmdsize++; cmdsize++; cmdsize += 8; cmdsize++; cmdsize++;
 
-                return FelicaThroughCmd(FelicaThroughCmdType.WithOutEncryption, cmdsize, lAll.ToArray(), 500, rwid, timeout, TR3_SendCommand.NFC_WriteWithoutEncryption);
+                return FelicaThroughCmd(FelicaThroughCmdType.Write, cmdsize, lAll.ToArray(), 500, rwid, timeout, TR3_SendCommand.NFC_WriteWithoutEncryption);
             }
             catch (Exception ex)
             {

@@ -118,13 +118,13 @@ namespace TR3NET2008Lib
                 int i = 0;
                 int cnt1s = 0;
 
-                // The first parameter byte chooses between the stored setting (D_RF_PARAM) and the
-                // running setting (RF_PARAM). Only that leading code differs; the mode byte is the
+                // The first parameter byte chooses between the stored setting (SetRFTagModeWithEEPROM) and the
+                // running setting (SetRFTagMode). Only that leading code differs; the mode byte is the
                 // same in both cases.
                 if (WriteEEPROM)
-                    pars.Add((byte)TR3ParamList.D_RF_PARAM); //0x19
+                    pars.Add((byte)TR3DetailCmdKind.SetRFTagModeWithEEPROM); //0x19
                 else
-                    pars.Add((byte)TR3ParamList.RF_PARAM);//0x09
+                    pars.Add((byte)TR3DetailCmdKind.SetRFTagMode);//0x09
 
                 // The mode byte packs Protocol into bits 1 to 3, Modulation into bit 4, Subcarrier
                 // into bit 5, and always sets bit 6. Bit 0 stays 0 and bit 7 is reserved for
@@ -230,7 +230,7 @@ namespace TR3NET2008Lib
                 // The payload is the AFI parameter code followed by afi exactly as given. Every
                 // byte value is passed through without a check.
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.AFI);
+                pars.Add((byte)TR3DetailCmdKind.SetAFI);
                 pars.Add(afi);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.SetParameter, pars.ToArray());
@@ -310,7 +310,7 @@ namespace TR3NET2008Lib
                 // Payload order is parameter code, direction byte, then on/off byte. Both bytes
                 // are sent as given, with no masking.
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.GENERAL_IO_PORT);
+                pars.Add((byte)TR3DetailCmdKind.SetGeneralIOPortState);
                 pars.Add(portInOut);
                 pars.Add(portOnOff);
 
@@ -377,7 +377,7 @@ namespace TR3NET2008Lib
             {
                 // One state byte follows the parameter code, and is sent as given.
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.EXTEND_IO_PORT);
+                pars.Add((byte)TR3DetailCmdKind.SetExtendsIOPortState);
                 pars.Add(portOnOff);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.SetParameter, pars.ToArray());
@@ -445,7 +445,7 @@ namespace TR3NET2008Lib
                 // A get sends only the parameter code. The value comes back through the response
                 // that SendCommand handles, not through this return value.
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.ANTICOL_MODE);
+                pars.Add((byte)TR3DetailCmdKind.GetAntiColMode);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.GetParameter, pars.ToArray());
                 return SendCommand(TR3_SendCommand.GetAntiColMode, cmd, timeout);
@@ -509,7 +509,7 @@ namespace TR3NET2008Lib
             try
             {
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.RF_GEN_MODE);
+                pars.Add((byte)TR3DetailCmdKind.GetRFCarrierSetting);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.GetParameter, pars.ToArray());
                 return SendCommand(TR3_SendCommand.GetRFCarrierSetting, cmd, timeout);
@@ -573,7 +573,7 @@ namespace TR3NET2008Lib
             try
             {
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.RF_COMM);
+                pars.Add((byte)TR3DetailCmdKind.GetRFCommunication);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.GetParameter, pars.ToArray());
                 return SendCommand(TR3_SendCommand.GetRFCommunication, cmd, timeout);
@@ -637,7 +637,7 @@ namespace TR3NET2008Lib
             try
             {
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.S6700_COMP);
+                pars.Add((byte)TR3DetailCmdKind.GetS6700CompMode);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.GetParameter, pars.ToArray());
                 return SendCommand(TR3_SendCommand.GetS6700CompMode, cmd, timeout);
@@ -706,7 +706,7 @@ namespace TR3NET2008Lib
                 // The set form reuses the same parameter code as GetAntiColMode and adds the mode
                 // byte after it. The enum value must fit in a byte.
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.ANTICOL_MODE);
+                pars.Add((byte)TR3DetailCmdKind.SetAntiColMode);
                 pars.Add((byte)mode);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.SetParameter, pars.ToArray());
@@ -776,7 +776,7 @@ namespace TR3NET2008Lib
                 // Uses the same code as GetRFCarrierSetting, followed by the setting. The enum
                 // value is truncated to one byte.
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.RF_GEN_MODE);
+                pars.Add((byte)TR3DetailCmdKind.SetRFCarrierSetting);
                 pars.Add((byte)type);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.SetParameter, pars.ToArray());
@@ -845,7 +845,7 @@ namespace TR3NET2008Lib
             {
                 // Uses the same code as GetRFCommunication, followed by the type as one byte.
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.RF_COMM);
+                pars.Add((byte)TR3DetailCmdKind.SetRFCommunication);
                 pars.Add((byte)type);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.SetParameter, pars.ToArray());
@@ -914,7 +914,7 @@ namespace TR3NET2008Lib
             {
                 // Uses the same code as GetS6700CompMode, followed by the mode as one byte.
                 List<byte> pars = new List<byte>();
-                pars.Add((byte)TR3ParamList.S6700_COMP);
+                pars.Add((byte)TR3DetailCmdKind.SetS6700CompMode);
                 pars.Add((byte)mode);
 
                 byte[] cmd = constructCmd(rwid, TR3CmdKind.SetParameter, pars.ToArray());
@@ -1287,9 +1287,9 @@ namespace TR3NET2008Lib
                 // WriteEEPROM only picks the second code byte. The flag byte after it is built the
                 // same way whether or not it is set.
                 if (param.WriteEEPROM)
-                    pars.Add((byte)TR3AutoRDParamList.D_RD_PARAM);//0x89
+                    pars.Add((byte)TR3DetailCmdKind2.SetAutoRDParamWithEEPROM);//0x89
                 else
-                    pars.Add((byte)TR3ParamList.RF_PARAM);//0x09
+                    pars.Add((byte)TR3DetailCmdKind2.SetAutoRDParam);//0x09
 
                 dat = 0x00;
                 if (param.UIIBuf)

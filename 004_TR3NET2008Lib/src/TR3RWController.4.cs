@@ -29,7 +29,7 @@ namespace TR3NET2008Lib
                 // request is framed as a GetParameter command, not as an ISO15693 command like the
                 // tag commands below.
                 List<byte> Param = new List<byte>();
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H74_TRFGETANALOGCONFIG);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.GetRSSI_TRF);
                 // Selector 0x01 picks the RSSI gain level out of the analog settings that the
                 // sub-command can return.
                 Param.Add((byte)0x01);	// 01：RSSIゲインレベル
@@ -98,7 +98,7 @@ namespace TR3NET2008Lib
                 // option flags. No UID is sent even when the option asks for one.
                 List<byte> Param = new List<byte>();
 
-                // The command byte is written here as the literal 0x01, not as a TR3CommandCode
+                // The command byte is written here as the literal 0x01, not as a TR3DetailCmdKind
                 // member. Changing it changes the command the reader runs.
                 Param.Add((byte)0x01);
                 // option set
@@ -149,11 +149,11 @@ namespace TR3NET2008Lib
             try
             {
                 // Layout: command code, option byte, then, only for a specified UID, exactly
-                // SIZE_UID UID bytes.
+                // UidLength UID bytes.
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H02_STATSILENT);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.StayQuiet);
                 Param.Add(option.ToByte());
 
                 // The UID bytes are added only when the option asks for a specified UID. For any
@@ -162,10 +162,10 @@ namespace TR3NET2008Lib
                 {
                     if (null != uid)
                     {
-                        // The UID field always holds exactly SIZE_UID bytes. A shorter uid is
-                        // padded with zeros at the end, and bytes past SIZE_UID are dropped. If
-                        // SIZE_UID were 8, a 5-byte uid would be sent as its 5 bytes plus 3 zeros.
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        // The UID field always holds exactly UidLength bytes. A shorter uid is
+                        // padded with zeros at the end, and bytes past UidLength are dropped. If
+                        // UidLength were 8, a 5-byte uid would be sent as its 5 bytes plus 3 zeros.
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -179,8 +179,8 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        // A null uid does not throw. It is sent as SIZE_UID zero bytes.
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        // A null uid does not throw. It is sent as UidLength zero bytes.
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -191,7 +191,7 @@ namespace TR3NET2008Lib
 
                 // Unlike the other commands, StayQuiet skips SendCommand. It raises the TR3SendCmd
                 // notification itself and then writes the frame straight to the link.
-                TR3SendCmd(this, cmdBuff);
+                if (this.TR3SendCmd != null) { this.TR3SendCmd(this, cmdBuff); }
 
                 // m_RWIF equal to 0 selects the serial link. Any other value selects the socket
                 // link.
@@ -304,11 +304,11 @@ namespace TR3NET2008Lib
             try
             {
                 // Layout: command code, block number, option byte, then, only for a specified UID,
-                // SIZE_UID UID bytes. The option byte must come after the block number.
+                // UidLength UID bytes. The option byte must come after the block number.
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H20_READSINGLE);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.ReadSingleBlock);
                 Param.Add(BlockNo);
                 // option set
                 Param.Add(option.ToByte());
@@ -316,11 +316,11 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null uid with a specified-UID option sends SIZE_UID zero bytes. A short
-                    // uid is padded with zeros and a long one is cut to SIZE_UID.
+                    // A null uid with a specified-UID option sends UidLength zero bytes. A short
+                    // uid is padded with zeros and a long one is cut to UidLength.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -334,7 +334,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -541,7 +541,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H21_WRITESINGLE);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.WriteSingleBlock);
                 Param.Add(BlockNo);
 
                 // Exactly one block of data is sent. Shorter WriteData is padded with zeros and
@@ -567,11 +567,11 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // Same UID rule as the other commands: SIZE_UID bytes, zero-padded or cut, and
+                    // Same UID rule as the other commands: UidLength bytes, zero-padded or cut, and
                     // all zeros when uid is null.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -585,7 +585,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -698,7 +698,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H22_LOCKSINGLE);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.LockBlock);
 
                 Param.Add(BlockNo);
 
@@ -708,11 +708,11 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null or short uid is padded with zeros up to SIZE_UID, and a long uid is
-                    // cut to SIZE_UID.
+                    // A null or short uid is padded with zeros up to UidLength, and a long uid is
+                    // cut to UidLength.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -726,7 +726,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -850,7 +850,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H23_READMULTI);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.ReadMultiBlock);
                 Param.Add(BlockNo);
 
                 // BlockLength is sent as given. The device reads BlockLength + 1 blocks starting
@@ -862,11 +862,11 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null or short uid is padded with zeros up to SIZE_UID, and a long uid is
-                    // cut to SIZE_UID.
+                    // A null or short uid is padded with zeros up to UidLength, and a long uid is
+                    // cut to UidLength.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -880,7 +880,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -1095,7 +1095,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H24_WRITEMULTI);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.WriteMultiBlock);
                 Param.Add(BlockNo);
                 Param.Add(BlockLength);
 
@@ -1123,11 +1123,11 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null or short uid is padded with zeros up to SIZE_UID, and a long uid is
-                    // cut to SIZE_UID.
+                    // A null or short uid is padded with zeros up to UidLength, and a long uid is
+                    // cut to UidLength.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -1141,7 +1141,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -1217,7 +1217,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H25_SELECT);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.SelectTag);
 
                 // option set
                 Param.Add(option.ToByte());
@@ -1225,10 +1225,10 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null uid with a specified-UID option selects using SIZE_UID zero bytes.
+                    // A null uid with a specified-UID option selects using UidLength zero bytes.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -1242,7 +1242,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -1317,7 +1317,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H26_RESETREADY);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.ResetToReady);
 
                 // option set
                 Param.Add(option.ToByte());
@@ -1325,11 +1325,11 @@ namespace TR3NET2008Lib
                 // アドレス指定時はUID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null or short uid is padded with zeros up to SIZE_UID, and a long uid is
-                    // cut to SIZE_UID.
+                    // A null or short uid is padded with zeros up to UidLength, and a long uid is
+                    // cut to UidLength.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -1343,7 +1343,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -1422,7 +1422,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H27_WRITEAFI);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.WriteAFI);
                 Param.Add(afi);
 
                 // option set
@@ -1431,11 +1431,11 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null or short uid is padded with zeros up to SIZE_UID, and a long uid is
-                    // cut to SIZE_UID.
+                    // A null or short uid is padded with zeros up to UidLength, and a long uid is
+                    // cut to UidLength.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -1449,7 +1449,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -1524,7 +1524,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H28_LOCKAFI);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.LockAFI);
 
                 // option set
                 Param.Add(option.ToByte());
@@ -1532,11 +1532,11 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null or short uid is padded with zeros up to SIZE_UID, and a long uid is
-                    // cut to SIZE_UID.
+                    // A null or short uid is padded with zeros up to UidLength, and a long uid is
+                    // cut to UidLength.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -1550,7 +1550,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }
@@ -1628,7 +1628,7 @@ namespace TR3NET2008Lib
                 List<byte> Param = new List<byte>();
                 int Index = 0;
 
-                Param.Add((byte)TR3NET2008Lib._internal.TR3CommandCode.H29_WRITEDSFID);
+                Param.Add((byte)TR3NET2008Lib._internal.TR3DetailCmdKind.WriteDSFID);
                 Param.Add(dsfid);
 
                 // option set
@@ -1637,11 +1637,11 @@ namespace TR3NET2008Lib
                 //UID added
                 if (option.UIDOption == RFID_UIDOption.SpecifiedUID)
                 {
-                    // A null or short uid is padded with zeros up to SIZE_UID, and a long uid is
-                    // cut to SIZE_UID.
+                    // A null or short uid is padded with zeros up to UidLength, and a long uid is
+                    // cut to UidLength.
                     if (null != uid)
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             if (Index <= (uid.Length - 1))
                             {
@@ -1655,7 +1655,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (Index = 0; Index < TR3Constant.SIZE_UID; Index++)
+                        for (Index = 0; Index < TR3NET2008Lib._internal.staticValue.UidLength; Index++)
                         {
                             Param.Add((byte)0);
                         }

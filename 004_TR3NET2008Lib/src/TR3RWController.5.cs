@@ -650,7 +650,7 @@ namespace TR3NET2008Lib
 
                 // Raises the send notification before the frame goes out, so listeners see the
                 // command even if the send then fails.
-                this.TR3SendCmd(this, cmd_buff);
+                if (this.TR3SendCmd != null) { this.TR3SendCmd(this, cmd_buff); }
 
                 // The waiter is armed before transmitting so that a fast reply is not lost before
                 // the wait starts.
@@ -1466,7 +1466,7 @@ namespace TR3NET2008Lib
                 // SimpleRead carries no body, so null data is passed.
                 byte[] cmd_buff = this.constructCmd(rwid, TR3CmdKind.SimpleReadForSend, null);
                 // The send notification is raised before the frame is transmitted.
-                this.TR3SendCmd(this, cmd_buff);
+                if (this.TR3SendCmd != null) { this.TR3SendCmd(this, cmd_buff); }
 
                 // The waiter is armed before sending so the acknowledgement cannot arrive
                 // unobserved.

@@ -75,7 +75,7 @@ namespace TR3NET2008Lib
 				RFCmd.Add(ReadByteLength);
 				// The AFI byte is always sent. When no AFI filtering is selected it is sent as
 				// 0x00 so that the frame length stays fixed whatever value the caller passed.
-				RFCmd.Add((RFID_AFIOption.Nothing == AFIOption) ? (byte)0x00 : AFI);
+				RFCmd.Add((RFID_AFIOption.Disable == AFIOption) ? (byte)0x00 : AFI);
 				// Every RF frame in this file is wrapped by constructCmd with the reader address
 				// and the ISO15693 command kind before SendCommand is called.
 				byte[] sendCmd = constructCmd(rwid, TR3CmdKind.ISO15693, RFCmd.ToArray());
@@ -92,9 +92,9 @@ namespace TR3NET2008Lib
 				}
 				else
 				{
-					// The wait runs only when the command reports Executed. Fail, timeout and
+					// The wait runs only when the command reports ACK. Fail, timeout and
 					// exception results return at once without waiting.
-					if (TR3_CommandResult.Executed == cmdResult)
+					if (TR3_CommandResult.ACK == cmdResult)
 					{
 						//読取処理が実行中の場合、プレビジー状態になる間は待つ
 						do
@@ -825,7 +825,7 @@ namespace TR3NET2008Lib
 				rfCmd.Add(option.ToByte());
 				// The UID goes after the option byte, and only in SpecifiedUID mode. In every
 				// other mode no UID bytes are added and the frame is 8 bytes shorter.
-				if (TR3NET2008Lib._internal.RFID_UIDOption.SpecifiedUID == option.UIDOption)
+				if (RFID_UIDOption.SpecifiedUID == option.UIDOption)
 				{
 					if (null != uid)
 					{
@@ -945,7 +945,7 @@ namespace TR3NET2008Lib
 
 				//option
 				rfCmd.Add(option.ToByte());
-				if (TR3NET2008Lib._internal.RFID_UIDOption.SpecifiedUID == option.UIDOption)
+				if (RFID_UIDOption.SpecifiedUID == option.UIDOption)
 				{
 					if (null != uid)
 					{
@@ -1060,7 +1060,7 @@ namespace TR3NET2008Lib
 				rfCmd.Add(0xA8);
 
 				//option
-				if (TR3NET2008Lib._internal.RFID_UIDOption.CurrentUID == option.UIDOption)
+				if (RFID_UIDOption.CurrentUID == option.UIDOption)
 				{
 					rfCmd.Add(option.ToByte());
 				}
@@ -1068,9 +1068,9 @@ namespace TR3NET2008Lib
 				{
 					// The option's UIDOption is set here before ToByte is called, so the encoded
 					// byte matches the UID field that follows it.
-					option.UIDOption = TR3NET2008Lib._internal.RFID_UIDOption.SpecifiedUID;
+					option.UIDOption = RFID_UIDOption.SpecifiedUID;
 					rfCmd.Add(option.ToByte());
-					if (TR3NET2008Lib._internal.RFID_UIDOption.SpecifiedUID == option.UIDOption)
+					if (RFID_UIDOption.SpecifiedUID == option.UIDOption)
 					{
 						// The 8-byte UID is padded or cut in the same way as in the password
 						// commands. A null UID becomes eight zero bytes.
@@ -1274,7 +1274,7 @@ namespace TR3NET2008Lib
 				rfCmd.Add(0xA9);
 
 				//option
-				if (TR3NET2008Lib._internal.RFID_UIDOption.CurrentUID == option.UIDOption)
+				if (RFID_UIDOption.CurrentUID == option.UIDOption)
 				{
 					rfCmd.Add(option.ToByte());
 				}
@@ -1282,9 +1282,9 @@ namespace TR3NET2008Lib
 				{
 					// As in Kill, any mode other than CurrentUID is forced to SpecifiedUID, so
 					// this frame always carries a UID unless CurrentUID is selected.
-					option.UIDOption = TR3NET2008Lib._internal.RFID_UIDOption.SpecifiedUID;
+					option.UIDOption = RFID_UIDOption.SpecifiedUID;
 					rfCmd.Add(option.ToByte());
-					if (TR3NET2008Lib._internal.RFID_UIDOption.SpecifiedUID == option.UIDOption)
+					if (RFID_UIDOption.SpecifiedUID == option.UIDOption)
 					{
 						if (null != uid)
 						{

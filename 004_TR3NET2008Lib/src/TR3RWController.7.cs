@@ -1144,7 +1144,7 @@ namespace TR3NET2008Lib
 
                 // If the read did not return Ok, nothing is written, because the other half of the
                 // word would not be known. The read's result is passed back to the caller.
-                if (result != TR3_CommandResult.Ok)
+                if (result != TR3_CommandResult.ACK)
                 {
                     return result;
                 }
@@ -1249,7 +1249,7 @@ namespace TR3NET2008Lib
 
                 // Without a successful read the word is not written, and the read's result is
                 // returned.
-                if (result != TR3_CommandResult.Ok)
+                if (result != TR3_CommandResult.ACK)
                 {
                     return result;
                 }

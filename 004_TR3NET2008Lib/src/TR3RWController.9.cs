@@ -40,7 +40,7 @@ namespace TR3NET2008Lib
 					List<byte> cmdParam = new List<byte>();
 					// This command carries nothing beyond the kind byte. Any data in the reply is
 					// handled by SendCommand and the response events.
-					cmdParam.Add((byte)GateParameterCmdKind.GATECOUNT_SENSOR_INFO);             // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.GetGateCountG003);             // コマンド種別
 
 					byte[] cmd = this.constructCmd(rwid, TR3CmdKind.GateParameter, cmdParam.ToArray());							// コマンド作成
 					ret = SendCommand(TR3_SendCommand.GetGateCountG003, cmd, timeout);			// コマンド送信
@@ -119,7 +119,7 @@ namespace TR3NET2008Lib
 				try
 				{
 					List<byte> cmdParam = new List<byte>();
-					cmdParam.Add((byte)GateParameterCmdKind.GATECOUNT_SETTING);                 // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.SetGateCount);                 // コマンド種別
 
 					// The 32-bit counts are sent low byte first, in four bytes. For example,
 					// 0x00012345 goes out as 45 23 01 00.
@@ -260,7 +260,7 @@ namespace TR3NET2008Lib
 					// The payload is the single-passage layout repeated for passages 1, 2 and 3.
 					// Each block is 4+4+2+2 = 12 bytes, so 36 parameter bytes follow the kind
 					// byte. The order of the fields is fixed by the device format.
-					cmdParam.Add((byte)GateParameterCmdKind.GATECOUNT_SETTING_G003);            // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.SetGateCountG003);            // コマンド種別
 
 					cmdParam.Add(Convert.ToByte(pass1InCount & 0xFF));
 					cmdParam.Add(Convert.ToByte((pass1InCount >> 8) & 0xFF));
@@ -431,7 +431,7 @@ namespace TR3NET2008Lib
 				{
 					byte CmdInfo = 0;													        // 制御情報初期化
 					List<byte> cmdParam = new List<byte>();
-					cmdParam.Add((byte)GateParameterCmdKind.GATE_SOUNDLAMP_SETTING);            // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.SetSoundLamp);            // コマンド種別
 
 					// Control byte layout: the sound type sits in the low bits, CtrlVolume at bit
 					// 2 and CtrlAlarmTime at bit 3. For example, a sound type value of 1 with both
@@ -535,7 +535,7 @@ namespace TR3NET2008Lib
 				try
 				{
 					List<byte> cmdParam = new List<byte>();
-					cmdParam.Add((byte)GateParameterCmdKind.GATE_ANTENNA_COUNT_GET);            // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.GetGateAntCount);            // コマンド種別
 
 					byte[] cmd = this.constructCmd(rwid, TR3CmdKind.GateParameter, cmdParam.ToArray());							// コマンド作成
 					ret = SendCommand(TR3_SendCommand.GetGateAntCount, cmd, timeout);			// コマンド送信
@@ -600,7 +600,7 @@ namespace TR3NET2008Lib
 				try
 				{
 					List<byte> cmdParam = new List<byte>();
-					cmdParam.Add((byte)GateParameterCmdKind.GATE_ANTENNA_MATCHING_START);       // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.StartAntMatching);       // コマンド種別
 					// The antenna value is sent as a single byte. The same enum also serves as the
 					// bit mask for m_GateAntennaStatus.
 					cmdParam.Add((byte)ant);                                                    // ［アンテナ番号］
@@ -749,7 +749,7 @@ namespace TR3NET2008Lib
 				try
 				{
 					List<byte> cmdParam = new List<byte>();
-					cmdParam.Add((byte)GateParameterCmdKind.GET_GATE_ANTENNA_MATCHING_STATUS);  // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.GetAntMatchingStatus);  // コマンド種別
 					cmdParam.Add((byte)ant);                                                    // ［アンテナ番号］
 
 					byte[] cmd = this.constructCmd(rwid, TR3CmdKind.GateParameter, cmdParam.ToArray());                         // コマンド作成
@@ -870,7 +870,7 @@ namespace TR3NET2008Lib
 					// The cancel command only tells the reader to stop. It does not set
 					// m_CancelAntMatching, so a StartAntMatching that is still waiting keeps
 					// waiting until its own exit conditions are met.
-					cmdParam.Add((byte)GateParameterCmdKind.GATE_ANTENNA_MATCHING_STOP);        // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.CancelAntMatching);        // コマンド種別
 
 					byte[] cmd = this.constructCmd(rwid, TR3CmdKind.GateParameter, cmdParam.ToArray());							// コマンド作成
 					ret = SendCommand(TR3_SendCommand.CancelAntMatching, cmd, timeout);			// コマンド送信
@@ -935,7 +935,7 @@ namespace TR3NET2008Lib
 				try
 				{
 					List<byte> cmdParam = new List<byte>();
-					cmdParam.Add((byte)GateParameterCmdKind.GATE_LAMP_MODE_CHANGE);             // コマンド種別
+					cmdParam.Add((byte)TR3DetailCmdKind.AlwaysLampModeCtrl);             // コマンド種別
 
 					// The setting byte is passed through unchecked. Its meaning is defined by the
 					// device.

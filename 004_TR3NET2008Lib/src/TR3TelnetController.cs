@@ -4646,7 +4646,7 @@ namespace TR3NET2008Lib
 
 			try
 			{
-				return TelnetResult.OK;
+				return this.mobj_commTelnet.SendData(data);
 
 			}
 			catch
@@ -4662,11 +4662,14 @@ namespace TR3NET2008Lib
 
 		/// <summary>
 		/// Handler for the inner connection's reply event, subscribed in the constructor. Only the
-		/// reply bytes are passed on.
+		/// reply bytes are passed on. The waiting command resumes only after the reply has also
+		/// been raised through TelnetEvent, whose subscribers keep the values it carries.
 		/// </summary>
 		private void mobj_commTelnet_RespCmd(object sender, TR3NET2008Lib._internal.RespCmdEventArgs e)
 		{
-			this.raise_event(e.RespByteArray);
+			this.m_Waiter.Handling = true;
+			try { this.raise_event(e.RespByteArray); }
+			finally { this.m_Waiter.Handling = false; }
 		}
 
 		/// <summary>

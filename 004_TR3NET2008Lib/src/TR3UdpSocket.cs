@@ -250,6 +250,11 @@ namespace TR3NET2008Lib
 
         #region "Method : Send_XPortF6"
         /// <summary>
+        /// Send_XPortF6_Broadcast の送信先アドレス (既定 255.255.255.255)
+        /// </summary>
+        public System.Net.IPAddress BroadcastAddress { get; set; } = System.Net.IPAddress.Broadcast;
+
+        /// <summary>
         /// 基本情報リクエスト(ブロードキャスト)
         /// </summary>
         public void Send_XPortF6_Broadcast()
@@ -257,7 +262,7 @@ namespace TR3NET2008Lib
             try
             {
                 byte[] send = new byte[] { 0x00, 0x00, 0x00, 0xF6 };
-                System.Net.IPEndPoint ep = new System.Net.IPEndPoint(System.Net.IPAddress.Broadcast, 30718);
+                System.Net.IPEndPoint ep = new System.Net.IPEndPoint(this.BroadcastAddress, 30718);
                 //メインスレッドから呼び出しのため待ち処理なし
                 this.Send(ep, send);
             }

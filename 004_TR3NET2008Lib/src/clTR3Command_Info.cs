@@ -108,6 +108,64 @@ namespace TR3NET2008Lib
         /// </summary>
         public ushort SoundLampTime;
     }
+
+    public struct CtrlLEDInfo
+    {
+        public TR3_LEDColor LEDColor;           //LEDの色
+        public TR3_LEDMode LEDMode;             //LED点灯モード
+        public byte LEDTime;                    //LED点灯時間
+    }
+
+    public struct CtrlLEDBuzzerInfo
+    {
+        public TR3_CtrlPort CtrlPort;           //制御ポート
+        public TR3_LEDMode LEDMode;             //LED点灯モード
+        public byte LEDTime;                    //LED点灯時間
+        public TR3_BuzzerSound BuzzerSound;     //ブザー鳴動パターン
+        public byte BuzzerTime;                 //ブザー鳴動時間
+    }
+
+    /// <summary>
+    /// ゲートのブザー・ランプ・LED・リレー設定。SubAnt2Lamp, SubAnt3Lamp and ExternalRerayOUT1-3
+    /// are sent only by the G003 commands.
+    /// </summary>
+    public struct BuzzerLampLEDRerayInfo
+    {
+        public TR3_OFFON INSound;               //入側のブザー（音声）出力
+        public TR3_OFFON OUTSound;              //出側のブザー（音声）出力
+        public TR3_OFFON ERRSound;              //エラー時のブザー（音声）出力
+        public TR3_OFFON MainAntLamp;           //メインアンテナのランプ
+        public TR3_OFFON SubAnt1Lamp;           //サブアンテナ1のランプ
+        public TR3_OFFON SubAnt2Lamp;           //サブアンテナ2のランプ
+        public TR3_OFFON SubAnt3Lamp;           //サブアンテナ3のランプ
+        public TR3_OFFON INPanelLED;            //入側パネルLED
+        public TR3_OFFON OUTPanelLED;           //出側パネルLED
+        public TR3_OFFON ERRPanelLED;           //エラーパネルLED
+        public TR3_OFFON ExternalRerayLED;      //外部リレーLED
+        public TR3_OFFON CarrierLED;            //キャリアLED
+        public TR3_OFFON ExternalRerayOUT1;     //外部リレー出力1
+        public TR3_OFFON ExternalRerayOUT2;     //外部リレー出力2
+        public TR3_OFFON ExternalRerayOUT3;     //外部リレー出力3
+    }
+
+    /// <summary>
+    /// ゲートのカウント値（通路1-3、入側/出側）。The person counts are uint, the tag counts ushort.
+    /// </summary>
+    public struct GateWriteCountInfo
+    {
+        public uint Passage1INCount;            //通路1人数カウント（入側）
+        public uint Passage1OUTCount;           //通路1人数カウント（出側）
+        public uint Passage2INCount;            //通路2人数カウント（入側）
+        public uint Passage2OUTCount;           //通路2人数カウント（出側）
+        public uint Passage3INCount;            //通路3人数カウント（入側）
+        public uint Passage3OUTCount;           //通路3人数カウント（出側）
+        public ushort Passage1INTagCount;       //通路1タグカウント（入側）
+        public ushort Passage1OUTTagCount;      //通路1タグカウント（出側）
+        public ushort Passage2INTagCount;       //通路2タグカウント（入側）
+        public ushort Passage2OUTTagCount;      //通路2タグカウント（出側）
+        public ushort Passage3INTagCount;       //通路3タグカウント（入側）
+        public ushort Passage3OUTTagCount;      //通路3タグカウント（出側）
+    }
 //-------------------------------------------------------
 // RF-Tag ISO15693 NXPタグ 結果
 
@@ -322,6 +380,16 @@ namespace TR3NET2008Lib
         public string Data;                 //書込みデータ
     }
 
+    public struct DirectInputInfo
+    {
+        public string Data;                 //直接入力データ
+    }
+
+    public struct CurUIDInfo
+    {
+        public string CurUID;               //UID（16桁の16進文字列）
+    }
+
     public struct IOPortInfo
     {
         public TR3_IOCurVal IO1CurVal;
@@ -353,8 +421,100 @@ namespace TR3NET2008Lib
         public TR3_IOInitial IO7Initial;
         public TR3_IOInitial IO8Initial;
     }
+
+    /// <summary>
+    /// 拡張ポートステータス（bit0-2 = ExIO1-3）
+    /// </summary>
+    public struct ExIOPortInfo
+    {
+        public TR3_IOCurVal ExIO1CurVal;
+        public TR3_IOCurVal ExIO2CurVal;
+        public TR3_IOCurVal ExIO3CurVal;
+    }
+//-------------------------------------------------------
+// EEPROM 簡易設定
+
+    /// <summary>
+    /// TR3DlgEEPROMSimpleConf の設定値。Only the values are held here; the dialog's Update* flags
+    /// decide which groups are written.
+    /// </summary>
+    public struct EEPROMSimpleConfInfo
+    {
+        public byte RDLoopStartBlock;                       // RDLOOP 開始ブロック
+        public byte RDLoopByteCount;                        // RDLOOP 読取りバイト数
+        public TR3_AntiColMode AntiColMode;                 // アンチコリジョンモード
+        public TR3_AntProductType AntProductType;           // アンテナ製品種別
+        public byte AntCount;                               // カレントアンテナポート選択
+        public byte CascadeAntCount01;                      // アンテナポート[01]への接続アンテナポート番号
+        public byte CascadeAntCount02;                      // アンテナポート[02]への接続アンテナポート番号
+        public byte CascadeAntCount03;                      // アンテナポート[03]への接続アンテナポート番号
+        public byte CascadeAntCount04;                      // アンテナポート[04]への接続アンテナポート番号
+        public byte CascadeAntCount05;                      // アンテナポート[05]への接続アンテナポート番号
+        public byte CascadeAntCount06;                      // アンテナポート[06]への接続アンテナポート番号
+        public byte CascadeAntCount07;                      // アンテナポート[07]への接続アンテナポート番号
+        public byte CascadeAntCount08;                      // アンテナポート[08]への接続アンテナポート番号
+        public TR3_AntAutoChange AntAutoChange;             // アンテナ自動切替え設定
+        public TR3_AntID AntID;                             // アンテナＩＤ追加情報
+        public TR3_AutoModeAFI AutoModeAFI;                 // オートモード AFI
+        public byte RetryCount;                             // リトライ回数
+        public TR3_SimpleWriteUID SimpleWriteUID;           // 簡易書込み UID
+        public TR3_AutoModeTriger AutoModeTriger;           // オートモード トリガ
+        public TR3_NoReadCmd NoReadCmd;                     // ノーリードコマンド
+        public TR3_BuzzerType BuzzerType;                   // ブザー種別
+        public TR3_AutoModeErrorSignal AutoModeErrorSignal; // オートモード エラー信号
+        public TR3_BlockSize BlockSize;                     // ブロックサイズ
+        public TR3_RFCommunication RFCommunication;         // 読命令復調方式
+        public TR3_RS485Connect RS485Connect;               // RS485 接続
+        public byte RS485RWID;                              // RS485 RWID
+    }
+
 //-------------------------------------------------------
 // RF-Tag ISO15693 共通 結果
+
+    /// <summary>
+    /// Get System Information 応答（ブロック数1バイト）。Fields whose InformationFlag bit is clear
+    /// stay 0.
+    /// </summary>
+    public struct CmdGetSystemInfo
+    {
+        public byte InformationFlag;        //Information flags
+        public byte[] UID;                  //UID
+        public byte DSFID;                  //DSFID
+        public byte AFI;			        //AFI
+        public byte BlockCount;		        //ブロック数
+        public byte BlockSize;			    //ブロックサイズ
+        public byte ICBaseInfo;             //IC reference
+    }
+
+    /// <summary>
+    /// Get System Information 応答（ブロック数2バイト、下位バイトが先）
+    /// </summary>
+    public struct CmdGetSystemInfo2
+    {
+        public byte InformationFlag;        //Information flags
+        public byte[] UID;                  //UID
+        public byte DSFID;                  //DSFID
+        public byte AFI;			        //AFI
+        public int BlockCount;		        //ブロック数
+        public byte BlockSize;			    //ブロックサイズ
+        public byte ICBaseInfo;             //IC reference
+    }
+
+    /// <summary>
+    /// Extended Get System Information 応答（CommandInfo 4バイト、CsiInfo は残り全部）
+    /// </summary>
+    public struct CmdGetSystemInfo3
+    {
+        public byte InformationFlag;        //Information flags
+        public byte[] UID;                  //UID
+        public byte DSFID;                  //DSFID
+        public byte AFI;			        //AFI
+        public int BlockCount;		        //ブロック数
+        public byte BlockSize;			    //ブロックサイズ
+        public byte ICBaseInfo;             //IC reference
+        public byte[] CommandInfo;          //Command list
+        public byte[] CsiInfo;              //CSI information
+    }
 
     public struct NXP_TagDataInfo
     {
@@ -419,5 +579,17 @@ namespace TR3NET2008Lib
         public RFTagChipType TagChipType;
         public byte[] SystemConfig;         //System Configuration
         public byte[] DynamicConfig;        //Dynamic Configuration
+    }
+
+    public struct FJTagDataInfo
+    {
+        public byte[] UID;                  //UID
+        public byte DSFID;                  //DSFID
+        public byte AFI;			        //AFI
+        public int BlockCount;		        //ブロック数
+        public byte BlockSize;			    //ブロックサイズ
+        public byte[] UserData;		        //ユーザデータ
+        public byte[] ReadLockStatus;       //リードロックステータス
+        public byte[] SecurityStatus;       //セキュリティステータス
     }
 }

@@ -317,7 +317,11 @@ namespace TR3NET2008Lib
     public enum HT_UMemType : byte
     {
         Mem1 = 0,
-        Mem2
+        Mem2,
+        /// <summary>
+        /// MAC領域（HT_UploadForward で RecordNo 0xFFFF の時だけ UploadDataType を送る）
+        /// </summary>
+        MAC
     }
     /// <summary>
     /// Umem1データ格納モード値
@@ -546,6 +550,48 @@ namespace TR3NET2008Lib
         ,Exist_Mod10     = 0x01  // 有りMOD10
         ,Exist_Mod47     = 0x02  // 有りMOD47
     }
+    /// <summary>
+    /// 照合回数値（そのまま1バイトで送信）
+    /// </summary>
+    public enum HT_BARCheckCount : byte
+    {
+        Zero        = 0x00  // 照合無し
+        ,One        = 0x01  // 照合1回
+        ,Two        = 0x02  // 照合2回
+        ,Three      = 0x03  // 照合3回
+    }
+    /// <summary>
+    /// JAN読み取り種別値（そのまま1バイトで送信、0が既定）
+    /// </summary>
+    public enum HT_BARReadJANType : byte
+    {
+        ALL         = 0x00  // 全種 (EAN-8/EAN-13/UPC-E/UPC-A)
+        ,EAN8_EAN13 = 0x01  // EAN-8/EAN-13
+        ,EAN13_UPCA = 0x02  // EAN-13/UPC-A
+        ,UPCE_UPCA  = 0x03  // UPC-E/UPC-A
+        ,UPCA       = 0x04  // UPC-A
+        ,UPCE       = 0x05  // UPC-E
+        ,EAN13      = 0x06  // EAN-13
+        ,EAN8       = 0x07  // EAN-8
+    }
+    /// <summary>
+    /// JANアドオンコード読み取り値
+    /// </summary>
+    public enum HT_BARJANAddOnCD : byte
+    {
+        None        = 0x00  // 読み取り無し
+        ,AddOn2     = 0x01  // アドオン2コード読み取り
+        ,AddOn5     = 0x02  // アドオン5コード読み取り
+        ,AddOn2_5   = 0x03  // アドオン2,5コード読み取り
+    }
+    /// <summary>
+    /// JANアドオンセパレータ送信値
+    /// </summary>
+    public enum HT_BARJANAddOnSP : byte
+    {
+        None        = 0x00  // セパレータ無し
+        ,Exist      = 0x01  // セパレータ送信有り
+    }
 
     //読命令復調方式選択
     public enum TR3_RFCommunication : byte
@@ -738,7 +784,15 @@ namespace TR3NET2008Lib
         Main,
         SubA,
         SubB1,
-        SubB2
+        SubB2,
+        /// <summary>
+        /// アンテナ接続状態のビット（Ant1-Ant4 = bit0-bit3）。Ant1, Ant2, Ant3 share their values with
+        /// Main, SubA and SubB2.
+        /// </summary>
+        Ant1 = 0x01,
+        Ant2 = 0x02,
+        Ant3 = 0x04,
+        Ant4 = 0x08
     }
     /// <summary>
     /// IO設定値
@@ -846,6 +900,14 @@ namespace TR3NET2008Lib
     {
         Serial = 0,
         LAN
+    }
+    /// <summary>
+    /// シリアル通信フロー制御値
+    /// </summary>
+    public enum FLOW_CONTROL
+    {
+        NONE = 0,
+        RTSCTS
     }
 
     public enum TR3_RWAutoSearch
@@ -1357,6 +1419,30 @@ namespace TR3NET2008Lib
     /// List タグチップ値
     /// </summary>
     public enum Option_flag
+    {
+        None,
+        Set,
+    }
+    /// <summary>
+    /// ISO15693 リクエストフラグ Data_rate (bit 1)
+    /// </summary>
+    public enum Data_rate_flag
+    {
+        Low,
+        High,
+    }
+    /// <summary>
+    /// ISO15693 リクエストフラグ Address (bit 5, Inventory_flag.None の時)
+    /// </summary>
+    public enum Address_flag
+    {
+        None,
+        Set,
+    }
+    /// <summary>
+    /// ISO15693 リクエストフラグ AFI (bit 4, Inventory_flag.Set の時)
+    /// </summary>
+    public enum AFI_flag
     {
         None,
         Set,

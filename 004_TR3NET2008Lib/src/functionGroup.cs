@@ -1479,12 +1479,12 @@ namespace TR3NET2008Lib
 		}
 		public static EEPROMOther2Info ToEEPROMOther2Info(TR3_RFCarrierSettingType type, byte addr48, byte addr49)
 		{
-			// The overloads default to S6700 compatibility OFF and the Meter LED mode.
-			return ToEEPROMOther2Info(type, addr48, addr49, TR3_S6700CompMode.OFF, TR3_AntLEDSW.Meter);
+			// The overloads default to S6700 compatibility Normal and the LED mode.
+			return ToEEPROMOther2Info(type, addr48, addr49, TR3_S6700CompMode.Normal, TR3_AntLEDSW.LED);
 		}
 		public static EEPROMOther2Info ToEEPROMOther2Info(TR3_RFCarrierSettingType type, byte addr48, byte addr49, TR3_S6700CompMode mode)
 		{
-			return ToEEPROMOther2Info(type, addr48, addr49, mode, TR3_AntLEDSW.Meter);
+			return ToEEPROMOther2Info(type, addr48, addr49, mode, TR3_AntLEDSW.LED);
 		}
 		public static EEPROMOther2Info ToEEPROMOther2Info(TR3_RFCarrierSettingType type, byte addr48, byte addr49, TR3_S6700CompMode mode, TR3_AntLEDSW AntLedSw)
 		{
@@ -2555,9 +2555,9 @@ namespace TR3NET2008Lib
 		{
 			return new EEPROMGATEG003Info()
 			{
-				TagDetectionMode = ((addr25 & 0x01) == 0) ? TR3_TagDetectionMode.AllTag : TR3_TagDetectionMode.NotReadStatusRead,
-				SoundType = ((addr25 & 0x02) >> 1) == 0 ? TR3_SoundType.Tarei : TR3_SoundType.Jirei,
-				G002Interchange = ((addr25 & 0x04) >> 2) == 0 ? TR3_G002Interchange.Disable : TR3_G002Interchange.Enable
+				TagDetectionMode = ((addr25 & 0x01) == 0) ? TR3_TagDetectionMode.Exist : TR3_TagDetectionMode.None,
+				SoundType = ((addr25 & 0x02) >> 1) == 0 ? TR3_SoundType.Speaker : TR3_SoundType.Buzzer,
+				G002Interchange = ((addr25 & 0x04) >> 2) == 0 ? TR3_G002Interchange.G002 : TR3_G002Interchange.G003
 			};
 		}
 
@@ -2565,8 +2565,8 @@ namespace TR3NET2008Lib
 		{
 			return new EEPROMGATEOtherInfo()
 			{
-				BuzzerLampReray = ((addr07 & 0x40) >> 6) == 0 ? TR3_BuzzerLampReray.Disable : TR3_BuzzerLampReray.Enable,
-				LoadConfig = (addr03 & 0x01) == 0 ? TR3_LoadConfig.Gate : TR3_LoadConfig.HT,
+				BuzzerLampReray = ((addr07 & 0x40) >> 6) == 0 ? TR3_BuzzerLampReray.Auto : TR3_BuzzerLampReray.Cmd,
+				LoadConfig = (addr03 & 0x01) == 0 ? TR3_LoadConfig.DIPSW : TR3_LoadConfig.EEPROM,
 				NoReadErrResponse = ((addr11 & 0x08) >> 3) == 0 ? TR3_OFFON.OFF : TR3_OFFON.ON,
 				EASMode = ((addr11 & 0x20) >> 5) == 0 ? TR3_OFFON.OFF : TR3_OFFON.ON,
 				SilentMode = ((addr11 & 0x40) >> 6) == 0 ? TR3_OFFON.OFF : TR3_OFFON.ON

@@ -123,9 +123,10 @@ namespace Tests.Helpers
 
         /// <summary>
         /// From now on, on the calling UI thread, closes every message box that opens (also modal
-        /// ones, from a WinForms timer) and adds its message text to the returned list.
+        /// ones, from a WinForms timer) and adds its message text to the returned list. With
+        /// answer ("OK", "Cancel"…) it clicks the box's button of that text instead.
         /// </summary>
-        public static List<string> CloseMessageBoxes()
+        public static List<string> CloseMessageBoxes(string answer = null)
         {
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -138,7 +139,9 @@ namespace Tests.Helpers
                     if (!f.GetType().Name.Contains("MessageBox")) continue;
                     FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     texts.Add(fi != null ? (string)fi.GetValue(f) : f.Text);
-                    f.Close();
+                    Button b = null;
+                    foreach (Control c in f.Controls) if (c is Button && c.Text == answer) b = (Button)c;
+                    if (b != null) b.PerformClick(); else f.Close();
                 }
             };
             timer.Start();

@@ -133,9 +133,9 @@ namespace TR3NET2008Lib._internal
             // The owner must subscribe to EEPROMDlgEvent before the button is clicked, because the
             // event is raised here without checking for subscribers.
             cArgs = new EEPROMDlgEventArgs();
-            // Only the single-antenna button maps to eSetInitialT; any other state, including
-            // neither button checked, gives eSetInitialM.
-            cArgs.EventType = ((rb_SingleAntRW.Checked == true) ? EEPROMDlgEventType.eSetInitialT : EEPROMDlgEventType.eSetInitialM);
+            // Only the single-antenna button maps to InitialConfSingleAntRW; any other state,
+            // including neither button checked, gives InitialConfMultiAntRW.
+            cArgs.EventType = ((rb_SingleAntRW.Checked == true) ? EEPROMDlgEventType.InitialConfSingleAntRW : EEPROMDlgEventType.InitialConfMultiAntRW);
 
             // **** e‘¤ƒƒ\ƒbƒh‚ÖÊ’mC‚±‚±‚©‚çe‘¤‚Ì•ÏX‚ª‚ ‚Á‚½‚é‚â‚í
             EEPROMDlgEvent(this, cArgs);

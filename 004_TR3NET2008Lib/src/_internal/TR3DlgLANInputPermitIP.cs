@@ -16,16 +16,14 @@ internal class TR3DlgLANInputPermitIP : BaseDialog
 	/// <summary>
 	/// 設定データ
 	/// </summary>
-	private LANInputPermitIPInfo p_ctrlDATA = null;
+	private LANInputPermitIPInfo p_ctrlDATA = default(LANInputPermitIPInfo);
 	/// <summary>
 	/// 設定データ
 	/// </summary>
 	public LANInputPermitIPInfo ctrlDATA
 	{
-		// Reading this property copies the eight fields into the object passed to the setter and
-		// returns that same object, so the caller's instance is changed. Read it only after OK if
-		// Cancel is to leave the caller's data untouched. Reading it before the setter has run
-		// throws, because p_ctrlDATA starts as null.
+		// Reading this property copies the eight fields into the held copy and returns it; the
+		// struct is a value, so the caller's own copy changes only when it assigns the result.
 		get
 		{
 			p_ctrlDATA.PermitIP01 = this.PermitIP01;
@@ -38,8 +36,7 @@ internal class TR3DlgLANInputPermitIP : BaseDialog
 			p_ctrlDATA.PermitIP08 = this.PermitIP08;
 			return(p_ctrlDATA);
 		}
-		// Keeps a reference to the caller's object rather than a copy, then shows its values. A
-		// null value throws on the first field read.
+		// Keeps a copy of the caller's values, then shows them.
 		set
 		{
 			this.p_ctrlDATA=value;

@@ -62,6 +62,7 @@ namespace TR3NET2008Lib._internal
             switch (type)
             { 
                 case defType.Short:
+                    InitialEEPROMConfShort();
                     break;
                 case defType.Middle:
                     break;

@@ -1368,7 +1368,7 @@ namespace TR3NET2008Lib._internal
                 }
                 else if (xr.Name == "SendData")
                 {
-                    m_RWActionMode.SendData = (xr.ReadString() == "0" ? TR3_SendData.DataOnly : TR3_SendData.DataPlusUII);
+                    m_RWActionMode.SendData = (xr.ReadString() == "0" ? TR3_SendData.DataOnly : TR3_SendData.DataWithUID);
                 }
                 else if (xr.Name == "SerialSpd")
                 {
@@ -1452,15 +1452,15 @@ namespace TR3NET2008Lib._internal
                 // These names must match the ones written by CreateXml_EEPROMIOPortInfo.
                 if (xr.Name == "IO1Function")
                 {
-                    m_EEPROMIOPort.IO1Function = (xr.ReadString() == "0" ? TR3_IO1Function.LED : TR3_IO1Function.General);
+                    m_EEPROMIOPort.IO1Function = (xr.ReadString() == "0" ? TR3_IO1Function.LED : TR3_IO1Function.GeneralIO);
                 }
                 else if (xr.Name == "IO2Function")
                 {
-                    m_EEPROMIOPort.IO2Function = (xr.ReadString() == "0" ? TR3_IO2Function.Triger : TR3_IO2Function.General);
+                    m_EEPROMIOPort.IO2Function = (xr.ReadString() == "0" ? TR3_IO2Function.Triger : TR3_IO2Function.GeneralIO);
                 }
                 else if (xr.Name == "IO3Function")
                 {
-                    m_EEPROMIOPort.IO3Function = (xr.ReadString() == "0" ? TR3_IO3Function.RS485 : TR3_IO3Function.General);
+                    m_EEPROMIOPort.IO3Function = (xr.ReadString() == "0" ? TR3_IO3Function.RS485 : TR3_IO3Function.GeneralIO);
                 }
                 else if (xr.Name == "IO3DetailFunction")
                 {
@@ -1468,7 +1468,7 @@ namespace TR3NET2008Lib._internal
                 }
                 else if (xr.Name == "IO7Function")
                 {
-                    m_EEPROMIOPort.IO7Function = (xr.ReadString() == "0" ? TR3_IO7Function.Buzzer : TR3_IO7Function.General);
+                    m_EEPROMIOPort.IO7Function = (xr.ReadString() == "0" ? TR3_IO7Function.Buzzer : TR3_IO7Function.GeneralIO);
                 }
                 else if (xr.Name == "IO1InOut")
                 {
@@ -1567,7 +1567,7 @@ namespace TR3NET2008Lib._internal
                 }
                 else if (xr.Name == "AntAutoChangeCtrlSignal")
                 {
-                    m_EEPROMAnt.AntAutoChangeCtrlSignal = (xr.ReadString() == "0" ? TR3_AntAutoChangeCtrlSignal.NormalPort : TR3_AntAutoChangeCtrlSignal.ExPort);
+                    m_EEPROMAnt.AntAutoChangeCtrlSignal = (xr.ReadString() == "0" ? TR3_AntAutoChangeCtrlSignal.NormalPort : TR3_AntAutoChangeCtrlSignal.ExtendedPort);
                 }
                 else if (xr.Name == "AntID")
                 {
@@ -1677,7 +1677,7 @@ namespace TR3NET2008Lib._internal
                 }
                 else if (xr.Name == "BuzzerType")
                 {
-                    m_EEPROMOther.BuzzerType = (xr.ReadString() == "0" ? TR3_BuzzerType.Tarei : TR3_BuzzerType.BigSound);
+                    m_EEPROMOther.BuzzerType = (xr.ReadString() == "0" ? TR3_BuzzerType.Tarei : TR3_BuzzerType.Jirei);
                 }
                 else if (xr.Name == "BlockSize")
                 {

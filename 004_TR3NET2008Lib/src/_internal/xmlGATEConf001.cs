@@ -1971,7 +1971,7 @@ namespace TR3NET2008Lib._internal
 			{
 				if(xr.Name == "BuzzerLampReray")
 				{
-					m_EEPROMGATEOther.BuzzerLampReray = (xr.ReadString() == "0") ? TR3_BuzzerLampReray.Auto : TR3_BuzzerLampReray.Command;
+					m_EEPROMGATEOther.BuzzerLampReray = (xr.ReadString() == "0") ? TR3_BuzzerLampReray.Auto : TR3_BuzzerLampReray.Cmd;
 				}
 				else if(xr.Name == "LoadConfig")
 				{

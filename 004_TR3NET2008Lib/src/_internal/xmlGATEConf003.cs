@@ -1972,8 +1972,8 @@ namespace TR3NET2008Lib._internal {
             try {
                 // ### G003専用情報 ###
                 if (xr.Name == "TagDetectionMode") {
-                    // Any text other than "0" selects NonExist.
-                    this.m_EEPROMGATEG003.TagDetectionMode = (xr.ReadString() == "0") ? TR3_TagDetectionMode.Exist : TR3_TagDetectionMode.NonExist;
+                    // Any text other than "0" selects None.
+                    this.m_EEPROMGATEG003.TagDetectionMode = (xr.ReadString() == "0") ? TR3_TagDetectionMode.Exist : TR3_TagDetectionMode.None;
                 }
                 else if (xr.Name == "G002Interchange") {
                     this.m_EEPROMGATEG003.G002Interchange = (xr.ReadString() == "0") ? TR3_G002Interchange.G002 : TR3_G002Interchange.G003;
@@ -1991,7 +1991,7 @@ namespace TR3NET2008Lib._internal {
             try {
                 // ### その他の情報 ###
                 if (xr.Name == "BuzzerLampReray") {
-                    this.m_EEPROMGATEOther.BuzzerLampReray = (xr.ReadString() == "0") ? TR3_BuzzerLampReray.Auto : TR3_BuzzerLampReray.Command;
+                    this.m_EEPROMGATEOther.BuzzerLampReray = (xr.ReadString() == "0") ? TR3_BuzzerLampReray.Auto : TR3_BuzzerLampReray.Cmd;
                 }
                 else if (xr.Name == "LoadConfig") {
                     this.m_EEPROMGATEOther.LoadConfig = (xr.ReadString() == "0") ? TR3_LoadConfig.DIPSW : TR3_LoadConfig.EEPROM;
