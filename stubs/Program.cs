@@ -6,17 +6,13 @@ using System.Threading;
 
 namespace Stubs
 {
-    internal static class Program
+    public static class Program
     {
-        private static int Main(string[] args)
+        /// <summary>
+        /// The stand-in with two ISO15693 tags in the field, as the program runs it (not yet started).
+        /// </summary>
+        public static ReaderStandIn TwoTagReader()
         {
-            int port;
-            if (args.Length != 1 || !int.TryParse(args[0], out port))
-            {
-                Console.Error.WriteLine("usage: Stubs.exe <port>");
-                return 2;
-            }
-
             // UIDs in wire order (least significant byte first): E0 04 01 00 12 34 56 78 and
             // E0 07 00 00 9A BC DE F0 as usually written.
             Iso15693Tag tag1 = new Iso15693Tag(
@@ -29,6 +25,19 @@ namespace Stubs
             // GetRWInfo kinds (TR3_RWInfo): 0 transmit power, 1 CPU temperature
             reader.RWInfo[0x00] = new byte[] { 0x64 };
             reader.RWInfo[0x01] = new byte[] { 0x29 };
+            return reader;
+        }
+
+        private static int Main(string[] args)
+        {
+            int port;
+            if (args.Length != 1 || !int.TryParse(args[0], out port))
+            {
+                Console.Error.WriteLine("usage: Stubs.exe <port>");
+                return 2;
+            }
+
+            ReaderStandIn reader = TwoTagReader();
             reader.Start(port);
             Console.WriteLine("reader stand-in on 127.0.0.1:" + reader.Port);
             Thread.Sleep(Timeout.Infinite);

@@ -89,6 +89,8 @@ namespace Stubs
             }
             Require(found.Count > 0, ReaderError.NoTag);
             Require(found.Count == 1 || (r.Data[1] & 0xC0) == 0, ReaderError.Collision);
+            LastInventory.Clear();
+            LastInventory.AddRange(found);
             foreach (Iso15693Tag t in found)
                 r.Ack(Concat(new byte[] { 0x01, t.Dsfid }, t.Uid));
         }
@@ -214,6 +216,7 @@ namespace Stubs
         private void WriteDSFID(Request r)
         {
             Iso15693Tag t = Target(r, 2, false);
+            Require(!t.DsfidLocked, ReaderError.BlockLocked);
             t.Dsfid = r.Data[1];
             r.Ack(0x29);
         }

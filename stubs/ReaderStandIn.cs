@@ -111,6 +111,15 @@ namespace Stubs
             FactoryEeprom = (byte[])Eeprom.Clone();
             InitCommands();
             InitGateCommands();
+            InitSettingsCommands();
+            InitRssiCommands();
+            InitTypeABCommands();
+            InitFelicaCommands();
+            InitEpcCommands();
+            InitAutoCommands();
+            InitGateModelCommands();
+            InitHtCommands();
+            InitIso15693DirectCommands();
         }
 
         /// <summary>Port listened on after Start (the real one when Start was given 0).</summary>

@@ -36,6 +36,12 @@ namespace TR3NET2008Lib
 
 		private void TR3DlgConnection_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			// On OK the chosen port and speed become COMPort and COMSpd.
+			if(this.DialogResult == DialogResult.OK)
+			{
+				if(this.CB_COMPort.SelectedIndex >= 0) COMPort = GetControlValue_COMPort();
+				COMSpd = GetControlValue_COMSpd();
+			}
 		}
 		private void TR3DlgConnection_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
 		{

@@ -103,13 +103,20 @@ namespace TR3NET2008Lib
         #region ゲートEEPROM
 
         /// <summary>
-        /// ToEEPROMGATEBuzzerSoundInfo(addr00, addr01, addr04, addr05, addr06, addr12)
+        /// ToEEPROMGATEBuzzerSoundInfo(addr00, addr01, addr04, addr05, addr06, addr12): the sound
+        /// selection (bit 7 of addr01) and the voice settings only where the model has them
+        /// (Voice; the G001B has neither).
         /// </summary>
-        private static byte[] ToEEPROMBytes(byte[] e, EEPROMGATEBuzzerSoundInfo p)
+        private static byte[] ToEEPROMBytes(byte[] e, EEPROMGATEBuzzerSoundInfo p, bool Voice)
         {
             e[0] = (byte)(((int)p.INBuzzerType & 0x07) | ((int)p.INBuzzerVolume & 0x03) << 3 | ((int)p.OUTBuzzerType & 0x07) << 5);
             e[1] = (byte)(((int)p.OUTBuzzerVolume & 0x03) | ((int)p.ERRBuzzerType & 0x07) << 2
-                        | ((int)p.ERRBuzzerVolume & 0x03) << 5 | ((int)p.SelectSoundType & 0x01) << 7);
+                        | ((int)p.ERRBuzzerVolume & 0x03) << 5 | (e[1] & 0x80));
+            if (!Voice)
+            {
+                return new byte[] { 0, 1 };
+            }
+            e[1] = SetBits(e[1], 0x80, 7, (int)p.SelectSoundType);
             e[4] = SetBits(e[4], 0xF0, 4, (int)p.INVoiceType);
             e[5] = (byte)(((int)p.OUTVoiceType & 0x0F) | ((int)p.ERRVoiceType & 0x0F) << 4);
             e[6] = SetBits(e[6], 0x0F, 0, p.VoiceCount);

@@ -606,7 +606,7 @@ namespace TR3NET2008Lib
                     addrs.AddRange(ToEEPROMBytes(image, m_dlgEEPROMOther.ctrlDATA));
                     break;
                 case dlgtype.BuzzerSound:
-                    addrs.AddRange(ToEEPROMBytes(image, m_dlgGATEBuzzerSound.ctrlDATA));
+                    addrs.AddRange(ToEEPROMBytes(image, m_dlgGATEBuzzerSound.ctrlDATA, m_GateType != TR3_GateType.G001B));
                     break;
                 case dlgtype.Lamp:
                     addrs.AddRange(ToEEPROMBytes(image, m_dlgGATELamp.ctrlDATA, m_GateType == TR3_GateType.XG004));
@@ -797,7 +797,7 @@ namespace TR3NET2008Lib
                 {
                     return false;
                 }
-                addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEBuzzerSound));
+                addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEBuzzerSound, false));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATELamp, false));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEInfrared));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEXSensor));
@@ -812,7 +812,7 @@ namespace TR3NET2008Lib
                 {
                     return false;
                 }
-                addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEBuzzerSound));
+                addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEBuzzerSound, true));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATELamp, false));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEInfrared));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEExternalRelay));
@@ -827,7 +827,7 @@ namespace TR3NET2008Lib
                 {
                     return false;
                 }
-                addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEBuzzerSound));
+                addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEBuzzerSound, true));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATELamp, m_GateType == TR3_GateType.XG004));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEInfrared));
                 addrs.AddRange(ToEEPROMBytes(image, xmlconf.EEPROMGATEExternalRelay));

@@ -301,8 +301,8 @@ namespace TR3NET2008Lib
         {
             get
             {
-                // The Slot16 radio is the one captioned "0" and the slot1 radio is captioned "1".
-                // Anything other than Slot16 reads as slot1.
+                // The slot16 radio is the one captioned "0" and the slot1 radio is captioned "1".
+                // Anything other than slot16 reads as slot1.
                 return (rb_Nb_slots_flagSlot16.Checked)
                             ? Nb_slots_flag.slot16
                             : Nb_slots_flag.slot1;

@@ -121,14 +121,14 @@ namespace TR3NET2008Lib
         {
             get
             {
-                // Any state other than the Tagit button being checked reads as TAG_OTHER,
+                // Any state other than the Tagit button being checked reads as Other,
                 // including neither button checked.
                 return (this.rb_TagTypeTagit.Checked) ? (RFID_WriteTagType.TAG_IT) : (RFID_WriteTagType.Other);
             }
             set
             {
-                // Both buttons are set explicitly. A value that is neither TAG_IT nor TAG_OTHER
-                // clears both, and the getter then reports TAG_OTHER.
+                // Both buttons are set explicitly. A value that is neither TAG_IT nor Other
+                // clears both, and the getter then reports Other.
                 this.rb_TagTypeTagit.Checked = (value == RFID_WriteTagType.TAG_IT) ? (true) : (false);
                 this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.Other) ? (true) : (false);
             }

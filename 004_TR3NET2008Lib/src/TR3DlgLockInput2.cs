@@ -85,8 +85,8 @@ namespace TR3NET2008Lib {
 
     private RFID_WriteTagType WriteTagType {
       set {
-        // A value other than TAG_IT or OTHERS leaves both buttons unchecked, and the getter then
-        // reports OTHERS.
+        // A value other than TAG_IT or Other leaves both buttons unchecked, and the getter then
+        // reports Other.
         this.rb_TagTypeTagit.Checked = (value == RFID_WriteTagType.TAG_IT ? true : false);
         this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.Other ? true : false);
       }

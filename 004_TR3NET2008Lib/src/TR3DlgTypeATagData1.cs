@@ -392,10 +392,10 @@ public partial class TR3DlgTypeATagData1 : BaseDialog
 			dataGridView.Columns[7].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 			dataGridView.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
-			// Width 0 hides the sector column for chips without sectors. The column still exists,
-			// so Cells[0] can still be written.
+			// The narrowest width (MinimumWidth; Mono throws below it) hides the sector column for
+			// chips without sectors. The column still exists, so Cells[0] can still be written.
 			if(flagConfig == true){dataGridView.Columns[0].Width = 80;}
-			else{dataGridView.Columns[0].Width = 0;}
+			else{dataGridView.Columns[0].Width = dataGridView.Columns[0].MinimumWidth;}
 
 			dataGridView.Columns[1].Width = 80;
 			dataGridView.Columns[2].Width = 80;

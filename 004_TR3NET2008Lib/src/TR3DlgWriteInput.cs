@@ -84,8 +84,8 @@ namespace TR3NET2008Lib
       }
       get
       {
-        // Any state other than a checked Tagit button reads as OTHER. This includes both buttons
-        // being unchecked after the setter gets a value that is neither TAG_IT nor OTHER.
+        // Any state other than a checked Tagit button reads as Other. This includes both buttons
+        // being unchecked after the setter gets a value that is neither TAG_IT nor Other.
         return( rb_TagTypeTagit.Checked ? (RFID_WriteTagType.TAG_IT) : (RFID_WriteTagType.Other) );
       }
     }

@@ -60,12 +60,12 @@ namespace TR3NET2008Lib
         private RFID_WriteTagType WriteTagType
         {
             // Any state other than the Tag-it button being checked, including neither button
-            // checked, reports EXCEPT_TAG_IT.
+            // checked, reports Other.
             get => (rb_TagTypeTagit.Checked == true) ? RFID_WriteTagType.TAG_IT : RFID_WriteTagType.Other;
             set
             {
                 // A value matching neither member leaves both buttons unchecked. The getter then
-                // reports EXCEPT_TAG_IT.
+                // reports Other.
                 rb_TagTypeTagit.Checked = (value == RFID_WriteTagType.TAG_IT) ? true : false;
                 rb_TagTypeOther.Checked = (value == RFID_WriteTagType.Other) ? true : false;
             }

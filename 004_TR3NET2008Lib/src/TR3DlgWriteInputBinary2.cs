@@ -78,8 +78,8 @@ namespace TR3NET2008Lib
                     return RFID_WriteTagType.Other;
                 } 
             }
-            // A value that is neither TAG_IT nor OTHERS leaves both buttons unchecked, and the
-            // getter then reports OTHERS.
+            // A value that is neither TAG_IT nor Other leaves both buttons unchecked, and the
+            // getter then reports Other.
             set { 
                 this.rb_TagTypeTagit.Checked = (value == RFID_WriteTagType.TAG_IT);
                 this.rb_TagTypeOther.Checked = (value == RFID_WriteTagType.Other) ? true : false;

@@ -116,7 +116,7 @@ namespace TR3NET2008Lib
     {
       get
       {
-        // If neither radio button is checked, the result is OTHER.
+        // If neither radio button is checked, the result is Other.
         return (rb_TagTypeTagit.Checked ? RFID_WriteTagType.TAG_IT : RFID_WriteTagType.Other);
       }
       set

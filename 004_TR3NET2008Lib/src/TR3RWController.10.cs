@@ -567,8 +567,8 @@ namespace TR3NET2008Lib
                                     raise_event_SetLEDBuzzer(respcmd);
                                     break;
                                 case 0x90:
-                                    // The reader's ROM version and the G003 I/O board version
-                                    // share 0x90. The pending command picks the decoder.
+                                    // The reader's ROM version and the G003 and gate I/O board
+                                    // versions share 0x90. The pending command picks the decoder.
                                     if (m_Waiter.SendCmd == TR3_SendCommand.GetROMVersion)
                                     {
                                         raise_event_GetROMVersion(respcmd);
@@ -576,6 +576,10 @@ namespace TR3NET2008Lib
                                     else if (m_Waiter.SendCmd == TR3_SendCommand.GetG003IOBoardROMVersion)
                                     {
                                         raise_event_GetG003IOBoardROMVersion(respcmd);
+                                    }
+                                    else if (m_Waiter.SendCmd == TR3_SendCommand.GetGateIOBoardROMVersion)
+                                    {
+                                        raise_event_GetGateIOBoardROMVersion(respcmd);
                                     }else{
                                         raise_event_Other(respcmd);
                                     }

@@ -1071,6 +1071,41 @@ namespace TR3NET2008Lib
 			}
 		}
 
+		//' ゲートI/OボードROMバージョン読み込み
+		/// <summary>
+		/// ゲートI/OボードROMバージョン読み込み時に呼ばれます
+		/// </summary>
+		/// <param name="respcmd">受信プロトコル</param>
+		/// <remarks>
+		/// このメソッド経由で発行した問い合わせに対する応答のみ
+		/// Waiterに待ち状態を終了するように通知する
+		/// </remarks>
+		private void raise_event_GetGateIOBoardROMVersion(byte[] respcmd)
+		{
+			TR3EventArgs e = new TR3EventArgs(respcmd);
+
+			if ((this.m_Waiter.SendCmd == TR3_SendCommand.GetGateIOBoardROMVersion)) {
+				e.SendCommand = TR3_SendCommand.GetGateIOBoardROMVersion;
+
+				Byte[] strBuf2 = new Byte[9];
+				string Ver = "";
+				System.Array.Copy(respcmd, 5, strBuf2, 0, 9);
+				Ver = functionGroup.ByteArrayToSJISString(strBuf2, 0, strBuf2.Length);
+				e.DataString = Ver.Substring(0, 1) + "." + Ver.Substring(1, 2) + " " + Ver.Substring(3);
+				e.DataBainary = strBuf2;
+			} else {
+				e.SendCommand = TR3_SendCommand.Other;
+			}
+
+			//'■■■ イベント通知 ■■■
+			raise_event2(this, e);
+
+			if ((this.m_Waiter.SendCmd == TR3_SendCommand.GetGateIOBoardROMVersion)) {
+				this.m_Waiter.RecvCmd = TR3NET2008Lib._internal.TR3CmdKind.ACK;
+				this.m_Waiter.ExitTimer = true;
+			}
+		}
+
 		//' サウンド・ランプ設定時
 		/// <summary>
         /// サウンド・ランプ設定時に呼ばれます
