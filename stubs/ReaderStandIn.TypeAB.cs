@@ -8,7 +8,8 @@
 //
 // Type A (K 76), reply = 30 N code data:
 //   01                 ActivateIdle: field reset (every card Idle), then the first card is
-//                      activated -> 01 flags UID (flags 00: 4-byte UID, 40: 7-byte UID)
+//                      activated -> 01 flags UID (flags 00: 4-byte UID, 40: 7-byte UID; a
+//                      10-byte UID is not reported this way: NACK 02)
 //   20 / 21            REQA (Idle cards) / WUPA (Idle and Halt cards) -> Ready; 20|21 ATQA0 ATQA1
 //   22|24|26           anticollision level 1|2|3 of the one Ready card -> code CLn(4) BCC
 //   23|25|27 CLn BCC   select level 1|2|3 -> code SAK (04 while the UID goes on; complete: Active)
@@ -50,7 +51,7 @@ namespace Stubs
     /// trailer = key A, access bits, key B) or NFC Forum Type 2 (pages of 4 bytes).</summary>
     public class TypeACard
     {
-        /// <summary>4 or 7 bytes, in the order they are sent (UID0 first).</summary>
+        /// <summary>4, 7 or 10 bytes, in the order they are sent (UID0 first).</summary>
         public readonly byte[] Uid;
         public readonly bool Mifare;
         public readonly byte[] Atqa;
@@ -62,11 +63,11 @@ namespace Stubs
         /// <summary>The sector authenticated (Mifare), -1 none.</summary>
         public int AuthSector = -1;
 
-        /// <summary>A MIFARE card (4-byte UID, 1K) or a Type 2 card (7-byte UID, pages pages).</summary>
+        /// <summary>A MIFARE card (4-byte UID, 1K) or a Type 2 card (7- or 10-byte UID, pages pages).</summary>
         public TypeACard(byte[] uid, bool mifare, int pages)
         {
-            if (uid == null || (uid.Length != 4 && uid.Length != 7))
-                throw new ArgumentException("uid must be 4 or 7 bytes");
+            if (uid == null || (uid.Length != 4 && uid.Length != 7 && uid.Length != 10))
+                throw new ArgumentException("uid must be 4, 7 or 10 bytes");
             Uid = (byte[])uid.Clone();
             Mifare = mifare;
             if (mifare)
@@ -113,22 +114,21 @@ namespace Stubs
             return x;
         }
 
-        /// <summary>The 4 UID bytes of cascade level (1-based); a 7-byte UID starts level 1 with
-        /// the cascade tag 88.</summary>
+        /// <summary>The 4 UID bytes of cascade level (1-based); every level but the last starts
+        /// with the cascade tag 88.</summary>
         public byte[] CascadeBytes(int level)
         {
-            if (Uid.Length == 4)
-                return level == 1 ? (byte[])Uid.Clone() : null;
-            if (level == 1)
-                return new byte[] { 0x88, Uid[0], Uid[1], Uid[2] };
-            if (level == 2)
-                return new byte[] { Uid[3], Uid[4], Uid[5], Uid[6] };
-            return null;
+            if (level < 1 || level > Levels)
+                return null;
+            int at = (level - 1) * 3;
+            if (level < Levels)
+                return new byte[] { 0x88, Uid[at], Uid[at + 1], Uid[at + 2] };
+            return new byte[] { Uid[at], Uid[at + 1], Uid[at + 2], Uid[at + 3] };
         }
 
         public int Levels
         {
-            get { return Uid.Length == 4 ? 1 : 2; }
+            get { return Uid.Length == 4 ? 1 : Uid.Length == 7 ? 2 : 3; }
         }
 
         public int PageCount
@@ -258,6 +258,7 @@ namespace Stubs
             }
             Require(TypeACards.Count > 0, ReaderError.NoTag);
             TypeACard card = TypeACards[0];
+            Require(card.Uid.Length != 10, ReaderError.BadParameter);
             card.State = Iso14443CardState.Active;
             card.Level = card.Levels;
             r.Ack(Concat(new byte[] { 0x01, (byte)(card.Uid.Length == 7 ? 0x40 : 0x00) }, card.Uid));
