@@ -59,12 +59,6 @@ namespace TR3NET2008Lib
         }
 
         /// <summary>
-        /// How long to wait for the TR3Event that carries a read value. The controller ends a
-        /// command's wait before it raises the event, on its receive thread.
-        /// </summary>
-        private const ushort RecvTimeout = 1000;
-
-        /// <summary>
         /// リーダライタEEPROMの読み出し番地（To*Infoが読む番地）
         /// </summary>
         private static readonly byte[] EEPROMAddr = {
@@ -143,10 +137,6 @@ namespace TR3NET2008Lib
         private EEPROMGATEG003Info m_EEPROMGATEG003 = new EEPROMGATEG003Info();
         private EEPROMGATEOtherInfo m_EEPROMGATEOther = new EEPROMGATEOtherInfo();
 
-        /// <summary>
-        /// 読み出し応答の待ち合わせ（TR3Eventで解除）
-        /// </summary>
-        private chkWaitTimer m_RecvWaiter = new chkWaitTimer();
         /// <summary>
         /// 読み出し応答のデータ
         /// </summary>
@@ -937,14 +927,14 @@ namespace TR3NET2008Lib
         }
 
         /// <summary>
-        /// Sends a read command and, once it returned ACK, waits for the TR3Event that carries
-        /// its data (m_RecvData). The wait is armed before the command goes out; an event that
-        /// came earlier (the read inside EEPROMGATESetByte) was handled before that.
+        /// Sends a read command. The controller returns ACK after the TR3Event that carries its
+        /// data (m_RecvData) has run; an earlier event (the read inside EEPROMGATESetByte) is
+        /// cleared first.
         /// </summary>
         private bool GetResponse(Func<TR3_CommandResult> command)
         {
-            m_RecvWaiter.ExitTimer = false;
-            return (command() == TR3_CommandResult.ACK && m_RecvWaiter.Wait(RecvTimeout));
+            m_RecvData = null;
+            return (command() == TR3_CommandResult.ACK && m_RecvData != null);
         }
 
         /// <summary>
@@ -978,7 +968,6 @@ namespace TR3NET2008Lib
                 case TR3_SendCommand.EEPROMGATEGetByteLow:
                 case TR3_SendCommand.EEPROMGATEGetByteHigh:
                     m_RecvData = e.DataBainary;
-                    m_RecvWaiter.ExitTimer = true;
                     break;
             }
         }

@@ -961,15 +961,31 @@ namespace TR3NET2008Lib
 		/// <summary>
 		/// Serial and socket responses are both sent to the same raise_event. Response handling,
 		/// including any counting during antenna matching, therefore works the same way whichever
-		/// transport is used.
+		/// transport is used. A waiting command resumes only after its reply's TR3Event has run.
 		/// </summary>
 		private void mobj_commTR3Serial_RespCmd(object sender, TR3NET2008Lib._internal.RespCmdEventArgs e)
 		{
-			this.raise_event(e.RespByteArray);
+			this.m_Waiter.Handling = true;
+			try
+			{
+				this.raise_event(e.RespByteArray);
+			}
+			finally
+			{
+				this.m_Waiter.Handling = false;
+			}
 		}
 		private void mobj_commTR3Socket_RespCmd(object sender, TR3NET2008Lib._internal.RespCmdEventArgs e)
 		{
-			this.raise_event(e.RespByteArray);
+			this.m_Waiter.Handling = true;
+			try
+			{
+				this.raise_event(e.RespByteArray);
+			}
+			finally
+			{
+				this.m_Waiter.Handling = false;
+			}
 		}
 		#endregion
 		#endregion
