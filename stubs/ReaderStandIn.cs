@@ -50,7 +50,7 @@ namespace Stubs
         public readonly byte[] Eeprom = new byte[256];
         /// <summary>Image InitEEPROM restores (a copy of Eeprom at construction).</summary>
         public readonly byte[] FactoryEeprom;
-        /// <summary>Gate EEPROM (no gate command uses it yet).</summary>
+        /// <summary>Gate EEPROM (ReaderStandIn.Gate.cs reads and writes it).</summary>
         public readonly byte[] GateEeprom = new byte[256];
         /// <summary>GetRWInfo answers: info kind -> bytes. A kind not listed is NACKed.</summary>
         public readonly Dictionary<byte, byte[]> RWInfo = new Dictionary<byte, byte[]>();
