@@ -62,8 +62,10 @@ namespace TR3NET2008Lib
         /// High01. RF communication MB89R is bit 1 of addr38 (the reader also asks for single
         /// subcarrier ASK tag mode, a retry count of 10 or more and 8-byte blocks). SLIX support
         /// is the value 0x0C35 in addr19:addr18.
+        /// AntiColCmd: ToEEPROMOtherInfo2(..., addr50, anticol_mode) instead; the mode is set with
+        /// the reader's own command, not here, and SLIX support also needs bit 3 of addr50.
         /// </summary>
-        private static byte[] ToEEPROMBytes(byte[] e, EEPROMOtherInfo p)
+        private static byte[] ToEEPROMBytes(byte[] e, EEPROMOtherInfo p, bool AntiColCmd)
         {
             e[5] = p.AFI;
             e[6] = SetBits(e[6], 0x10, 4, (int)p.NoReadCmd);
@@ -81,21 +83,43 @@ namespace TR3NET2008Lib
             }
             e[22] = p.RetryCount;
             e[28] = p.RS485RWID;
-            if (p.AntiColMode != TR3_AntiColMode.Normal)
+            if (!AntiColCmd && p.AntiColMode != TR3_AntiColMode.Normal)
             {
                 e[31] = SetBits(e[31], 0x04, 2, 0);
             }
             e[36] = (byte)p.BlockSize;
-            e[38] = SetBits(e[38], 0x08, 3, p.AntiColMode == TR3_AntiColMode.Normal ? 0 : 1);
+            if (!AntiColCmd)
+            {
+                e[38] = SetBits(e[38], 0x08, 3, p.AntiColMode == TR3_AntiColMode.Normal ? 0 : 1);
+            }
             e[38] = SetBits(e[38], 0x02, 1, (int)p.RFCommunication);
             e[38] = SetBits(e[38], 0x10, 4, (int)p.BuzzerType);
             e[38] = SetBits(e[38], 0x20, 5, (int)p.AutoModeTriger);
             e[46] = p.RDLoopStartBlock;
             e[47] = p.RDLoopByteCount;
+            if (AntiColCmd)
+            {
+                e[50] = SetBits(e[50], 0x08, 3, p.SLIXSupport == TR3_SLIXSupport.Enable ? 1 : 0);
+                return new byte[] { TR3_EEPROMADDR.AFICode5, TR3_EEPROMADDR.NoReadCmd6, TR3_EEPROMADDR.AutoModeAFI7, 18, 19,
+                                    TR3_EEPROMADDR.RetryCount16, TR3_EEPROMADDR.RS485RWID1C, TR3_EEPROMADDR.BlockSize24,
+                                    TR3_EEPROMADDR.AntiColSpd26, TR3_EEPROMADDR.RDLoopStartBlock2E, TR3_EEPROMADDR.RDLoopByteCount2F, 50 };
+            }
             return new byte[] { TR3_EEPROMADDR.AFICode5, TR3_EEPROMADDR.NoReadCmd6, TR3_EEPROMADDR.AutoModeAFI7, 18, 19,
                                 TR3_EEPROMADDR.RetryCount16, TR3_EEPROMADDR.RS485RWID1C, TR3_EEPROMADDR.AntiColSpd1F,
                                 TR3_EEPROMADDR.BlockSize24, TR3_EEPROMADDR.AntiColSpd26,
                                 TR3_EEPROMADDR.RDLoopStartBlock2E, TR3_EEPROMADDR.RDLoopByteCount2F };
+        }
+
+        /// <summary>
+        /// ToEEPROMOther2Info(type, addr48, addr49, ...): the My-d access method (bit 5 of addr48)
+        /// and the command ReadBytes / RDLOOP use inside (bit 0 of addr49); the other fields have
+        /// commands of their own.
+        /// </summary>
+        private static byte[] ToEEPROMBytes(byte[] e, EEPROMOther2Info p)
+        {
+            e[48] = SetBits(e[48], 0x20, 5, p.MydAccessType == TR3_MydAccessType.ISO15693 ? 1 : 0);
+            e[49] = SetBits(e[49], 0x01, 0, p.InsideCmd == TR3_InsideCmd.ReadMultiBlock ? 1 : 0);
+            return new byte[] { 48, 49 };
         }
 
         #endregion

@@ -70,6 +70,11 @@ namespace TR3NET2008Lib
             TR3_EEPROMADDR.AntCascade2D, TR3_EEPROMADDR.RDLoopStartBlock2E, TR3_EEPROMADDR.RDLoopByteCount2F };
 
         /// <summary>
+        /// 高速処理モード2/3のリーダライタで追加で読み出す番地（ToEEPROMOther2Info、ToEEPROMOtherInfo2が読む番地）
+        /// </summary>
+        private static readonly byte[] EEPROMAddr2 = { 48, 49, 50 };
+
+        /// <summary>
         /// ゲートEEPROMの読み出し番地（To*Infoが読む番地）
         /// </summary>
         private static readonly byte[] GATEAddr = {
@@ -83,6 +88,16 @@ namespace TR3NET2008Lib
         private TR3_RWSerise m_RWSerise = TR3_RWSerise.S6700;
         private Int32 m_RWVersion = 0;
         private TR3_GateType m_GateType = TR3_GateType.G001B;
+        /// <summary>
+        /// The Other page offers 高速処理モード2/3 (m_NewSeries, or any series from version 1.35):
+        /// the anti-collision mode goes through the reader's own command, and the list's "other 2"
+        /// rows are read. m_NewSeries also has the S6700 compatibility mode; m_EPC_Enable and
+        /// m_CD_Enable the auto-read and card detection parameters.
+        /// </summary>
+        private bool m_HighSpeed = false;
+        private bool m_NewSeries = false;
+        private bool m_EPC_Enable = false;
+        private bool m_CD_Enable = false;
 
         // リーダライタのページ
         private TR3DlgEEPROMList m_dlgEEPROMList = null;
@@ -124,8 +139,8 @@ namespace TR3NET2008Lib
         private EEPROMAntInfo m_EEPROMAnt = new EEPROMAntInfo();
         private EEPROMOtherInfo m_EEPROMOther = new EEPROMOtherInfo();
         /// <summary>
-        /// No page edits these settings and the EEPROM addresses above hold none of them: they stay
-        /// cleared and are only handed to the XML file.
+        /// No page edits these settings: they are read for the list and the XML file (m_HighSpeed),
+        /// and written back by a restore.
         /// </summary>
         private EEPROMOther2Info m_EEPROMOther2 = new EEPROMOther2Info();
         private EEPROMGATEBuzzerSoundInfo m_EEPROMGATEBuzzerSound = new EEPROMGATEBuzzerSoundInfo();
@@ -249,12 +264,25 @@ namespace TR3NET2008Lib
             {
                 // The EPC and card detection modes are offered to the series that the list shows
                 // the EPC and card detection rows for.
-                bool EPC_Enable = ((m_RWSerise == TR3_RWSerise.TR3X || m_RWSerise == TR3_RWSerise.TR3Xmdl) && m_RWVersion >= 107)
+                m_EPC_Enable = ((m_RWSerise == TR3_RWSerise.TR3X || m_RWSerise == TR3_RWSerise.TR3Xmdl) && m_RWVersion >= 107)
                     || m_RWSerise == TR3_RWSerise.RA12 || m_RWSerise == TR3_RWSerise.RA12_ILT || m_RWSerise == TR3_RWSerise.RE41;
-                bool CD_Enable = (m_RWSerise == TR3_RWSerise.RA12 || m_RWSerise == TR3_RWSerise.RA12_ILT);
+                m_CD_Enable = (m_RWSerise == TR3_RWSerise.RA12 || m_RWSerise == TR3_RWSerise.RA12_ILT);
+                switch (m_RWSerise)
+                {
+                    case TR3_RWSerise.TR3X:
+                    case TR3_RWSerise.TR3Xmdl:
+                    case TR3_RWSerise.MLT:
+                    case TR3_RWSerise.TRF:
+                    case TR3_RWSerise.RA12:
+                    case TR3_RWSerise.RA12_ILT:
+                    case TR3_RWSerise.RE41:
+                        m_NewSeries = true;
+                        break;
+                }
+                m_HighSpeed = m_NewSeries || m_RWVersion >= 135;
 
                 m_dlgEEPROMList = new TR3DlgEEPROMList(m_RWSerise, m_RWVersion);
-                m_dlgEEPROMRWActionMode = new TR3DlgEEPROMRWActionMode(EPC_Enable, CD_Enable);
+                m_dlgEEPROMRWActionMode = new TR3DlgEEPROMRWActionMode(m_EPC_Enable, m_CD_Enable);
                 m_dlgEEPROMRFTagMode = new TR3DlgEEPROMRFTagMode();
                 m_dlgEEPROMIOPort = new TR3DlgEEPROMIOPort();
                 m_dlgEEPROMAnt = new TR3DlgEEPROMAnt();
@@ -593,7 +621,11 @@ namespace TR3NET2008Lib
                     addrs.AddRange(ToEEPROMBytes(image, m_dlgEEPROMAnt.ctrlDATA));
                     break;
                 case dlgtype.Other:
-                    addrs.AddRange(ToEEPROMBytes(image, m_dlgEEPROMOther.ctrlDATA));
+                    addrs.AddRange(ToEEPROMBytes(image, m_dlgEEPROMOther.ctrlDATA, m_HighSpeed));
+                    if (m_HighSpeed)
+                    {
+                        OnOff = (m_TR3Ctrl.SetAntiColMode(m_dlgEEPROMOther.ctrlDATA.AntiColMode) == TR3_CommandResult.ACK);
+                    }
                     break;
                 case dlgtype.BuzzerSound:
                     addrs.AddRange(ToEEPROMBytes(image, m_dlgGATEBuzzerSound.ctrlDATA, m_GateType != TR3_GateType.G001B));
@@ -696,7 +728,12 @@ namespace TR3NET2008Lib
                 xmlEEPROMConf xmlconf = new xmlEEPROMConf(filepath);
                 if (xmlconf.ReadXmlFile())
                 {
-                    OnOff = SetEEPROMConf(xmlconf.RWActionMode, xmlconf.RFTagMode, xmlconf.EEPROMIOPort, xmlconf.EEPROMAnt, true, xmlconf.EEPROMOther);
+                    // The "other 2" settings first: SetEEPROMConf reads everything back.
+                    OnOff = (!m_HighSpeed || SetEEPROMOther2(xmlconf.EEPROMOther2));
+                    if (OnOff)
+                    {
+                        OnOff = SetEEPROMConf(xmlconf.RWActionMode, xmlconf.RFTagMode, xmlconf.EEPROMIOPort, xmlconf.EEPROMAnt, true, xmlconf.EEPROMOther);
+                    }
                 }
             }
             else
@@ -756,13 +793,17 @@ namespace TR3NET2008Lib
             {
                 return false;
             }
+            if (m_HighSpeed && m_TR3Ctrl.SetAntiColMode(other.AntiColMode) != TR3_CommandResult.ACK)
+            {
+                return false;
+            }
 
             addrs.AddRange(ToEEPROMBytes(image, io));
             if (setAnt)
             {
                 addrs.AddRange(ToEEPROMBytes(image, ant));
             }
-            addrs.AddRange(ToEEPROMBytes(image, other));
+            addrs.AddRange(ToEEPROMBytes(image, other, m_HighSpeed));
 
             if (!SetEEPROMBytes(image, addrs) || !GetEEPROMConf())
             {
@@ -841,7 +882,7 @@ namespace TR3NET2008Lib
         {
             if (!m_Gate)
             {
-                m_dlgEEPROMList.UpdateGrid(m_EEPROMIOPort, m_EEPROMAnt, m_RWActionMode, m_RFTagMode, m_EEPROMOther);
+                m_dlgEEPROMList.UpdateGrid(m_EEPROMIOPort, m_EEPROMAnt, m_RWActionMode, m_RFTagMode, m_EEPROMOther, m_EEPROMOther2);
             }
             else
             {
@@ -879,7 +920,12 @@ namespace TR3NET2008Lib
                     }
                     RFTagModeInfo tm = functionGroup.ToRFTagModeInfo(m_RecvData[m_RecvData.Length - 1]);
 
-                    foreach (byte addr in EEPROMAddr)
+                    List<byte> addrs = new List<byte>(EEPROMAddr);
+                    if (m_HighSpeed)
+                    {
+                        addrs.AddRange(EEPROMAddr2);
+                    }
+                    foreach (byte addr in addrs)
                     {
                         if (!GetResponse(() => m_TR3Ctrl.EEPROMGetByte(addr)))
                         {
@@ -889,11 +935,33 @@ namespace TR3NET2008Lib
                     }
 
                     byte[] e = m_EEPROM;
+                    EEPROMOther2Info other2 = m_EEPROMOther2;
+                    TR3_AntiColMode anticol = TR3_AntiColMode.Normal;
+                    if (m_HighSpeed)
+                    {
+                        if (!GetResponse(() => m_TR3Ctrl.GetAntiColMode()))
+                        {
+                            return false;
+                        }
+                        anticol = (TR3_AntiColMode)m_RecvData[m_RecvData.Length - 1];
+                        if (!GetEEPROMOther2(out other2))
+                        {
+                            return false;
+                        }
+                    }
                     m_RWActionMode = am;
                     m_RFTagMode = tm;
                     m_EEPROMIOPort = functionGroup.ToEEPROMIOPortInfo(e[30], e[31], e[32], e[33]);
                     m_EEPROMAnt = functionGroup.ToEEPROMAntInfo(e[39], e[42], e[43], e[44], e[45]);
-                    m_EEPROMOther = functionGroup.ToEEPROMOtherInfo(tm, e[5], e[6], e[7], e[18], e[19], e[22], e[28], e[31], e[36], e[38], e[46], e[47]);
+                    if (m_HighSpeed)
+                    {
+                        m_EEPROMOther = functionGroup.ToEEPROMOtherInfo2(tm, e[5], e[6], e[7], e[18], e[19], e[22], e[28], e[31], e[36], e[38], e[46], e[47], e[50], anticol);
+                    }
+                    else
+                    {
+                        m_EEPROMOther = functionGroup.ToEEPROMOtherInfo(tm, e[5], e[6], e[7], e[18], e[19], e[22], e[28], e[31], e[36], e[38], e[46], e[47]);
+                    }
+                    m_EEPROMOther2 = other2;
                 }
                 else
                 {
@@ -924,6 +992,105 @@ namespace TR3NET2008Lib
                 { }
             }
             return false;
+        }
+
+        /// <summary>
+        /// Reads the settings of the list's "other 2" rows: the carrier setting and (m_NewSeries)
+        /// the S6700 compatibility mode through their commands, with EEPROM bytes 48 and 49, into
+        /// ToEEPROMOther2Info; the RF level of antenna system 1 (TR3Xmdl, the one series whose list
+        /// shows it), the auto-read flags (m_EPC_Enable, bits as SetAutoRDParam sends them) and the
+        /// card detection parameters (m_CD_Enable). The antenna LED/SW setting, whose command
+        /// needs a key that the code gives nowhere, and EPCCmd_En stay as Clear() sets them.
+        /// </summary>
+        private bool GetEEPROMOther2(out EEPROMOther2Info p)
+        {
+            p = new EEPROMOther2Info();
+            TR3_S6700CompMode s6700 = TR3_S6700CompMode.Normal;
+
+            if (!GetResponse(() => m_TR3Ctrl.GetRFCarrierSetting()))
+            {
+                return false;
+            }
+            TR3_RFCarrierSettingType carrier = (TR3_RFCarrierSettingType)m_RecvData[m_RecvData.Length - 1];
+            if (m_NewSeries)
+            {
+                if (!GetResponse(() => m_TR3Ctrl.GetS6700CompMode()))
+                {
+                    return false;
+                }
+                s6700 = (TR3_S6700CompMode)m_RecvData[m_RecvData.Length - 1];
+            }
+            p = functionGroup.ToEEPROMOther2Info(carrier, m_EEPROM[48], m_EEPROM[49], s6700);
+
+            if (m_RWSerise == TR3_RWSerise.TR3Xmdl)
+            {
+                if (!GetResponse(() => m_TR3Ctrl.GetRFLevel(0x01)))
+                {
+                    return false;
+                }
+                p.RFLevel = (TR3_RFLevel)m_RecvData[m_RecvData.Length - 1];
+            }
+            if (m_EPC_Enable)
+            {
+                if (!GetResponse(() => m_TR3Ctrl.GetAutoRDParam((byte)TR3DetailCmdKind2.SetAutoRDParam)))
+                {
+                    return false;
+                }
+                byte flags = m_RecvData[m_RecvData.Length - 1];
+                p.UIIBuf = ((flags & 0x01) != 0);
+                p.EPCCountRes = ((flags & 0x02) != 0);
+                p.AntSwEndRes = ((flags & 0x04) != 0);
+            }
+            if (m_CD_Enable)
+            {
+                if (!GetResponse(() => m_TR3Ctrl.GetCDParam()))
+                {
+                    return false;
+                }
+                p.CDMode = (TR3_CDMode)m_RecvData[0];
+                p.TypeAReadBlock = m_RecvData[1];
+                p.ISO15693StartBlock = m_RecvData[2];
+                p.ISO15693EndBlock = m_RecvData[3];
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Writes what GetEEPROMOther2 reads, through the same commands (the auto-read flags with
+        /// EEPROM) and EEPROM bytes 48 and 49.
+        /// </summary>
+        private bool SetEEPROMOther2(EEPROMOther2Info p)
+        {
+            byte[] image = (byte[])m_EEPROM.Clone();
+
+            bool OnOff = (m_TR3Ctrl.SetRFCarrierSetting(p.RFCarrierSettingType) == TR3_CommandResult.ACK);
+            if (OnOff && m_NewSeries)
+            {
+                OnOff = (m_TR3Ctrl.SetS6700CompMode(p.S6700CompMode) == TR3_CommandResult.ACK);
+            }
+            if (OnOff && m_RWSerise == TR3_RWSerise.TR3Xmdl)
+            {
+                OnOff = (m_TR3Ctrl.SetRFLevel(0x01, (byte)p.RFLevel) == TR3_CommandResult.ACK);
+            }
+            if (OnOff && m_EPC_Enable)
+            {
+                AutoRDParamInfo ard = new AutoRDParamInfo();
+                ard.UIIBuf = p.UIIBuf;
+                ard.EPCCountRes = p.EPCCountRes;
+                ard.AntSwEndRes = p.AntSwEndRes;
+                ard.WriteEEPROM = true;
+                OnOff = (m_TR3Ctrl.SetAutoRDParam(ard) == TR3_CommandResult.ACK);
+            }
+            if (OnOff && m_CD_Enable)
+            {
+                CDParamInfo cd = new CDParamInfo();
+                cd.CDMode = p.CDMode;
+                cd.TypeAReadBlock = p.TypeAReadBlock;
+                cd.ISO15693StartBlock = p.ISO15693StartBlock;
+                cd.ISO15693EndBlock = p.ISO15693EndBlock;
+                OnOff = (m_TR3Ctrl.SetCDParam(cd) == TR3_CommandResult.ACK);
+            }
+            return (OnOff && SetEEPROMBytes(image, new List<byte>(ToEEPROMBytes(image, p))));
         }
 
         /// <summary>
@@ -967,6 +1134,12 @@ namespace TR3NET2008Lib
                 case TR3_SendCommand.EEPROMGetByte:
                 case TR3_SendCommand.EEPROMGATEGetByteLow:
                 case TR3_SendCommand.EEPROMGATEGetByteHigh:
+                case TR3_SendCommand.GetAntiColMode:
+                case TR3_SendCommand.GetRFCarrierSetting:
+                case TR3_SendCommand.GetS6700CompMode:
+                case TR3_SendCommand.GetRFLevel:
+                case TR3_SendCommand.GetAutoRDParam:
+                case TR3_SendCommand.GetCDParam:
                     m_RecvData = e.DataBainary;
                     break;
             }

@@ -212,6 +212,85 @@ namespace Tests.Part004Eeprom
             });
         }
 
+        [Fact]
+        public void Anti_collision_modes_2_and_3_go_through_the_reader_command()
+        {
+            // a TR3X at 1.20 is offered modes 2 and 3: the reader's own command sets and reads them
+            Host.Link(link =>
+            {
+                Fill(link.Reader);
+                byte[] e = link.Reader.Eeprom;
+                Host.Open(new LoadEEPROMConf(link.Rw, TR3_RWSerise.TR3X, 120), (host, texts) =>
+                {
+                    Assert.Equal("通常処理モード", Host.Cell(host, 2, 11));
+                    foreach (TR3_AntiColMode mode in new[] { TR3_AntiColMode.High02, TR3_AntiColMode.High03 })
+                    {
+                        var page = Host.Show(host, "Other");
+                        var other = Host.Data<EEPROMOtherInfo>(page);
+                        other.AntiColMode = mode;
+                        Host.Ok(page, other, texts);
+                        Assert.Equal("設定値を更新しました。", texts.Last());
+                        Assert.Equal((byte)mode, link.Reader.AntiColMode);
+                        Assert.Equal("高速処理モード" + ((int)mode), Host.Cell(host, 2, 11));
+                        Assert.Equal(mode, Host.Data<EEPROMOtherInfo>(Host.Show(host, "Other")).AntiColMode);
+                    }
+                    // the EEPROM's own anti-collision bits are left alone
+                    Assert.Equal(new byte[] { 0x05, 0x00 }, new[] { e[31], e[38] });
+                });
+            });
+        }
+
+        [Fact]
+        public void Other_2_rows_are_read_saved_and_restored()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                Host.Link(link =>
+                {
+                    ReaderStandIn r = link.Reader;
+                    Fill(r);
+                    byte[] e = r.Eeprom;
+                    // carrier off at start, S6700 compatible, ISO15693 access and ReadMultiBlock
+                    // (EEPROM 48, 49), UII buffer and antenna switch end response, CD parameters
+                    r.RFCarrierSetting = 1; r.S6700CompMode = 1; e[48] = 0x20; e[49] = 0x01;
+                    r.B3Params[0x09] = new byte[] { 0x05 };
+                    r.B3Params[0x14] = new byte[] { 0x03, 0x04, 0x01, 0x09 };
+                    Host.Open(new LoadEEPROMConf(link.Rw, TR3_RWSerise.RA12, 100), (host, texts) =>
+                    {
+                        Assert.Equal(new[] { "起動時OFF（コマンド受付以降ON）", "ISO15693オプションコマンド", "ReadMultiBlock", "S6700互換",
+                                             "「本設定値は無効なフィールド」", "「本設定値は無効なフィールド」", "返す",
+                                             "「本設定値は無効なフィールド」", "「本設定値は無効なフィールド」",
+                                             "ISO15693 UIDの読み取り", "4", "1", "9" },
+                                     Enumerable.Range(23, 13).Select(i => Host.Cell(host, 2, i)));
+
+                        var page = Host.Show(host, "SaveConf");
+                        Host.File(page, "SaveConfSave", file, texts);
+                        Assert.Contains("<S6700CompMode>1</S6700CompMode>", File.ReadAllText(file));
+
+                        r.RFCarrierSetting = 0; r.S6700CompMode = 0; e[48] = 0; e[49] = 0;
+                        r.B3Params[0x09] = new byte[] { 0x00 };
+                        r.B3Params[0x14] = new byte[] { 0x00, 0x00, 0x00, 0x00 };
+                        Host.File(page, "SaveConfRestore", file, texts);
+                        Assert.Equal("設定値を復元しました。", texts.Last());
+                        Assert.Equal(new byte[] { 1, 1, 0x20, 0x01 }, new[] { r.RFCarrierSetting, r.S6700CompMode, e[48], e[49] });
+                        Assert.Equal(new byte[] { 0x05 }, r.SavedAutoRDParam);
+                        Assert.Equal(new byte[] { 0x03, 0x04, 0x01, 0x09 }, r.B3Params[0x14]);
+                        Assert.Equal("S6700互換", Host.Cell(host, 2, 26));
+                    });
+
+                    // the TR3Xmdl's list shows the RF level of antenna system 1
+                    r.B3Params[0x01] = new byte[] { 0x03 };
+                    Host.Open(new LoadEEPROMConf(link.Rw, TR3_RWSerise.TR3Xmdl, 120),
+                              (host, texts) => Assert.Equal("100mW", Host.Cell(host, 2, 28)));
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         static void Ui(System.Windows.Forms.Form page, string radio)
         {
             Tests.Helpers.Ui.Field<System.Windows.Forms.RadioButton>(page, radio).Checked = true;
