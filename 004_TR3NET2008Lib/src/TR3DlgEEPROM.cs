@@ -818,12 +818,23 @@ namespace TR3NET2008Lib
         /// </summary>
         private bool SetGATEConf(string filepath)
         {
+            // A restore starts from the gate's settings, read fresh: what the file does not hold
+            // keeps the gate's value, and a file that fails the schema, which the XML class
+            // rewrites from the values it holds, writes back what the gate holds.
+            if (filepath != null)
+            {
+                if (!GetEEPROMConf())
+                {
+                    return false;
+                }
+                UpdateGrid();
+            }
             byte[] image = (byte[])m_EEPROM.Clone();
             List<byte> addrs = new List<byte>();
 
             if (m_GateType == TR3_GateType.G001B)
             {
-                xmlGATEConf001 xmlconf = (filepath == null) ? new xmlGATEConf001() : new xmlGATEConf001(filepath);
+                xmlGATEConf001 xmlconf = (filepath == null) ? new xmlGATEConf001() : new xmlGATEConf001(filepath, m_EEPROMGATEBuzzerSound, m_EEPROMGATELamp, m_EEPROMGATEInfrared, m_EEPROMGATEXSensor, m_EEPROMGATEExternalRelay, m_EEPROMGATECount, m_EEPROMGATEOther);
                 if (filepath != null && !xmlconf.ReadXmlFile())
                 {
                     return false;
@@ -838,7 +849,7 @@ namespace TR3NET2008Lib
             }
             else if (m_GateType == TR3_GateType.G003)
             {
-                xmlGATEConf003 xmlconf = (filepath == null) ? new xmlGATEConf003() : new xmlGATEConf003(filepath);
+                xmlGATEConf003 xmlconf = (filepath == null) ? new xmlGATEConf003() : new xmlGATEConf003(filepath, m_EEPROMGATEBuzzerSound, m_EEPROMGATELamp, m_EEPROMGATEInfrared, m_EEPROMGATEExternalRelay, m_EEPROMGATECount, m_EEPROMGATEG003, m_EEPROMGATEOther);
                 if (filepath != null && !xmlconf.ReadXmlFile())
                 {
                     return false;
@@ -853,7 +864,7 @@ namespace TR3NET2008Lib
             }
             else
             {
-                xmlGATEConf004 xmlconf = (filepath == null) ? new xmlGATEConf004() : new xmlGATEConf004(filepath);
+                xmlGATEConf004 xmlconf = (filepath == null) ? new xmlGATEConf004() : new xmlGATEConf004(filepath, m_EEPROMGATEBuzzerSound, m_EEPROMGATELamp, m_EEPROMGATEInfrared, m_EEPROMGATEExternalRelay, m_EEPROMGATECount, m_EEPROMGATEG003, m_EEPROMGATEOther);
                 if (filepath != null && !xmlconf.ReadXmlFile())
                 {
                     return false;

@@ -107,13 +107,13 @@ namespace Tests.Part004Eeprom
                         Assert.Equal(0x04, g[25]);
                         Assert.Equal("専用", Host.Cell(host, 2, 17));
 
-                        // a file that fails the schema: the XML class writes its own settings over
-                        // it and restores those
+                        // a file that fails the schema: the XML class writes the gate's settings
+                        // over it and restores those
                         File.WriteAllText(other, "<?xml version=\"1.0\"?><configuration><EEPROMGATEXSensorInfo/></configuration>");
                         Host.File(page, "SaveConfRestore", other, texts);
                         Assert.Equal("設定値を復元しました。", texts.Last());
                         Assert.Contains("EEPROMGATEG003Info", File.ReadAllText(other));
-                        Assert.Equal(0x02, g[10]);
+                        Assert.Equal(0x00, g[10]);
                     });
                 });
             }
@@ -121,6 +121,44 @@ namespace Tests.Part004Eeprom
             {
                 File.Delete(file);
                 File.Delete(other);
+            }
+        }
+
+        [Fact]
+        public void A_gate_restore_keeps_what_the_file_does_not_hold()
+        {
+            string file = Path.GetTempFileName();
+            string bad = Path.GetTempFileName();
+            try
+            {
+                Host.Link(link =>
+                {
+                    byte[] g = link.Reader.GateEeprom;
+                    // relay on for 0.25 s x 5; G003 sound type buzzer, which the 003 file does not carry
+                    g[10] = 0x51; g[25] = 0x02;
+                    Host.Open(new LoadEEPROMConf(link.Rw, TR3_GateType.G003), (host, texts) =>
+                    {
+                        Form page = Host.Show(host, "SaveConf");
+                        Host.File(page, "SaveConfSave", file, texts);
+                        byte[] saved = g.Take(26).ToArray();
+                        g[10] = 0;
+                        Host.File(page, "SaveConfRestore", file, texts);
+                        Assert.Equal("設定値を復元しました。", texts.Last());
+                        Assert.Equal(saved, g.Take(26));
+
+                        // a file that fails the schema is rewritten from the gate's settings,
+                        // which the gate keeps
+                        File.WriteAllText(bad, "<?xml version=\"1.0\"?><configuration><EEPROMGATEXSensorInfo/></configuration>");
+                        Host.File(page, "SaveConfRestore", bad, texts);
+                        Assert.Equal("設定値を復元しました。", texts.Last());
+                        Assert.Equal(saved, g.Take(26));
+                    });
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+                File.Delete(bad);
             }
         }
     }
