@@ -142,8 +142,9 @@ namespace TR3NET2008Lib
             if (this.m_Waiter.SendCmd == sendcmd)
             {
                 args.SendCommand = sendcmd;
-                // Here the event is raised before the waiter is marked answered, unlike raise_base
-                // and its siblings, which set ACK first and raise afterwards.
+                // Here the event is raised before the waiter is marked answered; raise_base and
+                // its siblings set ACK first and raise afterwards. Either way a command waiting in
+                // SendCommand resumes only after TR3Event has run (responseWaiter.Handling).
                 this.raise_event2(this, args);
                 this.m_Waiter.RecvCmd = TR3CmdKind.ACK;
                 this.m_Waiter.ExitTimer = true;
@@ -168,8 +169,10 @@ namespace TR3NET2008Lib
         }
 
         /// <summary>
-        /// For these handlers the payload follows the raise_base layout, and the waiter is released
-        /// before subscribers are called.
+        /// For these handlers the payload follows the raise_base layout, and the waiter is marked
+        /// answered (RecvCmd, ExitTimer) before subscribers are called. The command waiting in
+        /// SendCommand still resumes only after they have run: responseWaiter.Wait also waits
+        /// for the receive handler to return from raise_event.
         /// </summary>
         private void raise_event_GetError(byte[] respcmd)
         {
@@ -483,9 +486,9 @@ namespace TR3NET2008Lib
                 args.SendCommand = TR3_SendCommand.Other;
             }
             this.raise_event2(this, args);
-            // The waiter is released only after subscribers have run, so a caller blocked on
-            // ExitTimer sees the reply only once the event handlers have finished; the earlier
-            // family of handlers releases it before raising.
+            // The waiter is released only after subscribers have run. The earlier family of
+            // handlers releases it before raising, but there too a caller blocked in SendCommand
+            // resumes only once the event handlers have finished (responseWaiter.Handling).
             if (this.m_Waiter.SendCmd == TR3_SendCommand.GetROMVersion)
             {
                 this.m_Waiter.RecvCmd = TR3CmdKind.ACK;
