@@ -807,7 +807,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
+                      lstParam.Add((byte)TR3DetailCmdKind.SetSB01Params);
                       // Sub-code 4 is the same one GetBtDevID reads. The value is sent as one raw
                       // byte after it, and the whole frame goes out as a SetParameter command.
                       lstParam.Add((byte)4);
@@ -876,7 +876,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
+                      lstParam.Add((byte)TR3DetailCmdKind.SetSB01Params);
                       // Sub-code 5 matches GetAutoPowerOFF. The enum is sent as one byte, so only
                       // values from 0 to 255 survive the cast.
                       lstParam.Add((byte)5);
@@ -947,7 +947,7 @@
                   try
                   {
                       List<byte> lstParam = new List<byte>();  
-                      lstParam.Add((byte)TR3DetailCmdKind.GetSB01Params);
+                      lstParam.Add((byte)TR3DetailCmdKind.SetSB01Params);
                       // Sub-code 6 matches GetBattType. The battery type enum is sent as one byte
                       // after it.
                       lstParam.Add((byte)6);
