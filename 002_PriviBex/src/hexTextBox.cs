@@ -10,11 +10,23 @@ namespace PriviBex
     /// </summary>
     public class hexTextBox : TextBox
     {
+        private long pMaxBytecount = 65535;
+
         /// <summary>空白の入力を許可する</summary>
         public bool PermitSpace { get; set; }
 
         /// <summary>入力できる最大バイト数</summary>
-        public long MaxBytecount { get; set; } = 65535;
+        public long MaxBytecount
+        {
+            get
+            {
+                return pMaxBytecount;
+            }
+            set
+            {
+                pMaxBytecount = value;
+            }
+        }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {

@@ -249,10 +249,15 @@ namespace TR3NET2008Lib
         #endregion
 
         #region "Method : Send_XPortF6"
+        private System.Net.IPAddress p_BroadcastAddress = System.Net.IPAddress.Broadcast;
         /// <summary>
         /// Send_XPortF6_Broadcast の送信先アドレス (既定 255.255.255.255)
         /// </summary>
-        public System.Net.IPAddress BroadcastAddress { get; set; } = System.Net.IPAddress.Broadcast;
+        public System.Net.IPAddress BroadcastAddress
+        {
+            get { return this.p_BroadcastAddress; }
+            set { this.p_BroadcastAddress = value; }
+        }
 
         /// <summary>
         /// 基本情報リクエスト(ブロードキャスト)
