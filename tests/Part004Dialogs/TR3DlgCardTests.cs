@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part004Dialogs
 {
-    /// <summary>Job 8: Type A/B, Mifare and FeliCa parameters.</summary>
+    /// <summary>Type A/B, Mifare and FeliCa parameters.</summary>
     public class TR3DlgCardTests
     {
         static T C<T>(Form d, string name) { return Ui.Field<T>(d, name); }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part004Dialogs
 {
-    /// <summary>Job 5 (lock and kill with their confirmation) and the checks the dialogs make on OK.</summary>
+    /// <summary>Lock and kill with their confirmation, and the checks the dialogs make on OK.</summary>
     public class TR3DlgLockTests
     {
         static T C<T>(Form d, string name) { return Ui.Field<T>(d, name); }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Part004Dialogs
 {
-    /// <summary>Job 14: wait, warning and information dialogs.</summary>
+    /// <summary>Wait, warning and information dialogs.</summary>
     public class TR3DlgMessageTests
     {
         static bool WaitFor(Func<bool> cond, int ms = 5000)

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Part004Dialogs
 {
-    /// <summary>Job 10: buzzer, LED, I/O port and gate settings.</summary>
+    /// <summary>Buzzer, LED, I/O port and gate settings.</summary>
     public class TR3DlgPortTests
     {
         static T C<T>(Form d, string name) { return Ui.Field<T>(d, name); }

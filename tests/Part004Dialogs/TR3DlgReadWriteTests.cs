@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part004Dialogs
 {
-    /// <summary>Jobs 2, 3, 4: read-block parameters, write data as text and as hex.</summary>
+    /// <summary>Read-block parameters, write data as text and as hex.</summary>
     public class TR3DlgReadWriteTests
     {
         static T C<T>(Form d, string name) { return Ui.Field<T>(d, name); }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Part004Dialogs
 {
-    /// <summary>Job 13: dialogs that drive the reader themselves, against the reader stand-in.</summary>
+    /// <summary>Dialogs that drive the reader themselves, against the reader stand-in.</summary>
     public class TR3DlgReaderTests
     {
         static readonly byte[] Uid = { 0x11, 0x22, 0x33, 0x44, 0x55, 0x66, 0x07, 0xE0 };

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.Part004Dialogs
 {
-    /// <summary>Job 1: reader interface and mode settings.</summary>
+    /// <summary>Reader interface and mode settings.</summary>
     public class TR3DlgSettingsTests
     {
         static T C<T>(Form d, string name) { return Ui.Field<T>(d, name); }

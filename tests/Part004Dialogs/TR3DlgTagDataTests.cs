@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Part004Dialogs
 {
-    /// <summary>Job 9: the tag-data viewers (data in through the constructor, shown in the grid).</summary>
+    /// <summary>The tag-data viewers (data in through the constructor, shown in the grid).</summary>
     public class TR3DlgTagDataTests
     {
         static readonly byte[] Uid = { 0x11, 0x22, 0x33, 0x44, 0x55, 0x66, 0x07, 0xE0 };
