@@ -1,7 +1,8 @@
 // Stands in for the RFID reader/writer that TR3NET2008Lib.TR3RWController drives over LAN
 // (_internal/commTR3Socket.cs). It serves one TCP client at a time on 127.0.0.1 (the controller's
-// ActiveOpen), or connects out to a loopback address:port and serves that link (the controller's
-// PassiveOpen, where the reader connects in).
+// ActiveOpen), or connects out to a loopback address or one of this machine's own addresses
+// (those its host name resolves to) and serves that link (the controller's PassiveOpen, where the
+// reader connects in).
 //
 // Frames, both ways (TR3RWController.cs constructCmd, commTR3Socket.cs):
 //   02 ID K N D0..D(N-1) 03 SUM 0D, SUM = sum of 02..03 mod 256.
@@ -155,14 +156,16 @@ namespace Stubs
         }
 
         /// <summary>
-        /// Connects out to a loopback address:port (retrying until timeoutMs passes, as the
-        /// controller's PassiveOpen may start listening later) and serves that link. Returns at
-        /// once; see IsClientConnected.
+        /// Connects out to address:port (retrying until timeoutMs passes, as the controller's
+        /// PassiveOpen may start listening later) and serves that link. Returns at once; see
+        /// IsClientConnected. The address is a loopback one or one this machine's host name
+        /// resolves to (where PassiveOpen listens).
         /// </summary>
         public void ConnectTo(IPAddress address, int port, int timeoutMs)
         {
-            if (!IPAddress.IsLoopback(address))
-                throw new ArgumentException("loopback addresses only");
+            if (!IPAddress.IsLoopback(address)
+                && Array.IndexOf(Dns.GetHostEntry(Dns.GetHostName()).AddressList, address) < 0)
+                throw new ArgumentException("loopback or this machine's own addresses only");
             m_running = true;
             m_thread = new Thread(delegate()
             {

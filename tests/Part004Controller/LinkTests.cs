@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Stubs;
@@ -48,19 +47,21 @@ namespace Tests.Part004Controller
         [Fact]
         public void PassiveOpen_takes_the_reader_connecting_in()
         {
-            // PassiveOpen listens on the first IPv4 address of this host's name (socket.cs).
-            IPAddress host = Dns.GetHostEntry(Dns.GetHostName()).AddressList
-                .First(a => a.AddressFamily == AddressFamily.InterNetwork);
-            // The tests talk to loopback addresses only: where the host name resolves elsewhere,
-            // there is nothing to check here.
-            if (!IPAddress.IsLoopback(host))
-                return;
+            // PassiveOpen listens on this host name's first address, or its second if the first
+            // is not IPv4 (socket.cs): 127.0.0.1, or (Mono) this machine's network address.
+            IPAddress[] list = Dns.GetHostEntry(Dns.GetHostName()).AddressList;
+            IPAddress host = list[0].AddressFamily == AddressFamily.InterNetwork ? list[0] : list[1];
             int port = FreePort();
             using (var reader = new ReaderStandIn("1230TRF00", "STANDIN-RW"))
             {
                 var rw = new TR3RWController();
                 TR3EventArgs got = null;
                 rw.TR3Event += (s, e) => got = e;
+                // No reader connects: after ConnectionTimeOut (15 s) false comes back, and the
+                // listener's close takes nothing down.
+                Assert.False(rw.PassiveOpen(port));
+                Assert.False(rw.IsConnect);
+                Assert.Equal(TR3_ConnState.None, rw.ConnState);
                 reader.ConnectTo(host, port, 10000);
                 Assert.True(rw.PassiveOpen(port));
                 Assert.True(rw.IsConnect);

@@ -431,15 +431,14 @@ namespace TR3NET2008Lib._internal.socketmodule
             //待ち受け
             connectDone.WaitOne(ConnectionTimeOut, false);
 
-            // Closing the listener completes the pending accept. Nulling m_wrksock makes
-            // AcceptCallback ignore that completion.
+            // Closing the listener completes the pending accept. Nulling m_wrksock before the
+            // close makes AcceptCallback ignore that completion.
             if (!async.IsCompleted)
             {
-                if (m_wrksock != null)
-                {
-                    m_wrksock.Close();
-                    m_wrksock = null;
-                }
+                Socket listener = m_wrksock;
+                m_wrksock = null;
+                if (listener != null)
+                    listener.Close();
 
                 //接続タイムアウト
                 return false;
