@@ -461,8 +461,9 @@ namespace TR3NET2008Lib._internal.socketmodule
             Socket wrksock = (Socket)ar.AsyncState;
 
             // m_socket is assigned before Set, so PassiveOpen sees the accepted socket once its
-            // wait returns.
-            if (m_wrksock != null)
+            // wait returns. A listener no longer in m_wrksock (closed at a timeout, perhaps with a
+            // later PassiveOpen's listener in its place) is left alone.
+            if (m_wrksock == wrksock)
             {
                 m_socket = wrksock.EndAccept(ar);
                 m_wrksock.Close();
