@@ -11,12 +11,6 @@ namespace Tests.Part004Controller
     {
         static readonly byte[] Uid1 = Bytes("78 56 34 12 00 01 04 E0"), Uid2 = Bytes("F0 DE BC 9A 00 00 07 E0");
 
-        static byte[] Sent(ReaderLink link)
-        {
-            byte[] f = link.LastRequest;
-            return f.Skip(2).Take(f.Length - 5).ToArray();
-        }
-
         [Fact]
         public void SimpleWrite_then_SimpleRead_text_frames_with_and_without_UID()
         {
@@ -24,11 +18,11 @@ namespace Tests.Part004Controller
             using (var link = new ReaderLink(tag))
             {
                 link.Ack(TR3_SendCommand.SimpleWrite, rw => rw.SimpleWrite("HELLO"));
-                Assert.Equal(Bytes("4A 09 00 00 00 00 48 45 4C 4C 4F"), Sent(link));
+                Assert.Equal(Bytes("4A 09 00 00 00 00 48 45 4C 4C 4F"), link.LastCommand);
                 Assert.Equal(Bytes("48454C4C 4F000000"), tag.Memory.Take(8));
 
                 TR3EventArgs text = link.Ack(TR3_SendCommand.SimpleRead, rw => rw.SimpleRead());
-                Assert.Equal(Bytes("52 00"), Sent(link));
+                Assert.Equal(Bytes("52 00"), link.LastCommand);
                 Assert.Equal("HELLO", text.DataString);
 
                 link.Ack(TR3_SendCommand.SetActionMode, rw => rw.SetActionMode(TR3_ScanMode.CommandScanMode,
@@ -51,7 +45,7 @@ namespace Tests.Part004Controller
             {
                 TR3EventArgs count = link.Ack(TR3_SendCommand.Inventory2, rw => rw.Inventory2(new ISO15693Option(),
                     TR3_Inventory2Type.CountWithUID, TR3_Inventory2RespSeq.Count_UID));
-                Assert.Equal(Bytes("78 03 F0 00 01"), Sent(link));
+                Assert.Equal(Bytes("78 03 F0 00 01"), link.LastCommand);
                 Assert.Equal(Bytes("02"), count.DataBainary);
                 // the call waits for the announced UIDs
                 Assert.Equal(new[] { "E0 04 01 00 12 34 56 78", "E0 07 00 00 9A BC DE F0" },
@@ -79,7 +73,7 @@ namespace Tests.Part004Controller
             {
                 link.Ack(TR3_SendCommand.RDLoopCmd, rw => rw.RDLoopCmd(TR3_MoveMode.CMD, TR3_RequestNACK.Enable,
                     TR3_LightGreenLED.Enable, TR3_LightRedLED.Disable, TR3_UseBuzzer.Disable, 2, 2, RFID_AFIOption.Disable, 0x07));
-                Assert.Equal(Bytes("78 06 F2 23 00 02 02 00"), Sent(link));
+                Assert.Equal(Bytes("78 06 F2 23 00 02 02 00"), link.LastCommand);
                 var loop = link.Events(TR3_SendCommand.RDLOOP, 2);
                 Assert.Equal(new[] { "A100", "B200" }, loop.Select(e => e.DataBainary[0].ToString("X2") + e.DataBainary[1].ToString("X2")));
                 Assert.Equal(Uid2, loop[1].UIDBainary);

@@ -11,12 +11,6 @@ namespace Tests.Part004Controller
     {
         static readonly byte[] Epc1 = Bytes("3000 1111 2222"), Epc2 = Bytes("3000 AAAA BBBB");
 
-        static byte[] Sent(ReaderLink link)
-        {
-            byte[] f = link.LastRequest;
-            return f.Skip(2).Take(f.Length - 5).ToArray();
-        }
-
         static ReaderLink TwoTags(out EpcTag tag1, out EpcTag tag2)
         {
             var link = new ReaderLink();
@@ -42,16 +36,16 @@ namespace Tests.Part004Controller
             using (var link = TwoTags(out tag1, out tag2))
             {
                 Assert.Equal(new[] { Bytes("1800 300011112222"), Bytes("1800 3000AAAABBBB") }, Inventory(link, 2));
-                Assert.Equal(Bytes("74 04 10 22 00 F0"), Sent(link));
+                Assert.Equal(Bytes("74 04 10 22 00 F0"), link.LastCommand);
 
                 // select tag 1 by its EPC (bit 0x20 of the EPC bank), SL target
                 link.Ack(TR3_SendCommand.EPCSelect, rw => rw.EPC_Select(4, 0, 1, 0, 0x20, 48, Epc1, false));
-                Assert.Equal(Bytes("74 0C 13 81 00 20 30").Concat(Epc1).Concat(Bytes("00")), Sent(link));
+                Assert.Equal(Bytes("74 0C 13 81 00 20 30").Concat(Epc1).Concat(Bytes("00")), link.LastCommand);
                 Assert.True(tag1.SL && !tag2.SL);
 
                 link.Ack(TR3_SendCommand.EPCWrite, rw => rw.EPC_Write(3, 0, 0, Bytes("1234")));
                 link.Ack(TR3_SendCommand.EPCBlockWrite, rw => rw.EPC_BlockWrite(3, 0, 1, 2, Bytes("ABCDEF01")));
-                Assert.Equal(Bytes("74 08 1A 03 01 02 AB CD EF 01"), Sent(link));
+                Assert.Equal(Bytes("74 08 1A 03 01 02 AB CD EF 01"), link.LastCommand);
                 Assert.Equal(Bytes("1234ABCDEF01"), link.Ack(TR3_SendCommand.EPCRead, rw => rw.EPC_Read(3, 0, 0, 3)).DataBainary);
                 Assert.Equal(new byte[16], tag2.Banks[3]);
 
@@ -62,7 +56,7 @@ namespace Tests.Part004Controller
                 Assert.Equal(TR3_CommandResult.NACK, link.Rw.EPC_Access(Bytes("11223300"), false));
                 link.Ack(TR3_SendCommand.EPCAccess, rw => rw.EPC_Access(Bytes("11223344"), false));
                 link.Ack(TR3_SendCommand.EPCLock, rw => rw.EPC_Lock(userLock));
-                Assert.Equal(Bytes("74 04 18 00 80 20"), Sent(link));
+                Assert.Equal(Bytes("74 04 18 00 80 20"), link.LastCommand);
                 Assert.Equal(0x02, tag1.LockBits[4]);
                 Assert.Equal(Bytes("0001"), link.Ack(TR3_SendCommand.EPCChangeConfigWord,
                     rw => rw.EPC_ChangeConfigWord(Bytes("0001"), false)).DataBainary);
@@ -76,7 +70,7 @@ namespace Tests.Part004Controller
                 link.Ack(TR3_SendCommand.EPCBlockWrite, rw => rw.EPC_BlockWrite(0, 0, 0, 2, Bytes("CAFEBABE")));
                 Assert.Equal(TR3_CommandResult.NACK, link.Rw.EPC_Kill(Bytes("CAFEBABF"), false, false, false, false));
                 link.Ack(TR3_SendCommand.EPCKill, rw => rw.EPC_Kill(Bytes("CAFEBABE"), false, false, false, false));
-                Assert.Equal(Bytes("74 07 17 CA FE BA BE 00 00"), Sent(link));
+                Assert.Equal(Bytes("74 07 17 CA FE BA BE 00 00"), link.LastCommand);
                 Assert.True(tag1.Killed);
                 Assert.Equal(new[] { Bytes("1800 3000AAAABBBB") }, Inventory(link, 1));
             }
@@ -93,7 +87,7 @@ namespace Tests.Part004Controller
                 link.Ack(TR3_SendCommand.EPCSelect, rw => rw.EPC_Select(1, 4, 1, 0, 0x20, 48, Epc1, false));
                 link.Clear();
                 Assert.Equal(TR3_CommandResult.ACK, link.Rw.EPC_InventoryReadCmd(1, 0, 0, 0, 0, 4, 0, 15, false, 3, 0, 0, 1, true));
-                Assert.Equal(Bytes("74 07 14 20 01 F0 13 00 01"), Sent(link));
+                Assert.Equal(Bytes("74 07 14 20 01 F0 13 00 01"), link.LastCommand);
                 Assert.Equal(new byte[] { 1 }, link.Events(TR3_SendCommand.EPCInventoryReadCount, 1)[0].DataBainary);
                 TR3EventArgs e = link.Events(TR3_SendCommand.EPCInventoryRead, 1).Single();
                 Assert.Equal(Bytes("1800").Concat(Epc2).Concat(Bytes("9A00")), e.DataBainary);
@@ -101,14 +95,14 @@ namespace Tests.Part004Controller
 
                 link.Ack(TR3_SendCommand.EPCSetSelectCmdParam,
                     rw => rw.EPC_SetSelectCmdParam(4, 0, 1, 1, 0x0120, 12, Bytes("3010"), true, true));
-                Assert.Equal(Bytes("74 09 20 80 81 05 20 01 0C 30 10"), Sent(link));
+                Assert.Equal(Bytes("74 09 20 80 81 05 20 01 0C 30 10"), link.LastCommand);
                 Assert.Equal(Bytes("81 05 20 01 0C 30 10"), link.Reader.SavedEpcSelectParam);
                 Assert.Equal(Bytes("81 05 20 01 0C 30 10"),
                     link.Ack(TR3_SendCommand.EPCGetSelectCmdParam, rw => rw.EPC_GetSelectCmdParam()).DataBainary);
 
                 link.Ack(TR3_SendCommand.EPCSetAutoReadParam,
                     rw => rw.EPC_SetAutoReadParam(1, 2, 1, 0, 0, 4, 0, 15, true, true, 3, 1, 0x0102, 2, true, false));
-                Assert.Equal(Bytes("74 09 21 00 23 19 F0 17 02 01 02"), Sent(link));
+                Assert.Equal(Bytes("74 09 21 00 23 19 F0 17 02 01 02"), link.LastCommand);
                 Assert.Null(link.Reader.SavedEpcAutoReadParam);
                 Assert.Equal(Bytes("23 19 F0 17 02 01 02"),
                     link.Ack(TR3_SendCommand.EPCGetAutoReadParam, rw => rw.EPC_GetAutoReadParam()).DataBainary);

@@ -12,12 +12,6 @@ namespace Tests.Part004Controller
     /// <summary>Gate reader commands over LAN against the stand-in.</summary>
     public class GateTests
     {
-        static byte[] Sent(ReaderLink link)
-        {
-            byte[] f = link.LastRequest;
-            return f.Skip(2).Take(f.Length - 5).ToArray();
-        }
-
         [Fact]
         public void Action_mode_lamps_counts_sound_eeprom_and_board_version()
         {
@@ -25,7 +19,7 @@ namespace Tests.Part004Controller
             {
                 link.Ack(TR3_SendCommand.SetGateActionMode, rw => rw.SetGateActionMode(TR3_InOutJudgeMode.Mode2,
                     TR3_InfraredDirection.Direction1, TR3_OFFON.ON, TR3_OFFON.OFF, TR3_OFFON.ON, TR3_OFFON.OFF));
-                Assert.Equal(Bytes("47 02 20 2E"), Sent(link));
+                Assert.Equal(Bytes("47 02 20 2E"), link.LastCommand);
                 GateActionModeInfo mode = functionGroup.ToGateActionModeInfo(
                     link.Ack(TR3_SendCommand.GetGateActionMode, rw => rw.GetGateActionMode()).DataBainary[0]);
                 Assert.Equal(TR3_InOutJudgeMode.Mode2, mode.InOutJudgeMode);
@@ -48,7 +42,7 @@ namespace Tests.Part004Controller
 
                 link.Ack(TR3_SendCommand.SetSoundLamp, rw => rw.SetSoundLamp(TR3_SelectSoundType.Voice, TR3_DisableEnable.Enable,
                     TR3_DisableEnable.Disable, TR3_GateBuzzerType.type3, TR3_GateVoiceType.type4, 20, TR3_GateLampType.type1, 1000));
-                Assert.Equal(Bytes("47 07 2A 06 04 14 01 E8 03"), Sent(link));
+                Assert.Equal(Bytes("47 07 2A 06 04 14 01 E8 03"), link.LastCommand);
 
                 link.Ack(TR3_SendCommand.EEPROMGATESetByte, rw => rw.EEPROMGATESetByte(5, 0x5A));
                 Assert.Equal(0x5A, link.Reader.GateEeprom[5]);
@@ -56,7 +50,7 @@ namespace Tests.Part004Controller
 
                 // the gate I/O board shares code 90 with the reader's own version
                 TR3EventArgs ver = link.Ack(TR3_SendCommand.GetGateIOBoardROMVersion, rw => rw.GetGateIOBoardROMVersion());
-                Assert.Equal(Bytes("47 01 90"), Sent(link));
+                Assert.Equal(Bytes("47 01 90"), link.LastCommand);
                 Assert.Equal("2.10 0IOB00", ver.DataString);
                 Assert.Equal("1.23 0TRF00", link.Ack(TR3_SendCommand.GetROMVersion, rw => rw.GetROMVersion()).DataString);
             }
@@ -70,7 +64,7 @@ namespace Tests.Part004Controller
                 // antennas 1 and 3 connected: ALL waits for their two results (Ant1 | Ant3 of the status)
                 link.Reader.GateAntennaConnected = 0x05;
                 link.Ack(TR3_SendCommand.StartAntMatching, rw => rw.StartAntMatching(TR3_GateAntType.ALL));
-                Assert.Equal(Bytes("47 02 48 00"), Sent(link));
+                Assert.Equal(Bytes("47 02 48 00"), link.LastCommand);
                 var frames = link.Events(TR3_SendCommand.StartAntMatching, 3);
                 Assert.Equal(new[] { "05", "01 00", "03 00" }, frames.Select(e => BitConverter.ToString(e.DataBainary).Replace("-", " ")));
                 Assert.Equal(Bytes("00 FE 00 FE"), link.Reader.GateMatchResult);

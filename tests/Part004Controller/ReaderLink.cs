@@ -65,6 +65,16 @@ namespace Tests.Part004Controller
             get { return Reader.ReceivedFrames.Last(); }
         }
 
+        /// <summary>The last request without its frame: command kind, length and data.</summary>
+        public byte[] LastCommand
+        {
+            get
+            {
+                byte[] f = LastRequest;
+                return f.Skip(2).Take(f.Length - 5).ToArray();
+            }
+        }
+
         public static byte[] Bytes(string hex)
         {
             return functionGroup.HexStringToByteArray(hex.Replace(" ", ""));

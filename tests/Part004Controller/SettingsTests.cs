@@ -10,12 +10,6 @@ namespace Tests.Part004Controller
     /// <summary>RF, antenna and power settings, and the RSSI, CD and auto-read parameters.</summary>
     public class SettingsTests
     {
-        static byte[] Sent(ReaderLink link)
-        {
-            byte[] f = link.LastRequest;
-            return f.Skip(2).Take(f.Length - 5).ToArray();
-        }
-
         [Fact]
         public void RF_antenna_and_power_settings()
         {
@@ -23,7 +17,7 @@ namespace Tests.Part004Controller
             {
                 ReaderStandIn r = link.Reader;
                 link.Ack(TR3_SendCommand.SetAntiColMode, rw => rw.SetAntiColMode(TR3_AntiColMode.High02));
-                Assert.Equal(Bytes("4E 02 76 02"), Sent(link));
+                Assert.Equal(Bytes("4E 02 76 02"), link.LastCommand);
                 Assert.Equal(Bytes("02"), link.Ack(TR3_SendCommand.GetAntiColMode, rw => rw.GetAntiColMode()).DataBainary);
                 link.Ack(TR3_SendCommand.SetRFCarrierSetting, rw => rw.SetRFCarrierSetting(TR3_RFCarrierSettingType.type03));
                 Assert.Equal(Bytes("02"), link.Ack(TR3_SendCommand.GetRFCarrierSetting, rw => rw.GetRFCarrierSetting()).DataBainary);
@@ -39,7 +33,7 @@ namespace Tests.Part004Controller
                 link.Ack(TR3_SendCommand.SetAntLEDSW, rw => rw.SetAntLEDSW(0x20, 0x05));
                 Assert.Equal(Bytes("20 05"), link.Ack(TR3_SendCommand.GetAntLEDSW, rw => rw.GetAntLEDSW(0x20)).DataBainary);
                 link.Ack(TR3_SendCommand.SetRFLevel, rw => rw.SetRFLevel(0x02, 0x01));
-                Assert.Equal(Bytes("4E 03 B3 02 01"), Sent(link));
+                Assert.Equal(Bytes("4E 03 B3 02 01"), link.LastCommand);
                 Assert.Equal(Bytes("02 01"), link.Ack(TR3_SendCommand.GetRFLevel, rw => rw.GetRFLevel(0x02)).DataBainary);
                 Assert.Equal(Bytes("01 03"), link.Ack(TR3_SendCommand.GetRFLevel, rw => rw.GetRFLevel(0x01)).DataBainary);
 
@@ -51,12 +45,12 @@ namespace Tests.Part004Controller
                 for (int i = 0; i < 40 && !r.PowerDown; i++)
                     Thread.Sleep(50);
                 Assert.True(r.PowerDown);
-                Assert.Equal(Bytes("4E 01 52"), Sent(link));
+                Assert.Equal(Bytes("4E 01 52"), link.LastCommand);
 
                 link.Ack(TR3_SendCommand.SetAutoPowerOFF, rw => rw.SetAutoPowerOFF(SB01_AutoPowerOFF.Min5));
                 Assert.Equal(Bytes("02"), link.Ack(TR3_SendCommand.GetAutoPowerOFF, rw => rw.GetAutoPowerOFF()).DataBainary);
                 link.Ack(TR3_SendCommand.SetBattType, rw => rw.SetBattType(SB01_BattType.alkaline));
-                Assert.Equal(Bytes("4E 03 81 06 01"), Sent(link));
+                Assert.Equal(Bytes("4E 03 81 06 01"), link.LastCommand);
                 Assert.Equal(Bytes("01"), link.Ack(TR3_SendCommand.GetBattType, rw => rw.GetBattType()).DataBainary);
             }
         }
@@ -69,25 +63,25 @@ namespace Tests.Part004Controller
                 ReaderStandIn r = link.Reader;
                 // TR3DlgRSSI reads the level at DataBainary[2] and the low three bits of the gain
                 Assert.Equal(Bytes("11 01 40"), link.Ack(TR3_SendCommand.GetRSSI, rw => rw.GetRSSI()).DataBainary);
-                Assert.Equal(Bytes("4F 03 B3 11 01"), Sent(link));
+                Assert.Equal(Bytes("4F 03 B3 11 01"), link.LastCommand);
                 Assert.Equal(Bytes("05"), link.Ack(TR3_SendCommand.GetRSSI_TRF, rw => rw.GetRSSI_TRF()).DataBainary);
-                Assert.Equal(Bytes("4F 02 74 01"), Sent(link));
+                Assert.Equal(Bytes("4F 02 74 01"), link.LastCommand);
                 link.Ack(TR3_SendCommand.SetTransmitSignal, rw => rw.SetTransmitSignal(TR3_RFSignalType.OFF));
                 Assert.Equal(Bytes("11 01 00"), link.Ack(TR3_SendCommand.GetRSSI, rw => rw.GetRSSI()).DataBainary);
 
                 var cd = new CDParamInfo { CDMode = TR3_CDMode.ISO15693_UID, TypeAReadBlock = 4, ISO15693StartBlock = 1, ISO15693EndBlock = 9 };
                 link.Ack(TR3_SendCommand.SetCDParam, rw => rw.SetCDParam(cd));
-                Assert.Equal(Bytes("4E 06 B3 14 03 04 01 09"), Sent(link));
+                Assert.Equal(Bytes("4E 06 B3 14 03 04 01 09"), link.LastCommand);
                 // GetCDParam, CDTuning and GetAutoRDParam drop the key byte (payload from index 6)
                 Assert.Equal(Bytes("03 04 01 09"), link.Ack(TR3_SendCommand.GetCDParam, rw => rw.GetCDParam()).DataBainary);
                 Assert.Equal(Bytes("2A"), link.Ack(TR3_SendCommand.CDTuning, rw => rw.CDTuning()).DataBainary);
                 Assert.Equal(1, r.CdTuningCount);
 
                 link.Ack(TR3_SendCommand.SetAutoRDParam, rw => rw.SetAutoRDParam(new AutoRDParamInfo { UIIBuf = true, AntSwEndRes = true }));
-                Assert.Equal(Bytes("4E 03 B3 09 05"), Sent(link));
+                Assert.Equal(Bytes("4E 03 B3 09 05"), link.LastCommand);
                 Assert.Null(r.SavedAutoRDParam);
                 link.Ack(TR3_SendCommand.SetAutoRDParam, rw => rw.SetAutoRDParam(new AutoRDParamInfo { EPCCountRes = true, WriteEEPROM = true }));
-                Assert.Equal(Bytes("4E 03 B3 89 02"), Sent(link));
+                Assert.Equal(Bytes("4E 03 B3 89 02"), link.LastCommand);
                 Assert.Equal(Bytes("02"), r.SavedAutoRDParam);
                 Assert.Equal(Bytes("02"), link.Ack(TR3_SendCommand.GetAutoRDParam, rw => rw.GetAutoRDParam(0x09)).DataBainary);
                 // a key never set is refused
