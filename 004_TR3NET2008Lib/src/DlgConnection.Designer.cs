@@ -144,7 +144,13 @@ namespace TR3NET2008Lib
 
         protected int GetControlValue_COMPort()
         {
-            return int.Parse(this.CB_COMPort.Text.Substring(3, this.CB_COMPort.Text.Length - 3));
+            int intPort;
+            string strText = this.CB_COMPort.Text;
+            if (strText.Length > 3 && int.TryParse(strText.Substring(3, strText.Length - 3), out intPort))
+            {
+                return intPort;
+            }
+            return pCOMPort;
         }
 
         protected virtual void UpdateControl_COMSpd(int intCOMSpd)

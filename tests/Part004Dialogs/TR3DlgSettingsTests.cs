@@ -123,6 +123,20 @@ namespace Tests.Part004Dialogs
         }
 
         [Fact]
+        public void Connection_PortTextClearedByTheUser_KeepsThePortItWasGiven()
+        {
+            var d = new TR3DlgConnection { COMPort = 5 };
+            Assert.Equal(DialogResult.OK, TR3DlgRun.Ok(d, () =>
+            {
+                ComboBox port = C<ComboBox>(d, "CB_COMPort");
+                if (port.Items.Count == 0) port.Items.Add("COM5");   // the machine has no serial port
+                port.SelectedIndex = 0;
+                port.Text = "";
+            }));
+            Assert.Equal(5, d.COMPort);
+        }
+
+        [Fact]
         public void SetByte_BitRadiosAndByteBoxFollowEachOther()
         {
             var d = new TR3DlgSetByte(TR3DlgSetByte.dlgtype.EEPROM);
