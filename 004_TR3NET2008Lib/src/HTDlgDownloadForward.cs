@@ -434,7 +434,7 @@ namespace TR3NET2008Lib
                     // Text mode counts code page 932 bytes, so an ASCII character is 1 and a
                     // full-width character is 2. "AB" plus one kana gives 4.
                     lbl_SearchDataByteCount.Text = Convert.ToString(Encoding.GetEncoding(932).GetByteCount(txt_SearchDataText.Text));
-                    nud_SearchDatalen.Value = (int)Encoding.GetEncoding(932).GetByteCount(txt_SearchDataText.Text);
+                    nud_SearchDatalen.Value = Math.Min((decimal)Encoding.GetEncoding(932).GetByteCount(txt_SearchDataText.Text), nud_SearchDatalen.Maximum);
                     lbl_FreeDataByteCount.Text = Convert.ToString(Encoding.GetEncoding(932).GetByteCount(txt_FreeDataText.Text));
                     nud_FreeDatalen.Value = (int)Encoding.GetEncoding(932).GetByteCount(txt_FreeDataText.Text);
 

@@ -74,5 +74,15 @@ namespace Tests.Part004Dialogs
                 Assert.Equal("E007665544332211", d.ctrlDATA.UID);
             }
         }
+
+        [Fact]
+        public void DownloadForward_TextOverTheLengthLimitOpensWithTheLengthAtItsMaximum()
+        {
+            // 17 full-width characters are 34 Shift-JIS bytes, over the search length's 32.
+            var d = new HTDlgDownloadForward(false, new TR3RWController());
+            d.ctrlDATA = new HT_DownloadForwardInfo { SearchDataText = new string('あ', 17) };
+            Assert.Equal(DialogResult.OK, Ui.Show(d, () => C<Button>(d, "bt_OK").PerformClick()));
+            Assert.Equal(32, d.ctrlDATA.SearchDatalen);
+        }
     }
 }
