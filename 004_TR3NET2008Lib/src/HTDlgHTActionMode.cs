@@ -484,7 +484,7 @@ namespace TR3NET2008Lib
                             // 932, so "0A 1B 2" becomes "0A1B2", five bytes, giving 2; an odd
                             // trailing digit is not counted. Recomputed here so ByteLength follows
                             // the box about to be shown, not whichever box changed last.
-                            this.ByteLength = Convert.ToByte((Encoding.GetEncoding(932).GetByteCount(this.txt_WriteDataBinary.Text.Replace(" ",""))) / 2);
+                            this.ByteLength = Convert.ToByte(Math.Min((Encoding.GetEncoding(932).GetByteCount(this.txt_WriteDataBinary.Text.Replace(" ",""))) / 2, 255));
                             if (this.txt_WriteDataText.Visible == true) { this.txt_WriteDataText.Visible = false; }
                             if (this.txt_WriteDataBinary.Visible == false) { this.txt_WriteDataBinary.Visible = true; }
                             if (this.lblcmt_WriteDataTitle.Visible == false) { this.lblcmt_WriteDataTitle.Visible = true; }
@@ -583,7 +583,7 @@ namespace TR3NET2008Lib
             // Same halving as in ChangeScanMode: digits without spaces divided by two, so the
             // label shows whole bytes only.
             this.lbl_WriteDataByteCount.Text = Convert.ToString((Encoding.GetEncoding(932).GetByteCount(this.txt_WriteDataBinary.Text.Replace(" ",""))) / 2);
-            this.ByteLength = Convert.ToByte((Encoding.GetEncoding(932).GetByteCount(this.txt_WriteDataBinary.Text.Replace(" ",""))) / 2);
+            this.ByteLength = Convert.ToByte(Math.Min((Encoding.GetEncoding(932).GetByteCount(this.txt_WriteDataBinary.Text.Replace(" ",""))) / 2, 255));
         }
 
         private void cmb_ScanMode_SelectedIndexChanged(object sender, EventArgs e)

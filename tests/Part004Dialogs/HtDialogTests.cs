@@ -138,5 +138,20 @@ namespace Tests.Part004Dialogs
             Assert.Equal(HT_BluetoothConnType.ALLActive, b.ConnType);
             Assert.Equal("1234", b.PINCode);
         }
+
+        [Fact]
+        public void ActionMode_BinaryWriteDataOver255Bytes_IsHandedBack()
+        {
+            // 600 hex digits are 300 bytes: more than a byte holds, and over the write maximum of 200.
+            var am = new HTDlgHTActionMode(true);
+            string data = new string('A', 600);
+            Assert.Equal(DialogResult.OK, Ui.Show(am, () =>
+            {
+                C<ComboBox>(am, "cmb_ScanMode").SelectedIndex = 7;         // write mode
+                C<TextBox>(am, "txt_WriteDataBinary").Text = data;
+                C<Button>(am, "bt_OK").PerformClick();
+            }));
+            Assert.Equal(data, am.ctrlDATA.WriteDataBinary);
+        }
     }
 }
