@@ -212,15 +212,15 @@ namespace TR3NET2008Lib
 		}
 
 		/// <summary>
-		/// The setter adds a "0x" prefix, but the getter returns the label text as shown, prefix
-		/// included. Setting "1A2B" makes the getter return "0x1A2B". Until the setter runs, the
-		/// getter returns the designer text "----".
+		/// The setter adds a "0x" prefix to the label text only, and the getter returns the stored
+		/// value without it. Setting "1A2B" makes the getter return "1A2B". Until the setter runs,
+		/// the getter returns the value held in the default object.
 		/// </summary>
 		private string RandomNumber
 		{
 			get
 			{
-				return lbl_RandomNumber.Text;
+				return p_ctrlDATA.RandomNumber;
 			}
 			set
 			{

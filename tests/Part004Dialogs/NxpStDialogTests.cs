@@ -99,5 +99,33 @@ namespace Tests.Part004Dialogs
                 new object[] { d.PPAd, d.PageL_St, d.PageH_St, d.RDPSW01, d.RDPSW02, d.RDPSW03, d.RDPSW04,
                     d.WRPSW01, d.WRPSW02, d.WRPSW03, d.WRPSW04, d.RDSetExe, d.WRSetExe });
         }
+
+        /// <summary>Sets RandomNumber "1A2B" in the dialog's ctrlDATA; its label then shows "0x1A2B".</summary>
+        static Form WithRandomNumber(Form dlg)
+        {
+            var p = dlg.GetType().GetProperty("ctrlDATA");
+            object data = p.GetValue(dlg);
+            data.GetType().GetField("RandomNumber").SetValue(data, "1A2B");
+            p.SetValue(dlg, data);
+            return dlg;
+        }
+
+        [Fact]
+        public void RandomNumber_ComesBackAsItWasSet()
+        {
+            var dialogs = new List<Form>
+            {
+                WithRandomNumber(new NXPDlgCertification(NXP_ChipType.SLIX2)),
+            };
+            var back = new List<object>();
+            foreach (Form dlg in dialogs)
+                Assert.Equal(DialogResult.OK, Ui.Show(dlg, () =>
+                {
+                    Ui.CloseMessageBoxes("OK");
+                    C<Button>(dlg, "bt_OK").PerformClick();
+                    back.Add(Get(dlg, "ctrlDATA"));
+                }));
+            Assert.All(back, data => Assert.Equal("1A2B", Get(data, "RandomNumber")));
+        }
     }
 }
