@@ -48,8 +48,8 @@ namespace TR3NET2008Lib
     {
       get
       {
-        // This returns the displayed text, so it includes the "0x" prefix that the setter adds.
-        return lbl_RandomNumber.Text;
+        // This returns the stored value, without the "0x" prefix that the setter adds for display.
+        return p_ctrlDATA.RandomNumber;
       }
       set
       {
@@ -226,11 +226,11 @@ namespace TR3NET2008Lib
         // encoding of 1 and 0.
         if (value == 1)
         {
-          rb_PROT_ON.Select();
+          rb_PROT_ON.Checked = true;
         }
         else
         {
-          rb_PROT_OFF.Select();
+          rb_PROT_OFF.Checked = true;
         }
       }
     }

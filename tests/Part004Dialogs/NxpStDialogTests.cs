@@ -111,11 +111,12 @@ namespace Tests.Part004Dialogs
         }
 
         [Fact]
-        public void RandomNumber_ComesBackAsItWasSet()
+        public void RandomNumberAndCountPresetProt_ComeBackAsSet()
         {
             var dialogs = new List<Form>
             {
                 WithRandomNumber(new NXPDlgCertification(NXP_ChipType.SLIX2)),
+                new NXPDlgCountPreset(new byte[] { 0x34, 0x12, 0, 1 }) { ctrlDATA = new NXP_CountPresetInfo { RandomNumber = "1A2B", PROT = 1 } },
             };
             var back = new List<object>();
             foreach (Form dlg in dialogs)
@@ -126,6 +127,7 @@ namespace Tests.Part004Dialogs
                     back.Add(Get(dlg, "ctrlDATA"));
                 }));
             Assert.All(back, data => Assert.Equal("1A2B", Get(data, "RandomNumber")));
+            Assert.Equal((byte)1, ((NXP_CountPresetInfo)back[1]).PROT);   // authentication on, as set
         }
     }
 }
