@@ -93,9 +93,8 @@ namespace TR3NET2008Lib
 		{
 			get
 			{
-				// Returns the label text as shown. It carries the "0x" added by the setter, or
-				// "----" before anything is set.
-				return this.lbl_RandomNumber.Text;
+				// Returns the stored value without the "0x" that the setter adds for display.
+				return this.p_ctrlDATA.RandomNumber;
 			}
 			set
 			{
@@ -114,15 +113,16 @@ namespace TR3NET2008Lib
 				NXP_PassID ret = NXP_PassID.Read;
 
 				// These index-to-ID tables must match the item order added in InitializeControl.
-				// An unmatched index, or a chip type not listed here, gives Read.
+				// An unmatched index gives Read.
 				switch ( this.m_ChipType )
 				{
-					// The empty case labels stack, so SLI_S, SLIX_S and SLIX2 share the five-entry
-					// layout.
+					// The empty case labels stack, so SLI_S, SLIX_S, SLIX2 and any other type share
+					// the five-entry layout.
 					case NXP_ChipType.SLI_S:
 					case NXP_ChipType.SLIX_S:
 
 					case NXP_ChipType.SLIX2:
+					default:
 						switch ( this.cmb_PassID.SelectedIndex )
 						{
 							case 0:
@@ -247,8 +247,7 @@ namespace TR3NET2008Lib
 						}
 						break;
 					default:
-						this.cmb_PassID.SelectedIndex	= 0;
-						break;
+						goto case NXP_ChipType.SLI_S;
 				}
 			}
 		}
