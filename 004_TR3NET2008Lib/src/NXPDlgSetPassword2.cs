@@ -69,11 +69,10 @@ namespace TR3NET2008Lib
             {
                 lbl_RandomNumber.Text = "0x" + value;
             }
-            // Returns the label text as shown, including the "0x" prefix the setter adds, or
-            // "----" before any value has been set.
+            // Returns the stored value, without the "0x" prefix the setter adds for display.
             get
             {
-                return lbl_RandomNumber.Text;
+                return p_ctrlDATA.RandomNumber;
             }
         }
 

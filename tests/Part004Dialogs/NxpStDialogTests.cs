@@ -118,6 +118,7 @@ namespace Tests.Part004Dialogs
                 WithRandomNumber(new NXPDlgCertification(NXP_ChipType.SLIX2)),
                 new NXPDlgCountPreset(new byte[] { 0x34, 0x12, 0, 1 }) { ctrlDATA = new NXP_CountPresetInfo { RandomNumber = "1A2B", PROT = 1 } },
                 WithRandomNumber(new NXPDlgSetPassword(NXP_ChipType.SLIX2)),
+                WithRandomNumber(new NXPDlgSetPassword2()),
             };
             var back = new List<object>();
             foreach (Form dlg in dialogs)
