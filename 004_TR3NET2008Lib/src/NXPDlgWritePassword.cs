@@ -62,8 +62,8 @@ namespace TR3NET2008Lib
         {
             get
             {
-                // Read is the result for chip types not listed below, and for any index outside
-                // the list, such as -1 when nothing is selected.
+                // Read is the result for any index outside the list, such as -1 when nothing is
+                // selected.
                 NXP_PassID ret = NXP_PassID.Read;
 
                 switch (m_ChipType)
@@ -71,6 +71,7 @@ namespace TR3NET2008Lib
                     case NXP_ChipType.SLI_S:
                     case NXP_ChipType.SLIX_S:
                     case NXP_ChipType.SLIX2:
+                    default:
                         // These indexes must match the order in which InitializeControl adds items
                         // for the same chip type. Reordering the items there without changing this
                         // mapping returns the wrong password ID.
@@ -165,8 +166,7 @@ namespace TR3NET2008Lib
                         }
                         break;
 
-                    default: cmb_PassID.SelectedIndex = 0;
-                        break;
+                    default: goto case NXP_ChipType.SLI_S;
                 }
             }
         }
