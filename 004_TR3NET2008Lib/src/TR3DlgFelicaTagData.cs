@@ -458,7 +458,7 @@ namespace TR3NET2008Lib
 							// count throws IndexOutOfRangeException, and the rows added so far
 							// stay in the grid.
 							if (ReadBlockResult[indexResult++] == 1)
-							{ this.dataGridView.Rows[indexRow].Cells[3].Value = " " + functionGroup.ByteArrayToHexString(aBlock.ToArray(), true); }
+							{ this.dataGridView.Rows[indexRow].Cells[3].Value = " " + functionGroup.ByteArrayToHexString(aReversalblock.ToArray(), true); }
 							else
 							{ this.dataGridView.Rows[indexRow].Cells[3].Value = " ** ** ** ** ** ** ** ** ** ** ** ** ** ** ** **"; }
 

@@ -81,7 +81,7 @@ namespace Tests.Part004Dialogs
                 "TypeA1: 16 rows,  | 0 | UID0 | UID1 | UID2 | BCC0 | 00 01 02 03 | -- | --",
                 "TypeA2: 16 rows, 0 | Byte0：CT         Byte1-7  ：UID0-UID6 | 00 01 02 03",
                 "MifareClassic: 64 rows, 0 | 0 | Manufacturer Block | 00 01 02 03 04 05 06 07 08 09 0A 0B 0C 0D 0E 0F",
-                "FeliCa: 4 rows, 0 (00h) | User/S_PAD00 | 16 | 00 01 02 03 04 05 06 07 08 09 0A 0B 0C 0D 0E 0F",
+                "FeliCa: 4 rows, 0 (00h) | User/S_PAD00 | 16 | 0F 0E 0D 0C 0B 0A 09 08 07 06 05 04 03 02 01 00",
                 "FeliCaMoney: 1 rows, No.1 | 2020年01月02日03時04分 | buy | " + 200.ToString("C") + " | " + 1234.ToString("C"),
             }, shown);
         }
