@@ -897,7 +897,7 @@ namespace TR3NET2008Lib
             // handler having run by then.
             try
             {
-                m_lastcommtime = Environment.TickCount;
+                m_lastcommtime = (Environment.TickCount & int.MaxValue);
                 switch (e.SendCommand)
                 {
                     case Telnet_SendCommand.Get_l_ip:
@@ -1460,7 +1460,7 @@ namespace TR3NET2008Lib
                 // Taking the time just before the timer starts makes the first probe wait the full
                 // keepInterval. Without it, the probe would fire at once against the initial value
                 // 0.
-                m_lastcommtime = Environment.TickCount;
+                m_lastcommtime = (Environment.TickCount & int.MaxValue);
                 // The timer is started last, after all reads succeeded and the worker runs, so a
                 // probe never overlaps the initial reads.
                 timer1.Enabled = true;
@@ -2828,7 +2828,7 @@ namespace TR3NET2008Lib
                         // The TelnetEvent handler has already set this on the reply. Setting it
                         // again keeps the next probe at least keepInterval away even if no event
                         // arrived.
-                        m_lastcommtime = Environment.TickCount;
+                        m_lastcommtime = (Environment.TickCount & int.MaxValue);
                     }
                 }
             }
