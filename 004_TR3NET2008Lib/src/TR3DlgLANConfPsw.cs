@@ -202,8 +202,8 @@ namespace TR3NET2008Lib
         }
         /// <summary>
         /// Setting Checked to its current value raises no CheckedChanged, so the enabled states are
-        /// set here once. This runs after the constructor, so it can re-enable the address box or
-        /// the series group even when the constructor disabled them.
+        /// set here once. This runs after the constructor, so it leaves the address box and the
+        /// series group alone when the constructor disabled them.
         /// </summary>
         private void TR3DlgLANConfPsw_Shown(object sender, EventArgs e)
         {
@@ -218,7 +218,9 @@ namespace TR3NET2008Lib
 			}
 			// The series can be chosen only while the default address is in use, because the
 			// series decides which factory address applies.
-			if (this.DefaultIPAddr) {
+			if (!this.ckb_DefaultIPAddr.Enabled) {
+				// The address settings were locked by the constructor and stay as they are.
+			} else if (this.DefaultIPAddr) {
 				if (this.ipaddr_IPAddr.Enabled) {
 					this.ipaddr_IPAddr.Enabled = false;
 				}
@@ -262,7 +264,9 @@ namespace TR3NET2008Lib
 		//チェックボックスによるコントロール状態反映
 		private void ckb_DefaultIPAddress_CheckedChanged(object sender, EventArgs e)
 		{
-			if (this.DefaultIPAddr) {
+			if (!this.ckb_DefaultIPAddr.Enabled) {
+				// The address settings were locked by the constructor and stay as they are.
+			} else if (this.DefaultIPAddr) {
 				if (this.ipaddr_IPAddr.Enabled) {
 					this.ipaddr_IPAddr.Enabled = false;
 				}

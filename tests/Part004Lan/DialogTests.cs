@@ -159,6 +159,18 @@ namespace Tests.Part004Lan
         }
 
         [Fact]
+        public void PasswordPrompt_WithTheAddressLocked_KeepsItLocked()
+        {
+            foreach (bool useDefault in new[] { false, true })
+            {
+                var psw = new TR3DlgLANConfPsw(true) { ctrlDATA = new LANConfPswInfo { IPAddr = "192.168.0.5", DefaultIPAddr = useDefault } };
+                bool locked = false;
+                Ui.Show(psw, () => locked = !Ui.Field<InputIPAddr>(psw, "ipaddr_IPAddr").Enabled && !Ui.Field<GroupBox>(psw, "gb_LANIFType").Enabled);
+                Assert.True(locked, "default address " + useDefault);
+            }
+        }
+
+        [Fact]
         public void Prompts_HandBackWhatWasTyped()
         {
             var psw = new TR3DlgLANConfPsw();
