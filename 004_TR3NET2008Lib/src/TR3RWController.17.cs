@@ -1352,7 +1352,7 @@ namespace TR3NET2008Lib
                 // polling it cannot overlap with another user of the same lock.
                 lock (m_chkWaitTimerEPCInv)
                 {
-                    m_chkWaitTimerEPCInv.ChkWait(chkWaitTimer.TimerType.Start, p_CmdTimeout);
+                    m_chkWaitTimerEPCInv.ChkWait(chkWaitTimer.TimerType.Start, timeout);
                 }
 
                 // The interface chosen at connect time picks the transport. The frame bytes are
@@ -1368,6 +1368,7 @@ namespace TR3NET2008Lib
                 }
 
                 // Polls until the timer reports expiry or the receive side sets ExitTimer.
+                bool timedOut = false;
                 while (true)
                 {
                     // DoEvents keeps Windows messages pumping during the wait, so the UI stays
@@ -1375,9 +1376,10 @@ namespace TR3NET2008Lib
                     System.Windows.Forms.Application.DoEvents();
                     lock (m_chkWaitTimerEPCInv)
                     {
-                        if (m_chkWaitTimerEPCInv.ChkWait(chkWaitTimer.TimerType.Wait, p_CmdTimeout))
+                        if (m_chkWaitTimerEPCInv.ChkWait(chkWaitTimer.TimerType.Wait, timeout))
                         {
                             //メモ：timeOut
+                            timedOut = true;
                             break;
                         }
                         else
@@ -1393,6 +1395,11 @@ namespace TR3NET2008Lib
                     }
                 }
 
+
+                if (timedOut)
+                {
+                    return TR3_CommandResult.Timeout;
+                }
 
                 // The reply kind recorded by the receive side decides the result. Only
                 // TR3CmdKind.NACK maps to NACK.

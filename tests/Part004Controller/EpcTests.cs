@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Linq;
 using Stubs;
 using TR3NET2008Lib;
@@ -110,6 +111,18 @@ namespace Tests.Part004Controller
                 // no tag left in the field: the inventory ends with NACK
                 link.Reader.EpcTags.Clear();
                 Assert.Equal(TR3_CommandResult.NACK, link.Rw.EPC_InventoryCmd(0, 0, 0, 0, 0, 4, 0, 15, false));
+            }
+        }
+
+        [Fact]
+        public void Inventory_without_a_reply_ends_with_Timeout_after_the_given_timeout()
+        {
+            using (var link = new ReaderLink())
+            {
+                link.Reader.Silent = true;
+                var watch = Stopwatch.StartNew();
+                Assert.Equal(TR3_CommandResult.Timeout, link.Rw.EPC_InventoryCmd(0, 0, 0, 0, 0, 4, 0, 15, true, (ushort)300));
+                Assert.True(watch.ElapsedMilliseconds < 2000);
             }
         }
     }
