@@ -129,7 +129,7 @@ namespace TR3NET2008Lib
                 // check never run at the same time.
                 lock (m_chkWaitTimerEPCInvRd)
                 {
-                    m_chkWaitTimerEPCInvRd.ChkWait(chkWaitTimer.TimerType.Start, p_CmdTimeout);
+                    m_chkWaitTimerEPCInvRd.ChkWait(chkWaitTimer.TimerType.Start, timeout);
                 }
 
                 if (m_RWIF == TR3_RWInterface.Serial)
@@ -154,7 +154,7 @@ namespace TR3NET2008Lib
                     Application.DoEvents();
                     lock (m_chkWaitTimerEPCInvRd)
                     {
-                        if (m_chkWaitTimerEPCInvRd.ChkWait(chkWaitTimer.TimerType.Wait, p_CmdTimeout) == true)
+                        if (m_chkWaitTimerEPCInvRd.ChkWait(chkWaitTimer.TimerType.Wait, timeout) == true)
                         {
                             break;
                         }
