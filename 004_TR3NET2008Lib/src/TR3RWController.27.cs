@@ -428,10 +428,11 @@ namespace TR3NET2008Lib
                 var param = new System.Collections.Generic.List<byte>();
                 int i = 0;
                 // DATA count is 64 bytes per command plus 5. For 2 commands that is 2*64+5 = 133.
-                // The byte cast wraps once cmdcnt reaches 4 (4*64+5 = 261 → 5), so this framing
-                // only suits up to 3 commands. MultiFastWrite2 sends a 2-byte count for larger
-                // batches.
+                // From 4 commands on (4*64+5 = 261) the count does not fit this frame's one byte,
+                // so such batches are sent by MultiFastWrite2, which has a 2-byte count.
                 int datacnt = (cmdcnt * 64) + 5;
+                if (datacnt > 0xFF)
+                    return MultiFastWrite2(cmdcnt, cmd_interval, command, waittime, rwid, timeout);
 
                 //CMD長のチェック
                 if (cmdcnt * 64 != command.Length)

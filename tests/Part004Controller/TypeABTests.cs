@@ -51,6 +51,12 @@ namespace Tests.Part004Controller
                 Assert.Equal(TR3_CommandResult.NACK, link.Rw.REQA());
                 link.Ack(TR3_SendCommand.WUPA, rw => rw.WUPA());
                 Assert.Equal(Iso14443CardState.Ready, card.State);
+
+                // four commands (4 x 64 + 5 = 261 bytes) go out in the MultiFastWrite2 frame with a two-byte count
+                byte[] frame = null;
+                link.Rw.TR3SendCmd += (s, f) => frame = f;
+                link.Rw.MultiFastWrite(4, 0, new byte[256], 10, (ushort)300);
+                Assert.Equal(Bytes("01 00 76 05 01 51 04"), frame.Take(7));
             }
         }
 
