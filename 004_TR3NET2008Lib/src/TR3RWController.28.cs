@@ -49,11 +49,15 @@ namespace TR3NET2008Lib
                 lSend.Add(0x09);
                 lSend.Add(0x00);
                 lSend.Add(BlockLength);
-                lSend.Add(0x00);
-                // BlockNo is sent low byte first. This single block element is added once,
-                // whatever BlockLength is.
-                lSend.Add((byte)(BlockNo & 0xff));
-                lSend.Add((byte)((BlockNo >> 8) & 0xff));
+                for (i = 0; i < BlockLength; i++)
+                {
+                    lSend.Add(0x00);
+                    // BlockNo is sent low byte first. One block element is added per block,
+                    // numbered one after another from BlockNo.
+                    lSend.Add((byte)(BlockNo & 0xff));
+                    lSend.Add((byte)((BlockNo >> 8) & 0xff));
+                    BlockNo++;
+                }
                 // Data is always exactly BlockLength * 16 bytes. A short or null WriteData is
                 // padded with 0x00, and bytes beyond that length are dropped.
                 for (i = 0; i < (BlockLength * 16); i++)

@@ -69,6 +69,9 @@ namespace Tests.Part004Controller
                 byte[] data = Enumerable.Range(1, 32).Select(i => (byte)i).ToArray();
                 link.Ack(TR3_SendCommand.NFC_WriteWithoutEncryption, rw => rw.WriteWithoutEncryption2(IDm, 5, 2, data));
                 Assert.Equal(Bytes("01 09 00 02 80 05 80 06"), link.LastCommand.Skip(17).Take(8));
+                link.Ack(TR3_SendCommand.NFC_WriteWithoutEncryption, rw => rw.WriteWithoutEncryption(IDm, 7, 2, data));
+                Assert.Equal(Bytes("01 09 00 02 00 07 00 00 08 00"), link.LastCommand.Skip(17).Take(10));
+                Assert.Equal(data.Skip(16), card.ReadBlock(8));
                 TR3EventArgs r = link.Ack(TR3_SendCommand.NFC_ReadWithoutEncryption, rw => rw.ReadWithoutEncryption3(IDm, 5, 2));
                 // receive size 13 + 16 x 2
                 Assert.Equal(45, link.LastCommand[4]);
