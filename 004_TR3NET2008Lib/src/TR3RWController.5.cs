@@ -685,10 +685,10 @@ namespace TR3NET2008Lib
 
                     lock (m_chkWaitTimerInv2)
                     {
-                        // Leaves the loop when p_CmdTimeout has elapsed on the shared timer.
+                        // Returns Timeout when p_CmdTimeout has elapsed on the shared timer.
                         if (this.m_chkWaitTimerInv2.ChkWait(chkWaitTimer.TimerType.Wait, this.p_CmdTimeout))
                         {
-                            break;
+                            return TR3_CommandResult.Timeout;
                         }
 
                         // Leaves the loop when the receive side sets ExitTimer on the first reply.

@@ -59,6 +59,12 @@ namespace Tests.Part004Controller
                 link.Ack(TR3_SendCommand.Inventory2, rw => rw.Inventory2(new ISO15693Option(),
                     TR3_Inventory2Type.CountOnly, TR3_Inventory2RespSeq.Count_UID));
                 Assert.Empty(link.Events(TR3_SendCommand.SendUID, 0));
+
+                // no reply within CmdTimeout
+                link.Reader.Silent = true;
+                link.Rw.CmdTimeout = 300;
+                Assert.Equal(TR3_CommandResult.Timeout, link.Rw.Inventory2(new ISO15693Option(),
+                    TR3_Inventory2Type.CountOnly, TR3_Inventory2RespSeq.Count_UID));
             }
         }
 
