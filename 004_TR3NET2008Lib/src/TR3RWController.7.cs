@@ -1117,28 +1117,28 @@ namespace TR3NET2008Lib
                 // word.
                 TR3_CommandResult result;
 
-                // These reads go to CMD_ADDR with CmdTimeout, whatever rwid and timeout were
-                // passed to this method.
+                // These reads go to rwid with CmdTimeout, whatever timeout was passed to this
+                // method.
                 if (isGate37)
                 {
                     if (isLow)
                     {
-                        result = EEPROMGetByteConfidential70Low(targetAddress);
+                        result = EEPROMGetByteConfidential70Low(targetAddress, rwid);
                     }
                     else
                     {
-                        result = EEPROMGetByteConfidential70High(targetAddress);
+                        result = EEPROMGetByteConfidential70High(targetAddress, rwid);
                     }
                 }
                 else
                 {
                     if (isLow)
                     {
-                        result = EEPROMGetByteConfidential72Low(targetAddress);
+                        result = EEPROMGetByteConfidential72Low(targetAddress, rwid);
                     }
                     else
                     {
-                        result = EEPROMGetByteConfidential72High(targetAddress);
+                        result = EEPROMGetByteConfidential72High(targetAddress, rwid);
                     }
                 }
 
@@ -1234,17 +1234,16 @@ namespace TR3NET2008Lib
                 bool isWordLow = (addr % 2 == 0) ? false : true;
 
                 // This is a read-modify-write like EEPROMSetByteConfidential, because function 33
-                // writes a whole word. The read uses CMD_ADDR and CmdTimeout, not rwid and
-                // timeout.
+                // writes a whole word. The read uses rwid and CmdTimeout, not timeout.
                 TR3_CommandResult result;
 
                 if (isWordLow)
                 {
-                    result = EEPROMGetWordLow(targetAddr);
+                    result = EEPROMGetWordLow(targetAddr, rwid);
                 }
                 else
                 {
-                    result = EEPROMGetWordHigh(targetAddr);
+                    result = EEPROMGetWordHigh(targetAddr, rwid);
                 }
 
                 // Without a successful read the word is not written, and the read's result is

@@ -47,6 +47,10 @@ namespace Tests.Part004Controller
                 link.Ack(TR3_SendCommand.EEPROMGATESetByte, rw => rw.EEPROMGATESetByte(5, 0x5A));
                 Assert.Equal(0x5A, link.Reader.GateEeprom[5]);
                 Assert.Equal(Bytes("5A"), link.Ack(TR3_SendCommand.EEPROMGATEGetByteHigh, rw => rw.EEPROMGATEGetByte(5)).DataBainary);
+                // with a reader id, the read that keeps the other half goes to that reader too
+                int sent = link.Reader.ReceivedFrames.Count;
+                link.Ack(TR3_SendCommand.EEPROMGATESetByte, rw => rw.EEPROMGATESetByte(5, 0x5B, (byte)3));
+                Assert.Equal(new byte[] { 3, 3 }, link.Reader.ReceivedFrames.Skip(sent).Select(f => f[1]));
 
                 // the gate I/O board shares code 90 with the reader's own version
                 TR3EventArgs ver = link.Ack(TR3_SendCommand.GetGateIOBoardROMVersion, rw => rw.GetGateIOBoardROMVersion());
