@@ -575,6 +575,18 @@ namespace TR3NET2008Lib
             catch (System.Exception e)
             {
                 System.Diagnostics.Debug.WriteLine("ReceiveCallback exception : " + e.ToString());
+                System.Net.Sockets.UdpClient udp = AR.AsyncState as System.Net.Sockets.UdpClient;
+                if (udp != null && udp == this.m_udp && !(e is System.ObjectDisposedException))
+                {
+                    try
+                    {
+                        udp.BeginReceive(new System.AsyncCallback(ReceiveCallback), udp);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        System.Diagnostics.Debug.WriteLine("ReceiveCallback restart exception : " + ex.ToString());
+                    }
+                }
                 if (e != null) e = null;
             }
         }
