@@ -115,6 +115,27 @@ namespace Tests.Part004Eeprom
         }
 
         [Fact]
+        public void A_scan_mode_the_page_does_not_offer_is_written_back_unchanged()
+        {
+            Host.Link(link =>
+            {
+                Fill(link.Reader);
+                // EPC inventory: not in the list of an S6700 at 1.00
+                link.Reader.ScanMode = 0x63;
+                Host.Open(Loader(link), (host, texts) =>
+                {
+                    var page = Host.Show(host, "RWActionMode");
+                    var am = Host.Data<RWActionModeInfo>(page);
+                    am.UseBuzzer = TR3_UseBuzzer.Enable;
+                    Host.Ok(page, am, texts);
+                    Assert.Equal("設定値を更新しました。", texts.Last());
+                    Assert.Equal(0x63, link.Reader.SavedScanMode);
+                    Assert.Equal(0x10, link.Reader.SavedActionFlags & 0x10);
+                });
+            });
+        }
+
+        [Fact]
         public void A_reader_whose_EEPROM_cannot_be_read_closes_the_dialog()
         {
             Host.Link(link =>

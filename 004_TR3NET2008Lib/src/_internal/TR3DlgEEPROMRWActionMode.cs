@@ -81,10 +81,14 @@ namespace TR3NET2008Lib._internal
             PolTime = p_ctrlDATA.PolTime;
          }
          // Every read copies the current control values into the stored object and sets
-         // WriteEEPROM to true. It works on the object last given to the setter.
+         // WriteEEPROM to true. The scan mode is copied only while an item is selected. It
+         // works on the object last given to the setter.
          get
          {
-            p_ctrlDATA.ScanMode = ScanMode;
+            if (cmb_ScanMode.SelectedIndex >= 0)
+            {
+               p_ctrlDATA.ScanMode = ScanMode;
+            }
             p_ctrlDATA.AntiColision = AntiColision;
             p_ctrlDATA.ReadAction = ReadAction;
             p_ctrlDATA.UseBuzzer = UseBuzzer;
@@ -143,8 +147,8 @@ namespace TR3NET2008Lib._internal
             }
             // Each item is selected in turn until its text matches. Every step raises
             // SelectedIndexChanged, so the polling-time box is enabled or disabled as it goes. If
-            // no item matches, for example an EPC mode when the EPC items were not added, the loop
-            // ends with the last item selected.
+            // no item matches, for example an EPC mode when the EPC items were not added, the
+            // selection is cleared and the stored mode is kept.
             for (int i = 0; i < cmb_ScanMode.Items.Count; i++)
             {
                cmb_ScanMode.SelectedIndex = i;
@@ -152,6 +156,10 @@ namespace TR3NET2008Lib._internal
                {
                   break;
                }
+            }
+            if (cmb_ScanMode.Text != s_Wk)
+            {
+               cmb_ScanMode.SelectedIndex = -1;
             }
          }
          get
