@@ -125,6 +125,27 @@ namespace Tests.Part004Eeprom
         }
 
         [Fact]
+        public void XG004_lamp_page_keeps_the_stored_mixed_colour()
+        {
+            Host.Link(link =>
+            {
+                byte[] g = link.Reader.GateEeprom;
+                // always on (lit) at the main antenna in mixed colour 10/0/5, red on a tag read
+                g[13] = 0x10; g[14] = 0x21; g[15] = 0x06; g[16] = 0x0A; g[17] = 0x05;
+                Host.Open(new LoadEEPROMConf(link.Rw, TR3_GateType.XG004), (host, texts) =>
+                {
+                    Form page = Host.Show(host, "Lamp");
+                    var lamp = Host.Data<EEPROMGATELampInfo>(page);
+                    Assert.Equal(new[] { 10, 0, 5 }, new[] { lamp.AlwaysLampBrightnessRed, lamp.AlwaysLampBrightnessGreen, lamp.AlwaysLampBrightnessBlue });
+                    lamp.BuzzerLampTime = 3;
+                    Host.Ok(page, lamp, texts);
+                    Assert.Equal("設定値を更新しました。", texts.Last());
+                    Assert.Equal(new byte[] { 0x30, 0x0A, 0x05 }, new[] { g[2], g[16], g[17] });
+                });
+            });
+        }
+
+        [Fact]
         public void A_gate_restore_keeps_what_the_file_does_not_hold()
         {
             string file = Path.GetTempFileName();

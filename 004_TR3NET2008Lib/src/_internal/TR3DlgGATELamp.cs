@@ -21,6 +21,7 @@ namespace TR3NET2008Lib._internal
         #region プロパティ
 
         EEPROMGATELampInfo p_ctrlDATA = new EEPROMGATELampInfo();
+        bool loadingBrightness = false;
         /// <summary>
         /// Reads every field from the controls at the moment of the call, so it returns the user's
         /// current edits, including the always-on fields that stay hidden when tr3x is false.
@@ -56,7 +57,8 @@ namespace TR3NET2008Lib._internal
             set
             {
                 // The setter applies fields in this order, and each assignment fires the control
-                // handlers. AlwaysLampType comes first and sets which groups are enabled.
+                // handlers. AlwaysLampType is held at type0 while the antenna boxes are written, and
+                // the loaded type then sets which groups are enabled.
                 p_ctrlDATA = value;
 
                 INLampType = p_ctrlDATA.INLampType;
@@ -67,11 +69,12 @@ namespace TR3NET2008Lib._internal
                 BuzzerLampBaseTime = p_ctrlDATA.BuzzerLampBaseTime;
                 BuzzerLampTime = p_ctrlDATA.BuzzerLampTime;
 
-                AlwaysLampType = p_ctrlDATA.AlwaysLampMode;
+                AlwaysLampType = TR3_GateLampType.type0;
                 AlwaysLampMainOn = p_ctrlDATA.AlwaysLampMainOn;
                 AlwaysLampSubAOn = p_ctrlDATA.AlwaysLampSubAOn;
                 AlwaysLampSubB1On = p_ctrlDATA.AlwaysLampSubB1On;
                 AlwaysLampSubB2On = p_ctrlDATA.AlwaysLampSubB2On;
+                AlwaysLampType = p_ctrlDATA.AlwaysLampMode;
                 // The tag-read colour is applied before AlwaysLampColor. Its handler may move the
                 // single colour, and the stored single colour is then written over that.
                 TagReadLanmColor = p_ctrlDATA.TagReadLanmColor;
@@ -79,12 +82,16 @@ namespace TR3NET2008Lib._internal
                 AlwaysLampCtrlMode = p_ctrlDATA.AlwaysLampCtrlMode;
                 AlwaysLampFlashOnTime = p_ctrlDATA.AlwaysLampFlashOnTime;
                 AlwaysLampFlashOffTime = p_ctrlDATA.AlwaysLampFlashOffTime;
-                // Each brightness assignment fires ValueChanged. If the loaded levels equal the
-                // tag-read colour at full pure values, MultiColorChangeSetting replaces them, so
-                // the loaded value can differ from the stored one.
+                // The tag-colour rule is held off while the three levels are written and is then
+                // applied once. If the loaded levels equal the tag-read colour at full pure values,
+                // MultiColorChangeSetting replaces them, so the loaded value can differ from the
+                // stored one.
+                loadingBrightness = true;
                 AlwaysLampBrightnessRed = p_ctrlDATA.AlwaysLampBrightnessRed;
                 AlwaysLampBrightnessGreen = p_ctrlDATA.AlwaysLampBrightnessGreen;
                 AlwaysLampBrightnessBlue = p_ctrlDATA.AlwaysLampBrightnessBlue;
+                loadingBrightness = false;
+                MultiColorChangeSetting();
             }
         }
 
@@ -925,6 +932,10 @@ namespace TR3NET2008Lib._internal
         /// </summary>
         void MultiColorChangeSetting()
         {
+            if (loadingBrightness)
+            {
+                return;
+            }
             if (rb_TagReadLampColorRed.Checked)
             {
                 if (nud_MultiColorRed.Value == 10 && nud_MultiColorGreen.Value == 0 && nud_MultiColorBlue.Value == 0)
