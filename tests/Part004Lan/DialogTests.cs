@@ -118,6 +118,23 @@ namespace Tests.Part004Lan
         }
 
         [Fact]
+        public void LANConf_ClosedRightAfterPingIsClicked_Closes()
+        {
+            using (var t = new LanTelnetStandIn(23))
+            {
+                t.Start();
+                var dlg = new TR3DlgLANConf("127.0.0.1", "RAS", true);
+                Ui.Show(dlg, () =>
+                {
+                    Lan.AnswerOK();
+                    Lan.Link(dlg, "linklbl_PingTest");
+                    Ui.Field<Button>(Ui.Field<Form>(dlg, "m_dlgLANPingTest"), "bt_OK").PerformClick();
+                    dlg.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void LoadDialog_LogsInWithThePrompt_InitialiseResetsTheModuleAndAsksAgain()
         {
             using (var t = new LanTelnetStandIn(23))

@@ -49,7 +49,10 @@ namespace TR3NET2008Lib._internal
         public void AddList(string val)
         {
             //リストにスレッドで追加する
-            this.m_Queue.Enqueue(val);
+            lock (this.m_Queue)
+            {
+                this.m_Queue.Enqueue(val);
+            }
         }
         #endregion
 
@@ -87,7 +90,10 @@ namespace TR3NET2008Lib._internal
 
                     // The count is read once, so lines queued during this pass wait for the next
                     // pass.
-                    retcnt = this.m_Queue.Count;
+                    lock (this.m_Queue)
+                    {
+                        retcnt = this.m_Queue.Count;
+                    }
 
                     if (retcnt > 0)
                     {
@@ -95,7 +101,12 @@ namespace TR3NET2008Lib._internal
                         {
                             // Invoke blocks until the UI thread has added the line, so lines
                             // appear in queue order.
-                            this.Invoke(this.UpdateListDel, this.m_Queue.Dequeue());
+                            string line;
+                            lock (this.m_Queue)
+                            {
+                                line = this.m_Queue.Dequeue();
+                            }
+                            this.Invoke(this.UpdateListDel, line);
                         }
                     }
                 }
@@ -190,11 +201,15 @@ namespace TR3NET2008Lib._internal
         public void CloseDialog()
         {
             // Stops the worker and waits for it to finish before Close, so no further line is
-            // pushed into a closing form.
+            // pushed into a closing form. Messages are handled while waiting, so a line the worker
+            // is handing over through Invoke still arrives and the worker can end.
             if (this.UpdateListRunning == true)
             {
                 this.UpdateListRunning = false;
-                this.UpdateListThreadEnd.WaitOne();
+                while (!this.UpdateListThreadEnd.WaitOne(10, false))
+                {
+                    Application.DoEvents();
+                }
                 this.UpdateListThreadEnd.Reset();
                 this.UpdateListThreadEnd = null;
             }
