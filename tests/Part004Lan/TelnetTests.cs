@@ -87,5 +87,23 @@ namespace Tests.Part004Lan
                 Assert.Equal(TelnetResult.PswNG, ctl.ActiveOpen(IPAddress.Loopback, "WRONG"));
             }
         }
+
+        [Fact]
+        public void TelnetController_LogsInAgainAfterTheModuleEndedTheSession()
+        {
+            using (var t = new LanTelnetStandIn(23))
+            using (var ctl = new TR3TelnetController())
+            {
+                t.Start();
+                Assert.Equal(TelnetResult.OK, ctl.ActiveOpen(IPAddress.Loopback, "RAS"));
+                // the module closes the session; the controller notices at a failed send
+                Assert.Equal(TelnetResult.OK, ctl.SendCommand("exit\r\n"));
+                Lan.Until(() => ctl.SendCommand("\r\n") == TelnetResult.NG, 5000);
+                Assert.False(ctl.IsConnect);
+
+                Assert.Equal(TelnetResult.OK, ctl.ActiveOpen(IPAddress.Loopback, "RAS"));
+                Assert.Equal(TelnetResult.OK, ctl.Get_l_ip());
+            }
+        }
     }
 }

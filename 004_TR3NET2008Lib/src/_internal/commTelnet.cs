@@ -138,6 +138,7 @@ namespace TR3NET2008Lib._internal
                     // session.
                     mobj_Socket.Close();
                 }
+                fNegotiate = false;
 
                 m_chkWaitTimer.ChkWait(chkWaitTimer.TimerType.Start, waittime); //待機機能
 
