@@ -564,13 +564,19 @@ namespace TR3NET2008Lib._internal.socketmodule
             byte[] bytReadData = new byte[rtnBytesToRead];
 
 
+            Socket sock = m_socket;
+            if (sock == null)
+            {
+                return null;
+            }
+
             //受信バッファロック
-            lock (m_socket)
+            lock (sock)
             {
                 try
                 {
-                    m_socket.ReceiveTimeout = this.ReadTimeout;
-                    int ctReceivedData = m_socket.Receive(bytReadData, 0, rtnBytesToRead, SocketFlags.None);
+                    sock.ReceiveTimeout = this.ReadTimeout;
+                    int ctReceivedData = sock.Receive(bytReadData, 0, rtnBytesToRead, SocketFlags.None);
 
                     // 受信した受信バイト数をチェックし、受信したバイト数と
                     // 要求受信バイト数が異なれば、リターンバイト配列はNullを返す。
@@ -581,6 +587,10 @@ namespace TR3NET2008Lib._internal.socketmodule
                     }
                 }
                 catch (SocketException)
+                {
+                    return null;
+                }
+                catch (ObjectDisposedException)
                 {
                     return null;
                 }
