@@ -1679,9 +1679,8 @@ namespace TR3NET2008Lib
 
 			if ((((addr39 & 0x10) >> 4) == 1) && (((addr39 & 0x20) >> 5) == 0))
 			{
-				// The shift is done in int, so no bits are lost and this holds only when addr30 is
-				// 0.
-				if ((addr30 << 5) == 0)					// I/OポートのアンテナID端子１～３は不使用
+				// This holds only when the low three bits of addr30 are all set.
+				if ((addr30 & 0x07) == 0x07)					// I/OポートのアンテナID端子１～３は不使用
 				{
 					if ((addr32 & 0x38) == 0x38)							// 入出力端子のアンテナID端子１が不使用
 					{										// middle-long,TRF shut antenna or the short antenna

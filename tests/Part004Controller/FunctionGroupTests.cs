@@ -34,5 +34,12 @@ namespace Tests.Part004Controller
             Assert.False(functionGroup.CheckUIDString("e004010012345678", true));
             Assert.Equal(new byte[] { 3, 2, 1 }, functionGroup.ByteReverse(new byte[] { 1, 2, 3 }));
         }
+
+        [Fact]
+        public void Antenna_product_type_needs_the_unused_antenna_id_pins_set()
+        {
+            // addr39 bit 4: middle-long when the antenna ID pins 1-3 of addr30 and pin 1 of addr32 are marked unused
+            Assert.Equal(TR3_AntProductType.MiddleLong_TRFShort, functionGroup.ToTR3_AntProductType(0x07, 0x38, 0x00, 0x10));
+        }
     }
 }
