@@ -109,7 +109,7 @@ namespace TR3NET2008Lib
 		public showMsg(System.Windows.Forms.Form OwnerdForm)
 		{
 			// dialogに、Ownerを設定する。
-			m_waitdlg.AddOwnedForm(OwnerdForm);
+			OwnerdForm.AddOwnedForm(m_waitdlg);
 			m_waitdlg.ShowInTaskbar = false;
 		}
 
