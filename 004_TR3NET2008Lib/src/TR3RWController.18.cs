@@ -156,7 +156,7 @@ namespace TR3NET2008Lib
                     {
                         if (m_chkWaitTimerEPCInvRd.ChkWait(chkWaitTimer.TimerType.Wait, timeout) == true)
                         {
-                            break;
+                            return TR3_CommandResult.Timeout;
                         }
                         if (m_Waiter.ExitTimer == true)
                         {
@@ -164,7 +164,7 @@ namespace TR3NET2008Lib
                         }
                     }
                 }
-                // Only a recorded NACK gives NACK. Every other way out of the loop returns ACK.
+                // Only a recorded NACK gives NACK. Any other reply gives ACK.
                 if (m_Waiter.RecvCmd == TR3CmdKind.NACK)
                 {
                     return TR3_CommandResult.NACK;

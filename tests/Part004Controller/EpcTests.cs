@@ -123,6 +123,9 @@ namespace Tests.Part004Controller
                 var watch = Stopwatch.StartNew();
                 Assert.Equal(TR3_CommandResult.Timeout, link.Rw.EPC_InventoryCmd(0, 0, 0, 0, 0, 4, 0, 15, true, (ushort)300));
                 Assert.True(watch.ElapsedMilliseconds < 2000);
+                watch.Restart();
+                Assert.Equal(TR3_CommandResult.Timeout, link.Rw.EPC_InventoryReadCmd(1, 0, 0, 0, 0, 4, 0, 15, false, 3, 0, 0, 1, true, (ushort)300));
+                Assert.True(watch.ElapsedMilliseconds < 2000);
             }
         }
     }
