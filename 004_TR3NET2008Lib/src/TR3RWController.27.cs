@@ -1518,16 +1518,20 @@ namespace TR3NET2008Lib
                 param.Add(0x0B);
                 param.Add(0x00);
                 param.Add(BlockLength);
-                // This is the first byte of the block list element. The block number follows low
-                // byte first.
-                param.Add(0x00);
-                // BlockNo is written little-endian, unlike the system code in REQC, which is sent
-                // high byte first.
-                param.Add((byte)(BlockNo & 0xFF));
-                param.Add((byte)((BlockNo >> 8) & 0xFF));
+                for (i = 0; i < BlockLength; i++)
+                {
+                    // This is the first byte of a block list element, one per block. The block
+                    // number follows low byte first.
+                    param.Add(0x00);
+                    // BlockNo is written little-endian, unlike the system code in REQC, which is
+                    // sent high byte first.
+                    param.Add((byte)(BlockNo & 0xFF));
+                    param.Add((byte)((BlockNo >> 8) & 0xFF));
+                    BlockNo++;
+                }
 
                 var cmd = new System.Collections.Generic.List<byte>();
-                // The first byte of a FeliCa frame counts itself. Here param holds 16 bytes
+                // The first byte of a FeliCa frame counts itself. With one block param has 16 bytes
                 // (command code, 8 IDm bytes, service count, two service bytes, block count, two
                 // block-list bytes and block number low), plus the high block number byte, so 17
                 // bytes give a length byte of 18.

@@ -77,6 +77,7 @@ namespace Tests.Part004Controller
                 Assert.Equal(45, link.LastCommand[4]);
                 Assert.Equal(Bytes("01 0B 00 02 00 05 00 00 06 00"), link.LastCommand.Skip(17).Take(10));
                 Assert.Equal(data, r.DataBainary);
+                Assert.Equal(data, link.Ack(TR3_SendCommand.NFC_ReadWithoutEncryption, rw => rw.ReadWithoutEncryption(IDm, 5, 2)).DataBainary);
                 // a card that does not answer
                 Assert.Equal(TR3_CommandResult.NACK, link.Rw.ReadWithoutEncryption(Bytes("0102030405060708"), 0, 1));
             }
