@@ -436,7 +436,7 @@ namespace TR3NET2008Lib
                     lbl_SearchDataByteCount.Text = Convert.ToString(Encoding.GetEncoding(932).GetByteCount(txt_SearchDataText.Text));
                     nud_SearchDatalen.Value = Math.Min((decimal)Encoding.GetEncoding(932).GetByteCount(txt_SearchDataText.Text), nud_SearchDatalen.Maximum);
                     lbl_FreeDataByteCount.Text = Convert.ToString(Encoding.GetEncoding(932).GetByteCount(txt_FreeDataText.Text));
-                    nud_FreeDatalen.Value = (int)Encoding.GetEncoding(932).GetByteCount(txt_FreeDataText.Text);
+                    nud_FreeDatalen.Value = Math.Min((decimal)Encoding.GetEncoding(932).GetByteCount(txt_FreeDataText.Text), nud_FreeDatalen.Maximum);
 
                 }
 

@@ -78,11 +78,13 @@ namespace Tests.Part004Dialogs
         [Fact]
         public void DownloadForward_TextOverTheLengthLimitOpensWithTheLengthAtItsMaximum()
         {
-            // 17 full-width characters are 34 Shift-JIS bytes, over the search length's 32.
+            // 17 full-width characters are 34 Shift-JIS bytes, over the search length's 32; 79 are
+            // 158, over the free data length's 156.
             var d = new HTDlgDownloadForward(false, new TR3RWController());
-            d.ctrlDATA = new HT_DownloadForwardInfo { SearchDataText = new string('あ', 17) };
+            d.ctrlDATA = new HT_DownloadForwardInfo { SearchDataText = new string('あ', 17), FreeDataText = new string('あ', 79) };
             Assert.Equal(DialogResult.OK, Ui.Show(d, () => C<Button>(d, "bt_OK").PerformClick()));
             Assert.Equal(32, d.ctrlDATA.SearchDatalen);
+            Assert.Equal(156, d.ctrlDATA.FreeDatalen);
         }
     }
 }
