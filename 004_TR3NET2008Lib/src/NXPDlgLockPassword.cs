@@ -38,6 +38,7 @@ namespace TR3NET2008Lib
                     case NXP_ChipType.SLI_S:
                     case NXP_ChipType.SLIX_S:
                     case NXP_ChipType.SLIX2:
+                    default:
                         switch (cmb_PassID.SelectedIndex)
                         {
                             case 0: tmpPassID = NXP_PassID.Read; break;
@@ -107,8 +108,8 @@ namespace TR3NET2008Lib
                             default: cmb_PassID.SelectedIndex = 0; break;
                         }
                         break;
-                    // Other chip types always show the first item.
-                    default: cmb_PassID.SelectedIndex = 0; break;
+                    // Other chip types list the same five IDs as SLI_S.
+                    default: goto case NXP_ChipType.SLI_S;
                 }
             }
         }

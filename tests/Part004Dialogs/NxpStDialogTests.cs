@@ -53,7 +53,7 @@ namespace Tests.Part004Dialogs
         {
             // Each chip lists its own password IDs; every entry must come back as the ID it names
             // ("EAS/AFI" is EAS), also through the lock dialog's confirmation.
-            var chips = new[] { NXP_ChipType.SLI_S, NXP_ChipType.SLI_L, NXP_ChipType.SLIX, NXP_ChipType.SLIX_S, NXP_ChipType.SLIX_L, NXP_ChipType.SLIX2 };
+            var chips = new[] { NXP_ChipType.SLI, NXP_ChipType.SLI_S, NXP_ChipType.SLI_L, NXP_ChipType.SLIX, NXP_ChipType.SLIX_S, NXP_ChipType.SLIX_L, NXP_ChipType.SLIX2, NXP_ChipType.ICODE_DNA };
             var wrong = new List<string>();
             foreach (var chip in chips)
                 foreach (Form dlg in new Form[] { new NXPDlgSetPassword(chip), new NXPDlgWritePassword(chip), new NXPDlgLockPassword(chip) })
