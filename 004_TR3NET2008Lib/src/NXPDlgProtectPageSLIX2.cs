@@ -20,8 +20,8 @@ namespace TR3NET2008Lib
     {
       get
       {
-        // RandomNumber comes back with the "0x" prefix the setter added, so "1A2B" passed in is
-        // read back as "0x1A2B".
+        // RandomNumber comes back without the "0x" prefix the setter adds for display, so "1A2B"
+        // passed in is read back as "1A2B".
         p_ctrlDATA.RandomNumber = this.RandomNumber;
         p_ctrlDATA.PPAd = this.PPAd;
         p_ctrlDATA.PageL_St = this.PageL_St;
@@ -235,7 +235,7 @@ namespace TR3NET2008Lib
       }
       get
       {
-        return this.lbl_RandomNumber.Text;
+        return this.p_ctrlDATA.RandomNumber;
       }
     }
     private byte RDPSW01

@@ -119,6 +119,7 @@ namespace Tests.Part004Dialogs
                 new NXPDlgCountPreset(new byte[] { 0x34, 0x12, 0, 1 }) { ctrlDATA = new NXP_CountPresetInfo { RandomNumber = "1A2B", PROT = 1 } },
                 WithRandomNumber(new NXPDlgSetPassword(NXP_ChipType.SLIX2)),
                 WithRandomNumber(new NXPDlgSetPassword2()),
+                WithRandomNumber(new NXPDlgProtectPageSLIX2(NXP_ChipType.SLIX2, true)),
             };
             var back = new List<object>();
             foreach (Form dlg in dialogs)
