@@ -109,9 +109,8 @@ namespace TR3NET2008Lib
             // caller must hold at least four entries in every OLD and NEW array.
             get
             {
-                // RandomNumber reads the label text. That text carries the "0x" prefix the setter
-                // adds, or is "----" if no value was ever set. Example: setting "1A2B" reads back
-                // as "0x1A2B", and passing that back through the setter would show "0x0x1A2B".
+                // RandomNumber returns the stored value, without the "0x" prefix the setter adds
+                // for display. Example: setting "1A2B" reads back as "1A2B".
                 p_ctrlDATA.RandomNumber = this.RandomNumber;
                 // Index 0 takes the 01 control, which sits rightmost at the LSB end of the MSB/LSB
                 // label, so each array runs LSB first. Example: bytes shown left to right as 12 34
@@ -300,9 +299,9 @@ namespace TR3NET2008Lib
         // ランダム値
         private string RandomNumber
         {
-            get { return lbl_RandomNumber.Text; }
+            get { return p_ctrlDATA.RandomNumber; }
             // value is not checked. A null value shows just "0x", because string concatenation
-            // treats null as empty. The prefix stays in Text, so the getter returns it as well.
+            // treats null as empty. The prefix is only in the label's text.
             set { lbl_RandomNumber.Text = "0x" + value; }
         }
         // RDPSW

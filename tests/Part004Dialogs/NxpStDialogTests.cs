@@ -120,6 +120,7 @@ namespace Tests.Part004Dialogs
                 WithRandomNumber(new NXPDlgSetPassword(NXP_ChipType.SLIX2)),
                 WithRandomNumber(new NXPDlgSetPassword2()),
                 WithRandomNumber(new NXPDlgProtectPageSLIX2(NXP_ChipType.SLIX2, true)),
+                WithRandomNumber(new NXPDlgWritePasswordAll(NXP_ChipType.SLIX2)),
             };
             var back = new List<object>();
             foreach (Form dlg in dialogs)
