@@ -16,7 +16,10 @@ namespace TR3NET2008Lib
 		{
 			get
 			{
-				this.p_ctrlDATA.ScanMode = this.ScanMode;
+				if(this.cmb_ScanMode.SelectedIndex >= 0)
+				{
+					this.p_ctrlDATA.ScanMode = this.ScanMode;
+				}
 				this.p_ctrlDATA.AntiColision = this.AntiColision;
 				this.p_ctrlDATA.ReadAction = this.ReadAction;
 				this.p_ctrlDATA.UseBuzzer = this.UseBuzzer;
@@ -107,8 +110,8 @@ namespace TR3NET2008Lib
 
 				// Each assignment raises SelectedIndexChanged, so the polling-time box is
 				// re-enabled or disabled on every step. If no item has the wanted text, for
-				// instance a mode left out of the list for this model, the loop ends with the last
-				// item selected.
+				// instance a mode left out of the list for this model, the selection is cleared
+				// and the getter keeps the stored mode.
 				for(int i = 0; i < this.cmb_ScanMode.Items.Count; i++)
 				{
 					this.cmb_ScanMode.SelectedIndex = i;
@@ -117,6 +120,7 @@ namespace TR3NET2008Lib
 						return;
 					}
 				}
+				this.cmb_ScanMode.SelectedIndex = -1;
 			}
 		}
 

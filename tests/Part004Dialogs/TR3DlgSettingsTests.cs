@@ -77,6 +77,16 @@ namespace Tests.Part004Dialogs
         }
 
         [Fact]
+        public void RWActionMode_ModeNotInTheList_IsHandedBackUnchanged()
+        {
+            var d = new TR3DlgRWActionMode(TR3_RWInterface.LAN);
+            d.ctrlDATA = new RWActionModeInfo { ScanMode = TR3_ScanMode.EPC_InventoryMode };
+            Assert.Equal(DialogResult.OK, TR3DlgRun.Ok(d, () => C<RadioButton>(d, "rb_UseBuzzerEnable").Checked = true));
+            Assert.Equal(TR3_ScanMode.EPC_InventoryMode, d.ctrlDATA.ScanMode);
+            Assert.Equal(TR3_UseBuzzer.Enable, d.ctrlDATA.UseBuzzer);
+        }
+
+        [Fact]
         public void Interface_LanAutoClientAndSerialChoices_AreHandedBack()
         {
             var d = new TR3DlgInterface(false, TR3DlgInterface.InterfaceType.SerialAndLAN, true, true);
