@@ -36,7 +36,10 @@ namespace TR3NET2008Lib
             {
                 // Every value is read from the controls at the time of access and written into
                 // p_ctrlDATA before it is returned.
-                p_ctrlDATA.RepeatCmd = RepeatCmd;
+                if (cmb_RepeatCmd.SelectedIndex >= 0)
+                {
+                    p_ctrlDATA.RepeatCmd = RepeatCmd;
+                }
                 p_ctrlDATA.RepeatCount = RepeatCount;
                 p_ctrlDATA.Unlimited = Unlimited;
                 p_ctrlDATA.UseBuzzer = UseBuzzer;
@@ -324,12 +327,16 @@ namespace TR3NET2008Lib
                 }
 
                 // Each index is selected in turn until the text matches, so the first match wins.
-                // If the value is not in this reader's list, or has no case above, the loop ends
-                // with the last item selected.
+                // If the value is not in this reader's list, or has no case above, the selection
+                // is cleared and the getter keeps the stored command.
                 for (int i = 0; i < cmb_RepeatCmd.Items.Count; i++)
                 {
                     cmb_RepeatCmd.SelectedIndex = i;
                     if (cmb_RepeatCmd.Text == chk) break;
+                }
+                if (cmb_RepeatCmd.Text != chk)
+                {
+                    cmb_RepeatCmd.SelectedIndex = -1;
                 }
             }
         }
