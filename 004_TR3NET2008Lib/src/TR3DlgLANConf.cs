@@ -413,7 +413,10 @@ namespace TR3NET2008Lib
                 //////////////////////////////////////////////
                 // ユーザ操作イベント通知
                 //////////////////////////////////////////////
-                count = m_Queue.Count;
+                lock (m_Queue)
+                {
+                    count = m_Queue.Count;
+                }
                 // Only the entries present at this pass are drained. Entries added while they are
                 // handled wait for the next pass.
                 if (count > 0)
@@ -424,7 +427,12 @@ namespace TR3NET2008Lib
                         // returns. Events are therefore handled one at a time, in the order the
                         // pages raised them. The page that raised an event gets control back
                         // before its Telnet exchange starts.
-                        this.Invoke(ExecDlgEventDel, new object[] { m_Queue.Dequeue() });
+                        LANDlgEventType type;
+                        lock (m_Queue)
+                        {
+                            type = m_Queue.Dequeue();
+                        }
+                        this.Invoke(ExecDlgEventDel, new object[] { type });
                     }
                 }
             }
@@ -1057,7 +1065,10 @@ namespace TR3NET2008Lib
         private void m_dlgLANBasicConf_LANDlgEvent(object sender, LANDlgEventArgs e)
         {
             // 通知イベント内容をスレッドにより処理する
-            m_Queue.Enqueue(e.EventType);
+            lock (m_Queue)
+            {
+                m_Queue.Enqueue(e.EventType);
+            }
         }
 
         /// <summary>
@@ -1066,7 +1077,10 @@ namespace TR3NET2008Lib
         private void m_dlgLANDetailConf_LANDlgEvent(object sender, LANDlgEventArgs e)
         {
             // 通知イベント内容をスレッドにより処理する
-            m_Queue.Enqueue(e.EventType);
+            lock (m_Queue)
+            {
+                m_Queue.Enqueue(e.EventType);
+            }
         }
 
         /// <summary>
@@ -1075,7 +1089,10 @@ namespace TR3NET2008Lib
         private void m_dlgLANPingTest_LANDlgEvent(object sender, LANDlgEventArgs e)
         {
             // 通知イベント内容をスレッドにより処理する
-            m_Queue.Enqueue(e.EventType);
+            lock (m_Queue)
+            {
+                m_Queue.Enqueue(e.EventType);
+            }
         }
 
         /// <summary>
@@ -1084,7 +1101,10 @@ namespace TR3NET2008Lib
         private void m_dlgLANSaveConf_LANDlgEvent(object sender, LANDlgEventArgs e)
         {
             // 通知イベント内容をスレッドにより処理する
-            m_Queue.Enqueue(e.EventType);
+            lock (m_Queue)
+            {
+                m_Queue.Enqueue(e.EventType);
+            }
         }
 
         /// <summary>
@@ -1093,7 +1113,10 @@ namespace TR3NET2008Lib
         private void m_dlgLANUpdatePsw_LANDlgEvent(object sender, LANDlgEventArgs e)
         {
             // 通知イベント内容をスレッドにより処理する
-            m_Queue.Enqueue(e.EventType);
+            lock (m_Queue)
+            {
+                m_Queue.Enqueue(e.EventType);
+            }
         }
 
         /// <summary>
@@ -1102,7 +1125,10 @@ namespace TR3NET2008Lib
         private void m_dlgLANInitialConf_LANDlgEvent(object sender, LANDlgEventArgs e)
         {
             // 通知イベント内容をスレッドにより処理する
-            m_Queue.Enqueue(e.EventType);
+            lock (m_Queue)
+            {
+                m_Queue.Enqueue(e.EventType);
+            }
         }
 
         /// <summary>
