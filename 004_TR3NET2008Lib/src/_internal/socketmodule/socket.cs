@@ -44,7 +44,8 @@ namespace TR3NET2008Lib._internal.socketmodule
             {
                 // Socket.Connected reflects the last send or receive. A peer that has gone away
                 // still reads as open until an operation fails.
-                if (m_socket == null || !m_socket.Connected)
+                Socket sock = m_socket;
+                if (sock == null || !sock.Connected)
                 {
                     //未接続
                     return false;
