@@ -371,10 +371,13 @@ namespace RF_WinGraphicControlLib
             // The brush spans the full client rectangle, from alpha 128 at the top to 0 at the
             // bottom, inside an outline shrunk by 1 px. On a 30 px high button, alpha is about 64
             // at y = 15.
-            Region gradientRegion = new Region(GetButtonRegionPath(-1, 0));
+            GraphicsPath gradientPath = GetButtonRegionPath(-1, 0);
+            Region gradientRegion = new Region(gradientPath);
 
             g.FillRegion(aposBrush, gradientRegion);
             aposBrush.Dispose();
+            gradientRegion.Dispose();
+            gradientPath.Dispose();
         }
         /// <summary>
         /// ボタンの文字を描く
