@@ -85,9 +85,9 @@ namespace RF_WinGraphicControlLib
       newsize.Width -= 1;
       newsize.Height -= 1;
       newsize.Inflate(1, 1);
-      g.DrawRectangle(new Pen(Color.White, 1), newsize);
+      using (Pen pen = new Pen(Color.White, 1)) g.DrawRectangle(pen, newsize);
       newsize.Inflate(1, 1);
-      g.DrawRectangle(new Pen(this.BackColor, 1), newsize);
+      using (Pen pen = new Pen(this.BackColor, 1)) g.DrawRectangle(pen, newsize);
       br.Dispose();
 
     }
