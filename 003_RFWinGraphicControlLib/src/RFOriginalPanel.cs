@@ -221,14 +221,15 @@ namespace RF_WinGraphicControlLib
         }
 
         g.FillRectangle(br, newsize);
+        br.Dispose();
       
       newsize.Width -= 1;
         newsize.Height -= 1;
 
         newsize.Inflate(1, 1);
-        g.DrawRectangle(new Pen(Color.White, 1), newsize);
+        using (Pen pen = new Pen(Color.White, 1)) g.DrawRectangle(pen, newsize);
         newsize.Inflate(1, 1);
-        g.DrawRectangle(new Pen(this.BackColor, 1), newsize);
+        using (Pen pen = new Pen(this.BackColor, 1)) g.DrawRectangle(pen, newsize);
 
         //テキストのグラデーション
         if (panelGradationText)
