@@ -580,7 +580,7 @@ namespace TR3NET2008Lib
 
             //--- STX ---
             int i = 0;
-            lbyte.Add(0x02); //STX
+            lbyte.Add(staticValue.STX); //STX
 
             //--- PC->RWID ---
             lbyte.Add(rwid);
@@ -607,13 +607,13 @@ namespace TR3NET2008Lib
             }
 
             //--- ETX ---
-            lbyte.Add(0x03); //ETX
+            lbyte.Add(staticValue.ETX); //ETX
 
             //--- CKSUM ---
             lbyte.Add(CalcCheckSum(lbyte.ToArray(), 0, lbyte.Count - 1));
 
             //--- CR PRCR付加 ---
-            lbyte.Add(0x0D);
+            lbyte.Add(staticValue.CR);
 
             return lbyte.ToArray();
         }
