@@ -203,7 +203,7 @@ namespace TR3NET2008Lib._internal
                 {
                     // Bytes before an STX are dropped. A new STX clears whatever was left from an
                     // earlier frame.
-                    if (recv_byte == 2)
+                    if (recv_byte == staticValue.STX)
                     {
                         // STX
                         m_readdata.Clear();
@@ -230,15 +230,15 @@ namespace TR3NET2008Lib._internal
                     }
 
                     // 受信全部読み終えた
-                    else if (m_readdata.Count == (m_DataLength + 7))
+                    else if (m_readdata.Count == (m_DataLength + staticValue.TR3CmdMinLength))
                     {
                         // データ長があってるかチェック
-                        if (m_readdata[m_readdata.Count - 1] == 0x0D)
+                        if (m_readdata[m_readdata.Count - 1] == staticValue.CR)
                         {
                             // The last byte must be 0x0D and the third from last 0x03. The byte
                             // between them must equal CalcCheckSum over the frame from offset 0
                             // with Count - 3.
-                            if (m_readdata[m_readdata.Count - 3] == 0x03)
+                            if (m_readdata[m_readdata.Count - 3] == staticValue.ETX)
                             {
                                 // 和読み込む
                                 byte check_sum = functionGroup.CalcCheckSum(m_readdata.ToArray(), 0, m_readdata.Count - 3);
@@ -274,7 +274,7 @@ namespace TR3NET2008Lib._internal
                     }
 
                     // 理論値以上に受信した
-                    else if (m_readdata.Count > (m_DataLength + 7))
+                    else if (m_readdata.Count > (m_DataLength + staticValue.TR3CmdMinLength))
                     {
                         // Receiving more than N + 7 bytes ends the frame, and the next STX clears
                         // the buffer.
@@ -319,7 +319,7 @@ namespace TR3NET2008Lib._internal
                 // STXを探す
                 if (!m_isSTXReading)
                 {
-                    if (recv_byte == 2)
+                    if (recv_byte == staticValue.STX)
                     {
                         // STX
                         m_readdata.Clear();
@@ -344,12 +344,12 @@ namespace TR3NET2008Lib._internal
                     }
 
                     // 受信全部読み終えた
-                    else if (m_readdata.Count == (m_DataLength + 7))
+                    else if (m_readdata.Count == (m_DataLength + staticValue.TR3CmdMinLength))
                     {
                         // データ長があってるかチェック
-                        if (m_readdata[m_readdata.Count - 1] == 0x0D)
+                        if (m_readdata[m_readdata.Count - 1] == staticValue.CR)
                         {
-                            if (m_readdata[m_readdata.Count - 3] == 0x03)
+                            if (m_readdata[m_readdata.Count - 3] == staticValue.ETX)
                             {
                                 // 和読み込む
                                 byte check_sum = functionGroup.CalcCheckSum(m_readdata.ToArray(), 0, m_readdata.Count - 3);
@@ -383,7 +383,7 @@ namespace TR3NET2008Lib._internal
                     }
 
                     // 理論値以上に受信した
-                    else if (m_readdata.Count > (m_DataLength + 7))
+                    else if (m_readdata.Count > (m_DataLength + staticValue.TR3CmdMinLength))
                     {
                         m_isSTXReading = false;
                     }
