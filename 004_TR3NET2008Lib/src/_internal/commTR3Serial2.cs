@@ -283,7 +283,7 @@ namespace TR3NET2008Lib._internal
                 {
                     // Bytes before an STX are dropped. A new STX clears whatever was left from an
                     // earlier frame.
-                    if (recv_byte == 2)
+                    if (recv_byte == staticValue.STX)
                     {
                         // STX
                         m_readdata.Clear();
@@ -310,15 +310,15 @@ namespace TR3NET2008Lib._internal
                     }
 
                     // 受信全部読み終えた
-                    else if (m_readdata.Count == (m_DataLength + 7))
+                    else if (m_readdata.Count == (m_DataLength + staticValue.TR3CmdMinLength))
                     {
                         // データ長があってるかチェック
-                        if (m_readdata[m_readdata.Count - 1] == 0x0D)
+                        if (m_readdata[m_readdata.Count - 1] == staticValue.CR)
                         {
                             // The last byte must be 0x0D and the third from last 0x03. The byte
                             // between them is compared with CalcCheckSum over the frame from
                             // offset 0 with Count - 3.
-                            if (m_readdata[m_readdata.Count - 3] == 0x03)
+                            if (m_readdata[m_readdata.Count - 3] == staticValue.ETX)
                             {
                                 // 和読み込む
                                 byte check_sum = functionGroup.CalcCheckSum(m_readdata.ToArray(), 0, m_readdata.Count - 3);
@@ -354,7 +354,7 @@ namespace TR3NET2008Lib._internal
                     }
 
                     // 理論値以上に受信した
-                    else if (m_readdata.Count > (m_DataLength + 7))
+                    else if (m_readdata.Count > (m_DataLength + staticValue.TR3CmdMinLength))
                     {
                         // Receiving more than N + 7 bytes ends the frame. The buffer is kept until
                         // the next STX clears it.
@@ -404,7 +404,7 @@ namespace TR3NET2008Lib._internal
                 // STXを探す
                 if (!m_isSTXReading)
                 {
-                    if (recv_byte == 2)
+                    if (recv_byte == staticValue.STX)
                     {
                         // STX
                         m_readdata.Clear();
@@ -429,12 +429,12 @@ namespace TR3NET2008Lib._internal
                     }
 
                     // 受信全部読み終えた
-                    else if (m_readdata.Count == (m_DataLength + 7))
+                    else if (m_readdata.Count == (m_DataLength + staticValue.TR3CmdMinLength))
                     {
                         // データ長があってるかチェック
-                        if (m_readdata[m_readdata.Count - 1] == 0x0D)
+                        if (m_readdata[m_readdata.Count - 1] == staticValue.CR)
                         {
-                            if (m_readdata[m_readdata.Count - 3] == 0x03)
+                            if (m_readdata[m_readdata.Count - 3] == staticValue.ETX)
                             {
                                 // 和読み込む
                                 byte check_sum = functionGroup.CalcCheckSum(m_readdata.ToArray(), 0, m_readdata.Count - 3);
@@ -468,7 +468,7 @@ namespace TR3NET2008Lib._internal
                     }
 
                     // 理論値以上に受信した
-                    else if (m_readdata.Count > (m_DataLength + 7))
+                    else if (m_readdata.Count > (m_DataLength + staticValue.TR3CmdMinLength))
                     {
                         m_isSTXReading = false;
                     }
