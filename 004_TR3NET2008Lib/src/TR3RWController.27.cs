@@ -441,7 +441,7 @@ namespace TR3NET2008Lib
                 }
 
                 //STX
-                param.Add(0x02);
+                param.Add(staticValue.STX);
 
                 //RWID
                 param.Add(rwid);
@@ -467,14 +467,14 @@ namespace TR3NET2008Lib
                 }
 
                 //ETX
-                param.Add(0x03);
+                param.Add(staticValue.ETX);
 
                 // The checksum runs over every byte added so far up to ETX, so it must be computed
                 // after ETX is appended and before CR.
                 param.Add(CalcCheckSum(param.ToArray(), 0, param.Count - 1));
 
                 //CR
-                param.Add(0x0D);
+                param.Add(staticValue.CR);
 
                 result = SendCommand(TR3_SendCommand.MultiFastWrite, param.ToArray(), timeout);
             }
@@ -597,7 +597,7 @@ namespace TR3NET2008Lib
                 param.Add(CalcCheckSum(param.ToArray(), 0, param.Count - 1));
 
                 //CR
-                param.Add(0x0D);
+                param.Add(staticValue.CR);
 
                 result = SendCommand(TR3_SendCommand.MultiFastWrite2, param.ToArray(), timeout);
             }
