@@ -143,7 +143,7 @@ namespace TR3NET2008Lib._internal
                 m_chkWaitTimer.ChkWait(chkWaitTimer.TimerType.Start, waittime); //待機機能
 
                 // Port 23 is fixed. A failed connect returns OpenFail before any wait.
-                if (!mobj_Socket.ActiveOpen(remoteAddress, 23))
+                if (!mobj_Socket.ActiveOpen(remoteAddress, staticValue.TelnetPort))
                 {
                     return TelnetResult.OpenFail;
                 }
