@@ -173,7 +173,7 @@ namespace TR3NET2008Lib._internal
                             // CR open something.
                             if (!NegoStart && !cr)
                             {
-                                if (reb == 0xFF)
+                                if (reb == (byte)telnet.cmdtype.IAC)
                                 {
                                     ArrayList_negotiate.Clear();
                                     ArrayList_negotiate.Add(reb);
@@ -199,7 +199,7 @@ namespace TR3NET2008Lib._internal
                                     // 0xFA starts a subnegotiation, which is collected until the
                                     // closing 0xFF 0xF0. Any other command after 0xFF is taken as
                                     // exactly three bytes, e.g. FF FB 01.
-                                    if (reb == 0xFA)
+                                    if (reb == (byte)telnet.cmdtype.SB)
                                     {
                                         NegoNext = true;
                                     }
@@ -218,7 +218,7 @@ namespace TR3NET2008Lib._internal
                                         // bytes are checked for the end.
                                         if (ArrayList_negotiate.Count >= 4)
                                         {
-                                            if (ArrayList_negotiate[ArrayList_negotiate.Count-2] == 0xff && ArrayList_negotiate[ArrayList_negotiate.Count - 1] == 0xf0)
+                                            if (ArrayList_negotiate[ArrayList_negotiate.Count-2] == (byte)telnet.cmdtype.IAC && ArrayList_negotiate[ArrayList_negotiate.Count - 1] == (byte)telnet.cmdtype.SE)
                                             {
                                                 SendTelnetResponse(ArrayList_negotiate.ToArray());
                                                 NegoStart = false;
@@ -438,52 +438,52 @@ namespace TR3NET2008Lib._internal
 
             switch (resp[1])
             {
-                case 0xF0:
+                case (byte)telnet.cmdtype.SE:
                     break;
-                case 0xF1:
+                case (byte)telnet.cmdtype.NOP:
                     break;
-                case 0xF2:
+                case (byte)telnet.cmdtype.DM:
                     break;
-                case 0xF3:
+                case (byte)telnet.cmdtype.BRK:
                     break;
-                case 0xF4:
+                case (byte)telnet.cmdtype.IP:
                     break;
-                case 0xF5:
+                case (byte)telnet.cmdtype.AO:
                     break;
-                case 0xF6:
+                case (byte)telnet.cmdtype.AYT:
                     break;
-                case 0xF7:
+                case (byte)telnet.cmdtype.EC:
                     break;
-                case 0xF8:
+                case (byte)telnet.cmdtype.EL:
                     break;
-                case 0xF9:
+                case (byte)telnet.cmdtype.GA:
                     break;
-                case 0xFA:
+                case (byte)telnet.cmdtype.SB:
                     {
                         switch (resp[2])
                         {
-                            case 0:
+                            case (byte)telnet.optioncode.BT:
                                 break;
-                            case 1:
+                            case (byte)telnet.optioncode.ECHO:
                                 break;
-                            case 3:
+                            case (byte)telnet.optioncode.SGA:
                                 break;
-                            case 5:
+                            case (byte)telnet.optioncode.ST:
                                 break;
-                            case 6:
+                            case (byte)telnet.optioncode.TM:
                                 break;
-                            case 0x18:
+                            case (byte)telnet.optioncode.TT:
                                 {
-                                    ArrayList.Add(0xff);
-                                    ArrayList.Add(0xfa);
-                                    ArrayList.Add(0x18);
+                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
+                                    ArrayList.Add((byte)telnet.cmdtype.SB);
+                                    ArrayList.Add((byte)telnet.optioncode.TT);
                                     ArrayList.Add(0x0);
                                     ArrayList.Add(0x41);
                                     ArrayList.Add(0x4e);
                                     ArrayList.Add(0x53);
                                     ArrayList.Add(0x49);
-                                    ArrayList.Add(0xff);
-                                    ArrayList.Add(0xf0);
+                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
+                                    ArrayList.Add((byte)telnet.cmdtype.SE);
 
                                     if (SendData(ArrayList.ToArray()) != TelnetResult.OK)
                                     {
@@ -491,29 +491,29 @@ namespace TR3NET2008Lib._internal
                                     }
                                 }
                                 break;
-                            case 0x19:
+                            case (byte)telnet.optioncode.EOR:
                                 break;
-                            case 0x22:
+                            case (byte)telnet.optioncode.LM:
                                 break;
-                            case 0x23:
+                            case (byte)telnet.optioncode.XDL:
                                 break;
-                            case 0xff:
+                            case (byte)telnet.optioncode.EOL:
                                 break;
                         }
 
                         break;
                     }
-                case 0xFB:
+                case (byte)telnet.cmdtype.WILL:
                     {
                         switch (resp[2])
                         {
-                            case 0:
+                            case (byte)telnet.optioncode.BT:
                                 break;
-                            case 1:
+                            case (byte)telnet.optioncode.ECHO:
                                 {
-                                    ArrayList.Add(0xff);
-                                    ArrayList.Add(0xfd);
-                                    ArrayList.Add(0x01);
+                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
+                                    ArrayList.Add((byte)telnet.cmdtype.DO);
+                                    ArrayList.Add((byte)telnet.optioncode.ECHO);
 
                                     if (SendData(ArrayList.ToArray()) != TelnetResult.OK)
                                     {
@@ -521,11 +521,11 @@ namespace TR3NET2008Lib._internal
                                     }
                                 }
                                 break;
-                            case 3:
+                            case (byte)telnet.optioncode.SGA:
                                 {
-                                    ArrayList.Add(0xff);
-                                    ArrayList.Add(0xfd);
-                                    ArrayList.Add(0x03);
+                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
+                                    ArrayList.Add((byte)telnet.cmdtype.DO);
+                                    ArrayList.Add((byte)telnet.optioncode.SGA);
 
                                     if (SendData(ArrayList.ToArray()) != TelnetResult.OK)
                                     {
@@ -533,44 +533,44 @@ namespace TR3NET2008Lib._internal
                                     }
                                 }
                                 break;
-                            case 5:
+                            case (byte)telnet.optioncode.ST:
                                 break;
-                            case 6:
+                            case (byte)telnet.optioncode.TM:
                                 break;
-                            case 0x18:
+                            case (byte)telnet.optioncode.TT:
                                 break;
-                            case 0x19:
+                            case (byte)telnet.optioncode.EOR:
                                 break;
-                            case 0x22:
+                            case (byte)telnet.optioncode.LM:
                                 break;
-                            case 0x23:
+                            case (byte)telnet.optioncode.XDL:
                                 break;
-                            case 0xff:
+                            case (byte)telnet.optioncode.EOL:
                                 break;
                         }
                         break;
                     }
-                case 0xFC:
+                case (byte)telnet.cmdtype.WONT:
                     break;
-                case 0xFD:
+                case (byte)telnet.cmdtype.DO:
                     {
                         switch (resp[2])
                         {
-                            case 0:
+                            case (byte)telnet.optioncode.BT:
                                 break;
-                            case 1:
+                            case (byte)telnet.optioncode.ECHO:
                                 break;
-                            case 3:
+                            case (byte)telnet.optioncode.SGA:
                                 break;
-                            case 5:
+                            case (byte)telnet.optioncode.ST:
                                 break;
-                            case 6:
+                            case (byte)telnet.optioncode.TM:
                                 break;
-                            case 0x18:
+                            case (byte)telnet.optioncode.TT:
                                 {
-                                    ArrayList.Add(0xff);
-                                    ArrayList.Add(0xfb);
-                                    ArrayList.Add(0x18);
+                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
+                                    ArrayList.Add((byte)telnet.cmdtype.WILL);
+                                    ArrayList.Add((byte)telnet.optioncode.TT);
 
                                     if (SendData(ArrayList.ToArray()) != TelnetResult.OK)
                                     {
@@ -578,20 +578,20 @@ namespace TR3NET2008Lib._internal
                                     }
                                 }
                                 break;
-                            case 0x19:
+                            case (byte)telnet.optioncode.EOR:
                                 break;
-                            case 0x22:
+                            case (byte)telnet.optioncode.LM:
                                 break;
-                            case 0x23:
+                            case (byte)telnet.optioncode.XDL:
                                 break;
-                            case 0xff:
+                            case (byte)telnet.optioncode.EOL:
                                 break;
                         }
                         break;
                     }
-                case 0xFE:
+                case (byte)telnet.cmdtype.DONT:
                     break;
-                case 0xFF:
+                case (byte)telnet.cmdtype.IAC:
                     break;
             }
         }
