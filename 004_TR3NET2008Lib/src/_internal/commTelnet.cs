@@ -205,7 +205,7 @@ namespace TR3NET2008Lib._internal
                                     }
                                     if (!NegoNext)
                                     {
-                                        if (ArrayList_negotiate.Count == 3)
+                                        if (ArrayList_negotiate.Count == telnet.staticVal.TelnetHeaderLength)
                                         {
                                             SendTelnetResponse(ArrayList_negotiate.ToArray());
                                             NegoStart = false;
