@@ -181,7 +181,7 @@ namespace TR3NET2008Lib._internal
                                     NegoStart = true;
                                     NegoNext = false;
                                 }
-                                else if (reb == 0x0D)
+                                else if (reb == (byte)telnet.nvtchar.CR)
                                 {
                                     ArrayList_negotiate.Clear();
                                     ArrayList_negotiate.Add(reb);
@@ -235,7 +235,7 @@ namespace TR3NET2008Lib._internal
                                     if (ArrayList_negotiate.Count == 1)
                                     {
                                         ArrayList_negotiate.Add(reb);
-                                        if (!(ArrayList_negotiate[0] == 0x0D && ArrayList_negotiate[1] == 0x0A))
+                                        if (!(ArrayList_negotiate[0] == (byte)telnet.nvtchar.CR && ArrayList_negotiate[1] == (byte)telnet.nvtchar.LF))
                                         {
                                             cr = false;
                                             continue;
@@ -311,8 +311,8 @@ namespace TR3NET2008Lib._internal
                     }
 
                 }
-                ArrayList_password.Add(0x0D);
-                ArrayList_password.Add(0x0A);
+                ArrayList_password.Add((byte)telnet.nvtchar.CR);
+                ArrayList_password.Add((byte)telnet.nvtchar.LF);
 
                 // Restarted so the wait for '>' gets its own 2000 ms from the time of sending,
                 // extended by each received chunk.
