@@ -1360,7 +1360,7 @@ namespace TR3NET2008Lib
                 // Exactly the first 8 bytes of uid are sent. Extra bytes are ignored. A null uid
                 // or one shorter than 8 bytes throws inside the try block and returns Exception,
                 // and no frame is sent.
-                for (i = 0; i < 8; i++) { lparam.Add(uid[i]); }
+                for (i = 0; i < staticValue.UidLength; i++) { lparam.Add(uid[i]); }
                 byte[] cmd = this.constructCmd(rwid,
                     TR3CmdKind.SetParameter, lparam.ToArray());
                 return this.SendCommand(TR3_SendCommand.SetCurrentUID, cmd, timeout);
