@@ -202,8 +202,8 @@ namespace TR3NET2008Lib
                 {
                     for (i = 0; i < 8; i++)
                     {
-                        arrByteUID.Add(System.Convert.ToByte(0));
-                        arrByteData.Add(System.Convert.ToByte(0));
+                        arrByteUID.Add(0);
+                        arrByteData.Add(0);
                     }
                 }
                 e.UIDBainary = arrByteUID.ToArray();
@@ -244,7 +244,7 @@ namespace TR3NET2008Lib
                 {
                     for (i = 0; i < 8; i++)
                     {
-                        arrByteUID.Add(System.Convert.ToByte(0));
+                        arrByteUID.Add(0);
                     }
                 }
                 e.UIDBainary = arrByteUID.ToArray();
