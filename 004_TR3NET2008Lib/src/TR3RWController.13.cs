@@ -533,7 +533,7 @@ namespace TR3NET2008Lib
             try
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
-                arrByte.Add(1);
+                arrByte.Add((byte)HTCustomCMDCode.GetSystemStatus);
                 byte[] sendResult = constructCmd(rwid, TR3CmdKind.HTParameter, arrByte.ToArray());
                 functionReturnValue = SendCommand(TR3_SendCommand.HT_GetSystemStatus, sendResult, timeout);
             }
@@ -568,7 +568,7 @@ namespace TR3NET2008Lib
             try
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
-                arrByte.Add(2);
+                arrByte.Add((byte)HTCustomCMDCode.GetErrorStatus);
                 byte[] sendResult = constructCmd(rwid, TR3CmdKind.HTParameter, arrByte.ToArray());
                 functionReturnValue = SendCommand(TR3_SendCommand.HT_GetErrorStatus, sendResult, timeout);
             }
@@ -603,7 +603,7 @@ namespace TR3NET2008Lib
             try
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
-                arrByte.Add(3);
+                arrByte.Add((byte)HTCustomCMDCode.GetMemoryStatus);
                 byte[] sendResult = constructCmd(rwid, TR3CmdKind.HTParameter, arrByte.ToArray());
                 functionReturnValue = SendCommand(TR3_SendCommand.HT_GetMemoryStatus, sendResult, timeout);
             }
@@ -638,7 +638,7 @@ namespace TR3NET2008Lib
             try
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
-                arrByte.Add(0x10);
+                arrByte.Add((byte)HTCustomCMDCode.GetModelName);
                 byte[] sendResult = constructCmd(rwid, TR3CmdKind.HTParameter, arrByte.ToArray());
                 functionReturnValue = SendCommand(TR3_SendCommand.HT_GetModelName, sendResult, timeout);
             }
@@ -673,7 +673,7 @@ namespace TR3NET2008Lib
             try
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
-                arrByte.Add(0x11);
+                arrByte.Add((byte)HTCustomCMDCode.GetBluetoothAddress);
                 byte[] sendResult = constructCmd(rwid, TR3CmdKind.HTParameter, arrByte.ToArray());
                 functionReturnValue = SendCommand(TR3_SendCommand.HT_GetBluetoothAddress, sendResult, timeout);
             }
@@ -708,7 +708,7 @@ namespace TR3NET2008Lib
             try
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
-                arrByte.Add(0x12);
+                arrByte.Add((byte)HTCustomCMDCode.GetBluetoothDeviceName);
                 byte[] sendResult = constructCmd(rwid, TR3CmdKind.HTParameter, arrByte.ToArray());
                 functionReturnValue = SendCommand(TR3_SendCommand.HT_GetBluetoothDeviceName, sendResult, timeout);
             }
@@ -743,7 +743,7 @@ namespace TR3NET2008Lib
             try
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
-                arrByte.Add(0x19);
+                arrByte.Add((byte)HTCustomCMDCode.GetHTActionMode);
                 byte[] sendResult = constructCmd(rwid, TR3CmdKind.HTParameter, arrByte.ToArray());
                 functionReturnValue = SendCommand(TR3_SendCommand.HT_GetHTActionMode, sendResult, timeout);
             }
@@ -778,7 +778,7 @@ namespace TR3NET2008Lib
             try
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
-                arrByte.Add(0x17);
+                arrByte.Add((byte)HTCustomCMDCode.GetHTTime);
                 byte[] sendResult = constructCmd(rwid, TR3CmdKind.HTParameter, arrByte.ToArray());
                 functionReturnValue = SendCommand(TR3_SendCommand.HT_GetHTTime, sendResult, timeout);
             }
@@ -830,7 +830,7 @@ namespace TR3NET2008Lib
             {
                 var arrByte = new System.Collections.Generic.List<byte>();
                 int i = 0;
-                arrByte.Add(0x13);
+                arrByte.Add((byte)HTCustomCMDCode.SetBluetoothDeviceName);
                 // The name is cut to at most 31 bytes; longer input is silently cut. A null array
                 // throws inside the try block and returns Exception.
                 if (DevName.Length > 31)
@@ -900,7 +900,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // The payload is the sub-command byte, the connection type, then up to 16 PIN
                 // bytes.
-                arrByte.Add(0x30);
+                arrByte.Add((byte)HTCustomCMDCode.SetBluetoothConnection);
                 arrByte.Add((byte)ConnType);
                 // A null PIN is allowed and sends only the sub-command and the type.
                 if (PINCode != null)
