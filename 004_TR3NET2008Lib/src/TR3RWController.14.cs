@@ -38,7 +38,7 @@ namespace TR3NET2008Lib
  List<byte> ctl_Code = new List<byte>();
  // The first payload byte is the HT sub-command code. All the commands in this region share the
  // HTParameter command kind and are told apart only by this byte.
- ctl_Code.Add(((byte)(22)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.SetHTActionMode);
  ctl_Code.Add(((byte)(ScanMode)));
  // The five RFID read parameters are appended only for the read, search and write scan modes. For
  // any other mode the payload is the sub-command byte and the mode byte alone, and the remaining
@@ -125,7 +125,7 @@ namespace TR3NET2008Lib
                 try { List<byte> ctl_Code = new List<byte>();
  // The fields are sent in reverse order: second, minute, hour, day, month, year. Keep this order
  // when editing, because the device reads them by position.
- ctl_Code.Add(((byte)(24)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.SetHTTime);
  // Out-of-range clock fields are not rejected. Each one is replaced by a default: 0 for second,
  // minute, hour and year, and 1 for day and month. For example, hour 25 is sent as 0.
  if ((sec > 59))
@@ -213,7 +213,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(20)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.GetHTROMVersion);
 
  byte[] sendBuffer = constructCmd(rwid, TR3NET2008Lib._internal.TR3CmdKind.HTParameter, ctl_Code.ToArray());
  return SendCommand(TR3_SendCommand.HT_GetHTROMVersion, sendBuffer, timeout);
@@ -248,7 +248,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(21)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.HTReStart);
  // A trailing zero byte follows the restart code. It is part of the payload, so the frame carries
  // two bytes.
  ctl_Code.Add(((byte)(0)));
@@ -303,7 +303,7 @@ namespace TR3NET2008Lib
                 try { List<byte> ctl_Code = new List<byte>();
  int i = 0;
  // The payload layout is row, column, length, then the data bytes.
- ctl_Code.Add(((byte)(80)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.SetLCD);
  ctl_Code.Add(RowNo);
  ctl_Code.Add(ColNo);
  if ((Data != default(object)))
@@ -370,7 +370,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(81)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.ClearLCD);
 
  byte[] sendBuffer = constructCmd(rwid, TR3NET2008Lib._internal.TR3CmdKind.HTParameter, ctl_Code.ToArray());
  return SendCommand(TR3_SendCommand.HT_ClearLCD, sendBuffer, timeout);
@@ -402,7 +402,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(82)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.LightLCD);
 
  byte[] sendBuffer = constructCmd(rwid, TR3NET2008Lib._internal.TR3CmdKind.HTParameter, ctl_Code.ToArray());
  return SendCommand(TR3_SendCommand.HT_LightLCD, sendBuffer, timeout);
@@ -453,7 +453,7 @@ namespace TR3NET2008Lib
             {
                 try { byte Param = 0;
  List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(34)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.SetLED);
  // The LED colours are packed as bit flags into one byte: green sets 4 and red sets 8. Both on
  // gives 12, and both off gives 0.
  if ((LD2Green == HT_LEDOFFON.ON))
@@ -537,7 +537,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(36)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.SetVibration);
  ctl_Code.Add(((byte)(VibrationMode)));
  // OFF mode sends only the mode byte. Every other mode adds the on-time. Intermittent mode also
  // adds the off-time and the count, in that order.
@@ -586,7 +586,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(64)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.StartBARCodeMode);
  // The trigger type is sent as a single byte.
  ctl_Code.Add(((byte)(TrigerType)));
 
@@ -622,7 +622,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(65)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.StopBARCodeMode);
 
  byte[] sendBuffer = constructCmd(rwid, TR3NET2008Lib._internal.TR3CmdKind.HTParameter, ctl_Code.ToArray());
  return SendCommand(TR3_SendCommand.HT_StopBARCodeMode, sendBuffer, timeout);
@@ -658,7 +658,7 @@ namespace TR3NET2008Lib
                 try { List<byte> ctl_Code = new List<byte>();
  // This plain form sends the same 66 code as HT_BARCodeScanOnceEx but without the extra parameter
  // byte.
- ctl_Code.Add(((byte)(66)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.BARCodeScanOnce);
 
  byte[] sendBuffer = constructCmd(rwid, TR3NET2008Lib._internal.TR3CmdKind.HTParameter, ctl_Code.ToArray());
  return SendCommand(TR3_SendCommand.HT_BARCodeScanOnce, sendBuffer, timeout);
@@ -693,7 +693,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(66)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.BARCodeScanOnce);
  ctl_Code.Add((paramEx));
 
  byte[] sendBuffer = constructCmd(rwid, TR3NET2008Lib._internal.TR3CmdKind.HTParameter, ctl_Code.ToArray());
@@ -735,7 +735,7 @@ namespace TR3NET2008Lib
             else
             {
                 try { List<byte> ctl_Code = new List<byte>();
- ctl_Code.Add(((byte)(68)));
+ ctl_Code.Add((byte)_internal.HTCustomCMDCode.BARReadSetting);
  // A trailing zero byte follows the read-setting query code, so the frame carries two bytes.
  ctl_Code.Add(((byte)(0)));
 
