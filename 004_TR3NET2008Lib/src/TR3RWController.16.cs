@@ -100,7 +100,7 @@ namespace TR3NET2008Lib
 				// Every Set payload for a barcode family is 10 bytes: header, sub-command 0x01,
 				// three setting bytes and five zero bytes. The zeros keep that fixed length, so
 				// remove them only together with a change to the device frame.
-				cmdbuf.Add(0x4a);//Barcode reader basic commands header
+				cmdbuf.Add((byte)HTCustomCMDCode.BARSettingIndustrial2of5);//Barcode reader basic commands header
 				cmdbuf.Add(0x01);//Reading Setting Config
 
 				cmdbuf.Add(ReadMIN);//Read min
@@ -185,7 +185,7 @@ namespace TR3NET2008Lib
 				// 0x4b is the JAN family header. Sub-command 0x00 reads the settings and 0x01
 				// writes them, and the Industrial 2of5 (0x4a) and COOP 2of5 (0x4c) commands follow
 				// the same scheme.
-				cmdbuf.Add(0x4b);//Barcode reader basic commands header
+				cmdbuf.Add((byte)HTCustomCMDCode.BARSettingJAN);//Barcode reader basic commands header
 				cmdbuf.Add(0x00);//Reading Setting Config
 
 				byte[] send_data = this.constructCmd(rwid, TR3CmdKind.HTParameter, cmdbuf.ToArray());
@@ -359,7 +359,7 @@ namespace TR3NET2008Lib
 
 				List<byte> cmdbuf = new List<byte>();
 
-				cmdbuf.Add(0x4b);//Barcode reader basic commands header
+				cmdbuf.Add((byte)HTCustomCMDCode.BARSettingJAN);//Barcode reader basic commands header
 				cmdbuf.Add(0x01);//Reading Setting Config
 
 				// 0  Read_JAN	기본=0
@@ -510,7 +510,7 @@ namespace TR3NET2008Lib
 				List<byte> cmdbuf = new List<byte>();
 
 				// A COOP 2of5 read carries only the header and sub-command 0x00, two bytes in all.
-				cmdbuf.Add(0x4c); //COOP2OF5
+				cmdbuf.Add((byte)HTCustomCMDCode.BARSettingCOOP2of5); //COOP2OF5
 				cmdbuf.Add(0x00);
 
 				byte[] send_data = this.constructCmd(rwid, TR3CmdKind.HTParameter, cmdbuf.ToArray());
@@ -620,7 +620,7 @@ namespace TR3NET2008Lib
 
 				// Same layout as the Industrial 2of5 Set and differs only in the 0x4c header, so
 				// keep the two in step.
-				cmdbuf.Add(0x4c);//Barcode reader basic commands header
+				cmdbuf.Add((byte)HTCustomCMDCode.BARSettingCOOP2of5);//Barcode reader basic commands header
 				cmdbuf.Add(0x01);//Reading Setting Config
 
 				cmdbuf.Add(ReadMIN);//Read min
@@ -695,7 +695,7 @@ namespace TR3NET2008Lib
 
 				// Module initialization is the header byte alone, with no sub-command or
 				// arguments.
-				cmdbuf.Add(0x43);//Barcode reader basic commands header
+				cmdbuf.Add((byte)HTCustomCMDCode.BARInitializeModule);//Barcode reader basic commands header
 
 				byte[] send_data = this.constructCmd(rwid, TR3CmdKind.HTParameter, cmdbuf.ToArray());
 
@@ -802,7 +802,7 @@ namespace TR3NET2008Lib
 
 				// The memory type is sent as a single byte, so only HT_UMemType values from 0 to
 				// 255 keep their meaning.
-				cmdbuf.Add(0x64);//<Stx>d<HST_RW_ADR>   , <BCC>,      0d(Hex)   
+				cmdbuf.Add((byte)HTCustomCMDCode.UMemClear);//<Stx>d<HST_RW_ADR>   , <BCC>,      0d(Hex)   
 				cmdbuf.Add((byte)type); 
 
 				byte[] send_data = this.constructCmd(rwid, TR3CmdKind.HTParameter, cmdbuf.ToArray());
@@ -905,7 +905,7 @@ namespace TR3NET2008Lib
 
 				List<byte> cmdbuf = new List<byte>();
 
-				cmdbuf.Add(0x65);//<Stx>e<HST_RW_ADR>   , <BCC>,      0d(Hex)   
+				cmdbuf.Add((byte)HTCustomCMDCode.DownloadStart);//<Stx>e<HST_RW_ADR>   , <BCC>,      0d(Hex)   
 				// The record count goes low byte first, so 0x0203 (515) is sent as 0x03, 0x02.
 				cmdbuf.Add((byte)(0xff & recordcount));
 				cmdbuf.Add((byte)(recordcount >> 8));
@@ -1003,7 +1003,7 @@ namespace TR3NET2008Lib
 				List<byte> cmdbuf = new List<byte>();
 				List<byte> dat = new List<byte>();
 
-				dat.Add(0x66);//<Stx>f<HST_RW_ADR>
+				dat.Add((byte)HTCustomCMDCode.DownloadForward);//<Stx>f<HST_RW_ADR>
 				// RecordNo is also sent low byte first.
 				dat.Add((byte)(RecordNo & 0xff));
 				dat.Add((byte)(RecordNo >> 8));
@@ -1189,7 +1189,7 @@ namespace TR3NET2008Lib
 
 				// The end command is the single header byte. It is meant to follow
 				// HT_DownloadStart and the HT_DownloadForward records.
-				cmdbuf.Add(0x67);//<Stx>g<HST_RW_ADR>   , <BCC>,      0d(Hex)   
+				cmdbuf.Add((byte)HTCustomCMDCode.DownloadEnd);//<Stx>g<HST_RW_ADR>   , <BCC>,      0d(Hex)   
 
 				byte[] send_data = this.constructCmd(rwid, TR3CmdKind.HTParameter, cmdbuf.ToArray());
 
@@ -1250,7 +1250,7 @@ namespace TR3NET2008Lib
 				List<byte> cmdbuf = new List<byte>();
 
 				// The upload start is the single header byte 0x68.
-				cmdbuf.Add(0x68);//<Stx>h<HST_RW_ADR>   , <BCC>,      0d(Hex)   
+				cmdbuf.Add((byte)HTCustomCMDCode.UploadStart);//<Stx>h<HST_RW_ADR>   , <BCC>,      0d(Hex)   
 
 				byte[] send_data = this.constructCmd(rwid, TR3CmdKind.HTParameter, cmdbuf.ToArray());
 
