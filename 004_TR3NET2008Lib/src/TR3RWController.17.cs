@@ -31,7 +31,7 @@ namespace TR3NET2008Lib
                 List<byte> data = new List<byte>();
 
                 //Info-------------------------------
-                data.Add(0x69);
+                data.Add((byte)HTCustomCMDCode.UploadForward);
 
                 // Frame layout after the command code is the memory type, then the record number
                 // in little-endian order, so RecordNo 0x1234 goes out as 34 12.
@@ -114,7 +114,7 @@ namespace TR3NET2008Lib
                 List<byte> data = new List<byte>();
 
                 //Info-------------------------------
-                data.Add(0x6A);
+                data.Add((byte)HTCustomCMDCode.UploadEnd);
 
 
                 // The end-of-upload frame carries only its command code and has no parameters.
@@ -178,7 +178,7 @@ namespace TR3NET2008Lib
                 List<byte> data = new List<byte>();
 
                 //Info-------------------------------
-                data.Add(0x6D);
+                data.Add((byte)HTCustomCMDCode.FlashGetByte);
                 // The flash address is a single byte, so only addresses 0 to 255 can be given.
                 data.Add(addr);
 
@@ -258,7 +258,7 @@ namespace TR3NET2008Lib
                 List<byte> data = new List<byte>();
 
                 //Info-------------------------------
-                data.Add(0x6E);
+                data.Add((byte)HTCustomCMDCode.FlashSetByte);
                 // Address and value are sent in this order, one byte each.
                 data.Add(addr);
                 data.Add(param);
@@ -318,7 +318,7 @@ namespace TR3NET2008Lib
                 List<byte> data = new List<byte>();
 
                 //Info-------------------------------
-                data.Add(0x6C);
+                data.Add((byte)HTCustomCMDCode.FlashInitialize);
                 // The initialize frame always carries this one padding byte after the command
                 // code.
                 data.Add((byte)0);//配列のエラー回避
