@@ -96,7 +96,7 @@ namespace TR3NET2008Lib
 
             try
             {
-                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARReadSetting, (byte)0x01 };    //バーコード条件設定
+                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARReadSetting, 0x01 };    //バーコード条件設定
 
                 bitSet = 0x01; //BIT0
                 // Anything other than TR3_DisableEnable.Disable, including values outside the
@@ -303,7 +303,7 @@ namespace TR3NET2008Lib
                 // A second byte of 0x00 asks for the type's settings; 0x01 with the same selector
                 // writes them. The selector, here 0x45 for NW7, is shared by the get and set of
                 // one type.
-                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingNW7, (byte)0x00 };
+                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingNW7, 0x00 };
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 // The TR3_SendCommand value passed here names this request. It must match the
                 // selector in the frame, or the reply will be tied to the wrong request.
@@ -408,7 +408,7 @@ namespace TR3NET2008Lib
             {
                 bCmd = new List<byte>();
                 bCmd.Add((byte)HTCustomCMDCode.BARSettingNW7);
-                bCmd.Add((byte)0x01);	      //NW7 設定
+                bCmd.Add(0x01);	      //NW7 設定
                 // ReadMIN and ReadMAX go out as given, with no range or ordering check. The
                 // comments above give 0 to 127 as the range, and a minimum above the maximum is
                 // not caught here.
@@ -424,8 +424,8 @@ namespace TR3NET2008Lib
                 // The set frame is always ten bytes: selector, 0x01, MIN, MAX, CheckDigit,
                 // StartStopChar, Connect, CheckCount, Option2, Option3. The zeros keep every field
                 // at its fixed offset.
-                bCmd.Add((byte)0x00);	//Option2
-                bCmd.Add((byte)0x00);	//Option3
+                bCmd.Add(0x00);	//Option2
+                bCmd.Add(0x00);	//Option3
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 // Both the selector byte and the TR3_SendCommand value name NW7. Changing one
                 // without the other makes the frame and its label disagree.
@@ -468,7 +468,7 @@ namespace TR3NET2008Lib
             try
             {
                 // Code39 settings are read with selector 0x46 and subcommand 0x00.
-                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingCode39, (byte)0x00 };	      //Code39 設定
+                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingCode39, 0x00 };	      //Code39 設定
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_GetBARSettingCode39, tmpBuf, timeout);
             }
@@ -536,7 +536,7 @@ namespace TR3NET2008Lib
                 bCmd.Add((byte)HTCustomCMDCode.BARSettingCode39);
                 // Code39 uses selector 0x46. Its layout matches NW7's except that FullASCII takes
                 // the first option byte.
-                bCmd.Add((byte)0x01);       //Code39 設定
+                bCmd.Add(0x01);       //Code39 設定
                 bCmd.Add(ReadMIN);
                 bCmd.Add(ReadMAX);
                 bCmd.Add((byte)CheckDigit);
@@ -546,7 +546,7 @@ namespace TR3NET2008Lib
                 // Code39 uses the Option1 slot, the seventh data byte, for FullASCII. Its last
                 // byte stays a reserved zero.
                 bCmd.Add((byte)FullASCII);
-                bCmd.Add((byte)0x00);	        //Option2(予約)
+                bCmd.Add(0x00);	        //Option2(予約)
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_SetBARSettingCode39, tmpBuf, timeout);
             }
@@ -587,7 +587,7 @@ namespace TR3NET2008Lib
             try
             {
                 // Code93 settings are read with selector 0x47 and subcommand 0x00.
-                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingCode93, (byte)0x00 };	      //Code93 設定
+                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingCode93, 0x00 };	      //Code93 設定
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_GetBARSettingCode93, tmpBuf, timeout);
             }
@@ -649,17 +649,17 @@ namespace TR3NET2008Lib
             {
                 bCmd = new List<byte>();
                 bCmd.Add((byte)HTCustomCMDCode.BARSettingCode93);
-                bCmd.Add((byte)0x01);       //Code93 設定
+                bCmd.Add(0x01);       //Code93 設定
                 bCmd.Add(ReadMIN);
                 bCmd.Add(ReadMAX);
                 bCmd.Add((byte)CheckDigit);
                 // Code93 has no start/stop or joined-read field. Zeros stand in those two slots so
                 // CheckCount stays in its usual position.
-                bCmd.Add((byte)0x00);	    //(予約)
-                bCmd.Add((byte)0x00);	    //(予約)
+                bCmd.Add(0x00);	    //(予約)
+                bCmd.Add(0x00);	    //(予約)
                 bCmd.Add((byte)CheckCount);
-                bCmd.Add((byte)0x00);	    //Option2(予約)
-                bCmd.Add((byte)0x00);	    //Option3(予約)
+                bCmd.Add(0x00);	    //Option2(予約)
+                bCmd.Add(0x00);	    //Option3(予約)
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_SetBARSettingCode93, tmpBuf, timeout);
             }
@@ -701,7 +701,7 @@ namespace TR3NET2008Lib
             try
             {
                 // Code128 settings are read with selector 0x48 and subcommand 0x00.
-                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingCode128, (byte)0x00 };	      //Code128 設定
+                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingCode128, 0x00 };	      //Code128 設定
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_GetBARSettingCode128, tmpBuf, timeout);
             }
@@ -763,17 +763,17 @@ namespace TR3NET2008Lib
             {
                 bCmd = new List<byte>();
                 bCmd.Add((byte)HTCustomCMDCode.BARSettingCode128);
-                bCmd.Add((byte)0x01);       //Code128 設定
+                bCmd.Add(0x01);       //Code128 設定
                 bCmd.Add(ReadMIN);
                 bCmd.Add(ReadMAX);
                 bCmd.Add((byte)CheckDigit);
                 // Code128 has no start/stop field. Its slot is sent as zero, while Connect keeps
                 // its usual position.
-                bCmd.Add((byte)0x00);	    //(予約)
+                bCmd.Add(0x00);	    //(予約)
                 bCmd.Add((byte)Connect);
                 bCmd.Add((byte)CheckCount);
-                bCmd.Add((byte)0x00);	    //Option2(予約)
-                bCmd.Add((byte)0x00);	    //Option3(予約)
+                bCmd.Add(0x00);	    //Option2(予約)
+                bCmd.Add(0x00);	    //Option3(予約)
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_SetBARSettingCode128, tmpBuf, timeout);
             }
@@ -815,7 +815,7 @@ namespace TR3NET2008Lib
             try
             {
                 // Interleaved2of5 settings are read with selector 0x49 and subcommand 0x00.
-                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingInterleaved2of5, (byte)0x00 };	      //Interleaved2of5 設定
+                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingInterleaved2of5, 0x00 };	      //Interleaved2of5 設定
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_GetBARSettingInterleaved2of5, tmpBuf, timeout);
             }
@@ -877,17 +877,17 @@ namespace TR3NET2008Lib
             {
                 bCmd = new List<byte>();
                 bCmd.Add((byte)HTCustomCMDCode.BARSettingInterleaved2of5);
-                bCmd.Add((byte)0x01);       //Interleaved2of5 設定
+                bCmd.Add(0x01);       //Interleaved2of5 設定
                 bCmd.Add(ReadMIN);
                 bCmd.Add(ReadMAX);
                 bCmd.Add((byte)CheckDigit);
                 // Interleaved2of5 sends zeros in the start/stop and Connect slots, the same layout
                 // as Code93.
-                bCmd.Add((byte)0x00);	    //(予約)
-                bCmd.Add((byte)0x00);	    //(予約)
+                bCmd.Add(0x00);	    //(予約)
+                bCmd.Add(0x00);	    //(予約)
                 bCmd.Add((byte)CheckCount);
-                bCmd.Add((byte)0x00);	    //Option2(予約)
-                bCmd.Add((byte)0x00);	    //Option3(予約)
+                bCmd.Add(0x00);	    //Option2(予約)
+                bCmd.Add(0x00);	    //Option3(予約)
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_SetBARSettingInterleaved2of5, tmpBuf, timeout);
             }
@@ -929,7 +929,7 @@ namespace TR3NET2008Lib
             try
             {
                 // Industrial2of5 settings are read with selector 0x4A and subcommand 0x00.
-                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingIndustrial2of5, (byte)0x00 };	      //Industrial2of5 設定
+                bCmd = new List<byte> { (byte)HTCustomCMDCode.BARSettingIndustrial2of5, 0x00 };	      //Industrial2of5 設定
                 tmpBuf = constructCmd(rwid, TR3CmdKind.HTParameter, bCmd.ToArray());
                 return SendCommand(TR3_SendCommand.HT_GetBARSettingIndustrial2of5, tmpBuf, timeout);
             }
