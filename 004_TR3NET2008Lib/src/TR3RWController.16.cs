@@ -1020,18 +1020,18 @@ namespace TR3NET2008Lib
 						// shorter input is padded with zeros.
 						if (i < LCDData.Length)
 						{
-							dat.Add((byte)LCDData[i]);
+							dat.Add(LCDData[i]);
 						}
 						else
 						{
-							dat.Add((byte)0x00);
+							dat.Add(0x00);
 						}
 					}
 					// Two zero bytes after the 22 LCD bytes make the LCD field 24 bytes, and the
 					// null branch keeps the same width.
 					for (i = 0; i < 2; i++)
 					{
-						dat.Add((byte)0x00);
+						dat.Add(0x00);
 					}
 				}
 				else
@@ -1040,11 +1040,11 @@ namespace TR3NET2008Lib
 					// at fixed offsets.
 					for (i = 0; i < 22; i++)
 					{
-						dat.Add((byte)0x00);
+						dat.Add(0x00);
 					}
 					for (i = 0; i < 2; i++)
 					{
-						dat.Add((byte)0x00);
+						dat.Add(0x00);
 					}
 				}
 
@@ -1062,7 +1062,7 @@ namespace TR3NET2008Lib
 						}
 						else
 						{
-							dat.Add((byte)0x00);
+							dat.Add(0x00);
 						}
 					}
 				}
@@ -1071,7 +1071,7 @@ namespace TR3NET2008Lib
 					// data4
 					for (i = 0; i < 8; i++)
 					{
-						dat.Add((byte)0x00);
+						dat.Add(0x00);
 					}
 				}
 
@@ -1091,7 +1091,7 @@ namespace TR3NET2008Lib
 						}
 						else
 						{
-							dat.Add((byte)0x00);
+							dat.Add(0x00);
 						}
 					}
 				}
@@ -1100,7 +1100,7 @@ namespace TR3NET2008Lib
 					// data5
 					for (i = 0; i < SearchDatalen; i++)
 					{
-						dat.Add((byte)0x00);
+						dat.Add(0x00);
 					}
 				}
 
@@ -1119,7 +1119,7 @@ namespace TR3NET2008Lib
 						}
 						else
 						{
-							dat.Add((byte)0x00);
+							dat.Add(0x00);
 						}
 					}
 				}
@@ -1128,7 +1128,7 @@ namespace TR3NET2008Lib
 					// data6
 					for (i = 0; i < FreeDatalen; i++)
 					{
-						dat.Add((byte)0x00);
+						dat.Add(0x00);
 					}
 				}
 
