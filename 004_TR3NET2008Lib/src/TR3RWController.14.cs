@@ -251,7 +251,7 @@ namespace TR3NET2008Lib
  ctl_Code.Add((byte)_internal.HTCustomCMDCode.HTReStart);
  // A trailing zero byte follows the restart code. It is part of the payload, so the frame carries
  // two bytes.
- ctl_Code.Add(((byte)(0)));
+ ctl_Code.Add(0);
 
  byte[] sendBuffer = constructCmd(rwid, TR3NET2008Lib._internal.TR3CmdKind.HTParameter, ctl_Code.ToArray());
  return SendCommand(TR3_SendCommand.HT_HTReStart, sendBuffer, timeout);
@@ -737,7 +737,7 @@ namespace TR3NET2008Lib
                 try { List<byte> ctl_Code = new List<byte>();
  ctl_Code.Add((byte)_internal.HTCustomCMDCode.BARReadSetting);
  // A trailing zero byte follows the read-setting query code, so the frame carries two bytes.
- ctl_Code.Add(((byte)(0)));
+ ctl_Code.Add(0);
 
  byte[] sendBuffer = constructCmd(rwid, TR3NET2008Lib._internal.TR3CmdKind.HTParameter, ctl_Code.ToArray());
  return SendCommand(TR3_SendCommand.HT_GetBARReadSetting, sendBuffer, timeout);

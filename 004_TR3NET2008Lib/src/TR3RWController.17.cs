@@ -321,7 +321,7 @@ namespace TR3NET2008Lib
                 data.Add((byte)HTCustomCMDCode.FlashInitialize);
                 // The initialize frame always carries this one padding byte after the command
                 // code.
-                data.Add((byte)0);//配列のエラー回避
+                data.Add(0);//配列のエラー回避
 
                 byte[] commanddata = constructCmd(rwid, TR3CmdKind.HTParameter, data.ToArray());
 
