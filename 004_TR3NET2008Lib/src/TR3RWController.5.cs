@@ -94,7 +94,7 @@ namespace TR3NET2008Lib
                         // The UID field is always exactly eight bytes. A shorter uid is
                         // zero-padded, a longer one is cut to its first eight bytes, e.g. a 5-byte
                         // uid gives uid[0..4] followed by three zeros.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             if (cnt <= uid.Length - 1)
                             {
@@ -110,7 +110,7 @@ namespace TR3NET2008Lib
                     {
                         // A null uid with SpecifiedUID still sends eight zero bytes instead of
                         // failing, so the frame length matches what the option byte announces.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             cmdlist.Add(0);
                         }
@@ -254,7 +254,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
                         // Pads or truncates the uid to exactly eight bytes, as in LockDSFID.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             if (cnt <= uid.Length - 1)
                             {
@@ -270,7 +270,7 @@ namespace TR3NET2008Lib
                     {
                         // A null uid becomes eight zero bytes so the frame keeps its announced
                         // length.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             cmdlist.Add(0);
                         }
@@ -435,7 +435,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
                         // The UID field is fixed at eight bytes, zero-padded or truncated.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             if (cnt <= uid.Length - 1)
                             {
@@ -450,7 +450,7 @@ namespace TR3NET2008Lib
                     else
                     {
                         // A null uid with SpecifiedUID sends eight zeros.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             cmdlist.Add(0);
                         }
@@ -887,7 +887,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
                         // The UID field is padded or truncated to eight bytes.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             if (cnt <= uid.Length - 1)
                             {
@@ -902,7 +902,7 @@ namespace TR3NET2008Lib
                     else
                     {
                         // A null uid with SpecifiedUID sends eight zeros.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             cmdlist.Add(0);
                         }
@@ -1217,7 +1217,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
                         // The UID field is padded or truncated to eight bytes.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             if (cnt <= uid.Length - 1)
                             {
@@ -1232,7 +1232,7 @@ namespace TR3NET2008Lib
                     else
                     {
                         // A null uid with SpecifiedUID sends eight zeros.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             cmdlist.Add(0);
                         }
@@ -1394,7 +1394,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
                         // The UID field is padded or truncated to eight bytes.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             if (cnt <= uid.Length - 1)
                             {
@@ -1409,7 +1409,7 @@ namespace TR3NET2008Lib
                     else
                     {
                         // A null uid with SpecifiedUID sends eight zeros.
-                        for (cnt = 0; cnt < 8; cnt++)
+                        for (cnt = 0; cnt < staticValue.UidLength; cnt++)
                         {
                             cmdlist.Add(0);
                         }
