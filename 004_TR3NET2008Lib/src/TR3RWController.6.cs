@@ -270,7 +270,7 @@ namespace TR3NET2008Lib
 					// The UID field is always exactly 8 bytes. A shorter UID is padded with 0x00
 					// at the end, a longer one is cut to its first 8 bytes, and a null UID becomes
 					// eight zero bytes.
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						if (i > uid.Length -1)
 							rfCmd.Add(0x00);
@@ -280,7 +280,7 @@ namespace TR3NET2008Lib
 				}
 				else
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						rfCmd.Add(0x00);
 					}
@@ -355,7 +355,7 @@ namespace TR3NET2008Lib
 				//ターゲットUID
 				if (null != uid)
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						if (i > uid.Length -1)
 							rfCmd.Add(0x00);
@@ -365,7 +365,7 @@ namespace TR3NET2008Lib
 				}
 				else
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						rfCmd.Add(0x00);
 					}
@@ -443,7 +443,7 @@ namespace TR3NET2008Lib
 				//ターゲットUID
 				if (null != uid)
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						if (i > uid.Length -1)
 							rfCmd.Add(0x00);
@@ -453,7 +453,7 @@ namespace TR3NET2008Lib
 				}
 				else
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						rfCmd.Add(0x00);
 					}
@@ -526,7 +526,7 @@ namespace TR3NET2008Lib
 				//ターゲットUID
 				if (null != uid)
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						if (i > uid.Length -1)
 							rfCmd.Add(0x00);
@@ -536,7 +536,7 @@ namespace TR3NET2008Lib
 				}
 				else
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						rfCmd.Add(0x00);
 					}
@@ -611,7 +611,7 @@ namespace TR3NET2008Lib
 				//ターゲットUID
 				if (null != uid)
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						if (i > uid.Length -1)
 							rfCmd.Add(0x00);
@@ -621,7 +621,7 @@ namespace TR3NET2008Lib
 				}
 				else
 				{
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						rfCmd.Add(0x00);
 					}
@@ -829,7 +829,7 @@ namespace TR3NET2008Lib
 				{
 					if (null != uid)
 					{
-						for (i = 0; i < 8; i++)
+						for (i = 0; i < staticValue.UidLength; i++)
 						{
 							if (i > uid.Length -1)
 								rfCmd.Add(0x00);
@@ -839,7 +839,7 @@ namespace TR3NET2008Lib
 					}
 					else
 					{
-						for (i = 0; i < 8; i++)
+						for (i = 0; i < staticValue.UidLength; i++)
 						{
 							rfCmd.Add(0x00);
 						}
@@ -949,7 +949,7 @@ namespace TR3NET2008Lib
 				{
 					if (null != uid)
 					{
-						for (i = 0; i < 8; i++)
+						for (i = 0; i < staticValue.UidLength; i++)
 						{
 							if (i > uid.Length -1)
 								rfCmd.Add(0x00);
@@ -959,7 +959,7 @@ namespace TR3NET2008Lib
 					}
 					else
 					{
-						for (i = 0; i < 8; i++)
+						for (i = 0; i < staticValue.UidLength; i++)
 						{
 							rfCmd.Add(0x00);
 						}
@@ -1076,7 +1076,7 @@ namespace TR3NET2008Lib
 						// commands. A null UID becomes eight zero bytes.
 						if (null != uid)
 						{
-							for (i = 0; i < 8; i++)
+							for (i = 0; i < staticValue.UidLength; i++)
 							{
 								if (i > uid.Length -1)
 									rfCmd.Add(0x00);
@@ -1086,7 +1086,7 @@ namespace TR3NET2008Lib
 						}
 						else
 						{
-							for (i = 0; i < 8; i++)
+							for (i = 0; i < staticValue.UidLength; i++)
 							{
 								rfCmd.Add(0x00);
 							}
@@ -1288,7 +1288,7 @@ namespace TR3NET2008Lib
 					{
 						if (null != uid)
 						{
-							for (i = 0; i < 8; i++)
+							for (i = 0; i < staticValue.UidLength; i++)
 							{
 								if (i > uid.Length -1)
 									rfCmd.Add(0x00);
@@ -1298,7 +1298,7 @@ namespace TR3NET2008Lib
 						}
 						else
 						{
-							for (i = 0; i < 8; i++)
+							for (i = 0; i < staticValue.UidLength; i++)
 							{
 								rfCmd.Add(0x00);
 							}
