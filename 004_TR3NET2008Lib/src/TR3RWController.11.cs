@@ -77,7 +77,7 @@ namespace TR3NET2008Lib
         private void raise_base3(byte[] respcmd, TR3_SendCommand sendcmd)
         {
             TR3EventArgs args = new TR3EventArgs(respcmd);
-            byte[] buffer = new byte[8];
+            byte[] buffer = new byte[staticValue.UidLength];
             List<byte> list = new List<byte>();
             if (this.m_Waiter.SendCmd == sendcmd)
             {
@@ -104,7 +104,7 @@ namespace TR3NET2008Lib
                     if (respcmd.Length == 20)
                     {
                         num3 = 0;
-                        while (num3 < 8)
+                        while (num3 < staticValue.UidLength)
                         {
                             buffer[num3] = respcmd[7 + num3];
                             num3++;
@@ -113,7 +113,7 @@ namespace TR3NET2008Lib
                     else
                     {
                         num3 = 0;
-                        while (num3 < 8)
+                        while (num3 < staticValue.UidLength)
                         {
                             buffer[num3] = 0;
                             num3++;
@@ -262,14 +262,14 @@ namespace TR3NET2008Lib
                 // respcmd[3].
                 if (respcmd.Length == 0x10)
                 {
-                    for (int j = 0; j < 8; j++)
+                    for (int j = 0; j < staticValue.UidLength; j++)
                     {
                         list2.Add(respcmd[5 + j]);
                     }
                 }
                 else
                 {
-                    for (int k = 0; k < 8; k++)
+                    for (int k = 0; k < staticValue.UidLength; k++)
                     {
                         list2.Add(0);
                     }
@@ -328,14 +328,14 @@ namespace TR3NET2008Lib
                 // bytes further in than in the GetCurrentUID reply.
                 if (respcmd.Length == 0x12)
                 {
-                    for (int j = 0; j < 8; j++)
+                    for (int j = 0; j < staticValue.UidLength; j++)
                     {
                         list2.Add(respcmd[7 + j]);
                     }
                 }
                 else
                 {
-                    for (int k = 0; k < 8; k++)
+                    for (int k = 0; k < staticValue.UidLength; k++)
                     {
                         list2.Add(0);
                     }
