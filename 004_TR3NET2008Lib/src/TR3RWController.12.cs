@@ -219,7 +219,7 @@ namespace TR3NET2008Lib
         private void raise_event_Inventory(byte[] respcmd)
         {
             TR3EventArgs e = new TR3EventArgs(respcmd);
-            byte[] _uid = new byte[8];
+            byte[] _uid = new byte[staticValue.UidLength];
             List<byte> _list = new List<byte>();
 
             int i;
@@ -504,7 +504,7 @@ namespace TR3NET2008Lib
         private void raise_event_GetSystemInfo(byte[] respcmd)
         {
             TR3EventArgs e = new TR3EventArgs(respcmd);
-            byte[] _uid = new byte[8];
+            byte[] _uid = new byte[staticValue.UidLength];
             List<byte> _list = new List<byte>();
 
             int i;
@@ -654,7 +654,7 @@ namespace TR3NET2008Lib
         private void raise_event_SendUID(byte[] respcmd)
         {
             TR3EventArgs e = new TR3EventArgs(respcmd);
-            byte[] _uid = new byte[8];
+            byte[] _uid = new byte[staticValue.UidLength];
             List<byte> _list = new List<byte>();
 
             int i;
@@ -826,7 +826,7 @@ namespace TR3NET2008Lib
         private void raise_event_SimpleReadWithUID(byte[] respcmd)
         {
             TR3EventArgs e = new TR3EventArgs(respcmd);
-            byte[] _uid = new byte[8];
+            byte[] _uid = new byte[staticValue.UidLength];
             List<byte> _list = new List<byte>();
 
             int i;
@@ -950,7 +950,7 @@ namespace TR3NET2008Lib
         private void raise_event_RDLOOP(byte[] respcmd)
         {
             TR3EventArgs e = new TR3EventArgs(respcmd);
-            byte[] _uid = new byte[8];
+            byte[] _uid = new byte[staticValue.UidLength];
             List<byte> _list = new List<byte>();
 
             int i;
