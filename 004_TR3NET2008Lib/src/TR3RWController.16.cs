@@ -1052,7 +1052,7 @@ namespace TR3NET2008Lib
 				if (UID != null)
 				{
 					// data4
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						// The UID slot is always 8 bytes: a longer array is cut and a shorter one
 						// is zero-padded. A null UID gives 8 zero bytes.
@@ -1069,7 +1069,7 @@ namespace TR3NET2008Lib
 				else
 				{
 					// data4
-					for (i = 0; i < 8; i++)
+					for (i = 0; i < staticValue.UidLength; i++)
 					{
 						dat.Add(0x00);
 					}
