@@ -439,18 +439,18 @@ namespace TR3NET2008Lib
             {
                 TR3_SendCommand CmdDialect;
 
-                bool isGate37 = true;
+                bool isArea70 = true;
 
                 // Example: addr 45 becomes 5 in the 114 region, and addr 5 stays 5 in the 112
                 // region.
                 if (addr >= Convert.ToByte(40))
                 {
-                    isGate37 = false;
+                    isArea70 = false;
                     addr -= Convert.ToByte(40);
                 }
                 else
                 {
-                    isGate37 = true;
+                    isArea70 = true;
                 }
 
                 byte targetAddr;
@@ -464,12 +464,12 @@ namespace TR3NET2008Lib
 
                     if (addr == 0)
                     {
-                        CmdDialect = isGate37 ? TR3_SendCommand.EEPROMGetByteConfidential70Low :
+                        CmdDialect = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70Low :
                                                 TR3_SendCommand.EEPROMGetByteConfidential72Low;
                     }
                     else
                     {
-                        CmdDialect = isGate37 ? TR3_SendCommand.EEPROMGetByteConfidential70High :
+                        CmdDialect = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70High :
                                                 TR3_SendCommand.EEPROMGetByteConfidential72High;
                     }
                 }
@@ -481,12 +481,12 @@ namespace TR3NET2008Lib
 
                     if (addr % 2 == 0)
                     {
-                        CmdDialect = isGate37 ? TR3_SendCommand.EEPROMGetByteConfidential70Low :
+                        CmdDialect = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70Low :
                                                 TR3_SendCommand.EEPROMGetByteConfidential72Low;
                     }
                     else
                     {
-                        CmdDialect = isGate37 ? TR3_SendCommand.EEPROMGetByteConfidential70High :
+                        CmdDialect = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70High :
                                                 TR3_SendCommand.EEPROMGetByteConfidential72High;
                     }
                 }
@@ -496,7 +496,7 @@ namespace TR3NET2008Lib
                 // Function byte, word address and then 1, which the set commands also send before
                 // the data, most likely a word count. The chosen CmdDialect tells SendCommand
                 // which half of the reply is wanted.
-                param.Add(isGate37 ? (byte)112 : (byte)114); //EEPROM機能
+                param.Add(isArea70 ? (byte)112 : (byte)114); //EEPROM機能
                 param.Add(targetAddr);
                 // Same third byte 1 as in the other word reads and writes.
                 param.Add(1);
@@ -1092,16 +1092,16 @@ namespace TR3NET2008Lib
             {
                 // Same 40-offset split as in EEPROMGetByteConfidential: 40 and above goes to the
                 // 114 region, with 40 subtracted.
-                bool isGate37 = true;
+                bool isArea70 = true;
 
                 if (addr >= Convert.ToByte(40))
                 {
-                    isGate37 = false;
+                    isArea70 = false;
                     addr -= Convert.ToByte(40);
                 }
                 else
                 {
-                    isGate37 = true;
+                    isArea70 = true;
                 }
 
                 // Byte index to word address, as in the read: for example, addr 7 gives word 4.
@@ -1119,7 +1119,7 @@ namespace TR3NET2008Lib
 
                 // These reads go to rwid with CmdTimeout, whatever timeout was passed to this
                 // method.
-                if (isGate37)
+                if (isArea70)
                 {
                     if (isLow)
                     {
@@ -1151,7 +1151,7 @@ namespace TR3NET2008Lib
 
                 List<byte> cmdParam = new List<byte>();
 
-                cmdParam.Add(Convert.ToByte(isGate37 ? 112 : 114)); //EEPROM機能
+                cmdParam.Add(Convert.ToByte(isArea70 ? 112 : 114)); //EEPROM機能
                 cmdParam.Add(targetAddress);
                 cmdParam.Add(1);
 
