@@ -437,7 +437,7 @@ namespace TR3NET2008Lib
             // variants).
             try
             {
-                TR3_SendCommand CmdDialect;
+                TR3_SendCommand sendCommand;
 
                 bool isArea70 = true;
 
@@ -464,12 +464,12 @@ namespace TR3NET2008Lib
 
                     if (addr == 0)
                     {
-                        CmdDialect = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70Low :
+                        sendCommand = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70Low :
                                                 TR3_SendCommand.EEPROMGetByteConfidential72Low;
                     }
                     else
                     {
-                        CmdDialect = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70High :
+                        sendCommand = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70High :
                                                 TR3_SendCommand.EEPROMGetByteConfidential72High;
                     }
                 }
@@ -481,12 +481,12 @@ namespace TR3NET2008Lib
 
                     if (addr % 2 == 0)
                     {
-                        CmdDialect = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70Low :
+                        sendCommand = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70Low :
                                                 TR3_SendCommand.EEPROMGetByteConfidential72Low;
                     }
                     else
                     {
-                        CmdDialect = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70High :
+                        sendCommand = isArea70 ? TR3_SendCommand.EEPROMGetByteConfidential70High :
                                                 TR3_SendCommand.EEPROMGetByteConfidential72High;
                     }
                 }
@@ -494,7 +494,7 @@ namespace TR3NET2008Lib
                 List<byte> param = new List<byte>();
 
                 // Function byte, word address and then 1, which the set commands also send before
-                // the data, most likely a word count. The chosen CmdDialect tells SendCommand
+                // the data, most likely a word count. The chosen sendCommand tells SendCommand
                 // which half of the reply is wanted.
                 param.Add(isArea70 ? (byte)112 : (byte)114); //EEPROM機能
                 param.Add(targetAddr);
@@ -503,7 +503,7 @@ namespace TR3NET2008Lib
 
                 byte[] sendCmd = constructCmd(rwid, TR3CmdKind.GetParameter, param.ToArray());
 
-                return SendCommand(CmdDialect, sendCmd, timeout);
+                return SendCommand(sendCommand, sendCmd, timeout);
             }
             catch (Exception ex)
             {
@@ -803,7 +803,7 @@ namespace TR3NET2008Lib
 
             try
             {
-                TR3_SendCommand CmdDialect;
+                TR3_SendCommand sendCommand;
                 // Same byte-index to word mapping as in the Confidential read: word n/2+1, with
                 // the Low half for even n, and no 40 offset here.
                 byte targetAddr = 0;
@@ -814,11 +814,11 @@ namespace TR3NET2008Lib
 
                     if (addr == 0)
                     {
-                        CmdDialect = TR3_SendCommand.EEPROMGATEGetByteLow;
+                        sendCommand = TR3_SendCommand.EEPROMGATEGetByteLow;
                     }
                     else
                     {
-                        CmdDialect = TR3_SendCommand.EEPROMGATEGetByteHigh;
+                        sendCommand = TR3_SendCommand.EEPROMGATEGetByteHigh;
                     }
                 }
                 else
@@ -827,11 +827,11 @@ namespace TR3NET2008Lib
 
                     if (addr % 2 == 0)
                     {
-                        CmdDialect = TR3_SendCommand.EEPROMGATEGetByteLow;
+                        sendCommand = TR3_SendCommand.EEPROMGATEGetByteLow;
                     }
                     else
                     {
-                        CmdDialect = TR3_SendCommand.EEPROMGATEGetByteHigh;
+                        sendCommand = TR3_SendCommand.EEPROMGATEGetByteHigh;
                     }
                 }
 
@@ -844,7 +844,7 @@ namespace TR3NET2008Lib
 
                 byte[] sendCmd = constructCmd(rwid, TR3CmdKind.GateParameter, param.ToArray());
 
-                return SendCommand(CmdDialect, sendCmd, timeout);
+                return SendCommand(sendCommand, sendCmd, timeout);
             }
             catch (Exception ex)
             {
