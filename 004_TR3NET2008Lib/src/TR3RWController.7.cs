@@ -496,7 +496,7 @@ namespace TR3NET2008Lib
                 // Function byte, word address and then 1, which the set commands also send before
                 // the data, most likely a word count. The chosen sendCommand tells SendCommand
                 // which half of the reply is wanted.
-                param.Add(isArea70 ? (byte)112 : (byte)114); //EEPROM機能
+                param.Add(isArea70 ? (byte)TR3DetailCmdKind.GetEEPROMData70 : (byte)TR3DetailCmdKind.GetEEPROMData72); //EEPROM機能
                 param.Add(targetAddr);
                 // Same third byte 1 as in the other word reads and writes.
                 param.Add(1);
@@ -561,7 +561,7 @@ namespace TR3NET2008Lib
                 // the TR3_SendCommand passed to SendCommand.
                 List<byte> param = new List<byte>();
 
-                param.Add(112); //EEPROM機能
+                param.Add((byte)TR3DetailCmdKind.GetEEPROMData70); //EEPROM機能
                 param.Add(addr);
                 param.Add(1);
 
@@ -622,7 +622,7 @@ namespace TR3NET2008Lib
             {
                 List<byte> param = new List<byte>();
 
-                param.Add(112); //EEPROM機能
+                param.Add((byte)TR3DetailCmdKind.GetEEPROMData70); //EEPROM機能
                 param.Add(addr);
                 param.Add(1);
 
@@ -683,7 +683,7 @@ namespace TR3NET2008Lib
             {
                 List<byte> param = new List<byte>();
 
-                param.Add(114); //EEPROM機能
+                param.Add((byte)TR3DetailCmdKind.GetEEPROMData72); //EEPROM機能
                 param.Add(addr);
                 param.Add(1);
 
@@ -744,7 +744,7 @@ namespace TR3NET2008Lib
             {
                 List<byte> param = new List<byte>();
 
-                param.Add(114); //EEPROM機能
+                param.Add((byte)TR3DetailCmdKind.GetEEPROMData72); //EEPROM機能
                 param.Add(addr);
                 param.Add(1);
 
@@ -1151,7 +1151,7 @@ namespace TR3NET2008Lib
 
                 List<byte> cmdParam = new List<byte>();
 
-                cmdParam.Add(Convert.ToByte(isArea70 ? 112 : 114)); //EEPROM機能
+                cmdParam.Add(isArea70 ? (byte)TR3DetailCmdKind.SetEEPROMData70 : (byte)TR3DetailCmdKind.SetEEPROMData72); //EEPROM機能
                 cmdParam.Add(targetAddress);
                 cmdParam.Add(1);
 
