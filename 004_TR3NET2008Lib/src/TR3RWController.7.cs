@@ -443,10 +443,10 @@ namespace TR3NET2008Lib
 
                 // Example: addr 45 becomes 5 in the 114 region, and addr 5 stays 5 in the 112
                 // region.
-                if (addr >= Convert.ToByte(40))
+                if (addr >= 40)
                 {
                     isArea70 = false;
-                    addr -= Convert.ToByte(40);
+                    addr -= 40;
                 }
                 else
                 {
@@ -1094,10 +1094,10 @@ namespace TR3NET2008Lib
                 // 114 region, with 40 subtracted.
                 bool isArea70 = true;
 
-                if (addr >= Convert.ToByte(40))
+                if (addr >= 40)
                 {
                     isArea70 = false;
-                    addr -= Convert.ToByte(40);
+                    addr -= 40;
                 }
                 else
                 {
