@@ -116,7 +116,7 @@ namespace TR3NET2008Lib._internal
             {
                 var isTimeout = false;
                 var ArrayList = new List<byte>();
-                var ArrayList_negotiate = new List<byte>();
+                var negotiation = new List<byte>();
                 var ArrayList_password = new List<byte>();
                 byte reb = 0;
 
@@ -175,16 +175,16 @@ namespace TR3NET2008Lib._internal
                             {
                                 if (reb == (byte)telnet.cmdtype.IAC)
                                 {
-                                    ArrayList_negotiate.Clear();
-                                    ArrayList_negotiate.Add(reb);
+                                    negotiation.Clear();
+                                    negotiation.Add(reb);
 
                                     NegoStart = true;
                                     NegoNext = false;
                                 }
                                 else if (reb == (byte)telnet.nvtchar.CR)
                                 {
-                                    ArrayList_negotiate.Clear();
-                                    ArrayList_negotiate.Add(reb);
+                                    negotiation.Clear();
+                                    negotiation.Add(reb);
                                     cr = true;
                                 }
                                 else
@@ -195,7 +195,7 @@ namespace TR3NET2008Lib._internal
                             {
                                 if (NegoStart)
                                 {
-                                    ArrayList_negotiate.Add(reb);
+                                    negotiation.Add(reb);
                                     // 0xFA starts a subnegotiation, which is collected until the
                                     // closing 0xFF 0xF0. Any other command after 0xFF is taken as
                                     // exactly three bytes, e.g. FF FB 01.
@@ -205,9 +205,9 @@ namespace TR3NET2008Lib._internal
                                     }
                                     if (!NegoNext)
                                     {
-                                        if (ArrayList_negotiate.Count == telnet.staticVal.TelnetHeaderLength)
+                                        if (negotiation.Count == telnet.staticVal.TelnetHeaderLength)
                                         {
-                                            SendTelnetResponse(ArrayList_negotiate.ToArray());
+                                            SendTelnetResponse(negotiation.ToArray());
                                             NegoStart = false;
                                         }
                                     }
@@ -216,11 +216,11 @@ namespace TR3NET2008Lib._internal
                                         // Four bytes is the shortest subnegotiation: FF FA
                                         // followed directly by FF F0. Only the last two collected
                                         // bytes are checked for the end.
-                                        if (ArrayList_negotiate.Count >= 4)
+                                        if (negotiation.Count >= 4)
                                         {
-                                            if (ArrayList_negotiate[ArrayList_negotiate.Count-2] == (byte)telnet.cmdtype.IAC && ArrayList_negotiate[ArrayList_negotiate.Count - 1] == (byte)telnet.cmdtype.SE)
+                                            if (negotiation[negotiation.Count-2] == (byte)telnet.cmdtype.IAC && negotiation[negotiation.Count - 1] == (byte)telnet.cmdtype.SE)
                                             {
-                                                SendTelnetResponse(ArrayList_negotiate.ToArray());
+                                                SendTelnetResponse(negotiation.ToArray());
                                                 NegoStart = false;
                                                 NegoNext = false;
                                             }
@@ -232,10 +232,10 @@ namespace TR3NET2008Lib._internal
                                     // A CR is kept only if the next byte is LF. Otherwise the line
                                     // is dropped together with that byte, even when it is 0xFF, so
                                     // a command right after a bare CR gets no answer.
-                                    if (ArrayList_negotiate.Count == 1)
+                                    if (negotiation.Count == 1)
                                     {
-                                        ArrayList_negotiate.Add(reb);
-                                        if (!(ArrayList_negotiate[0] == (byte)telnet.nvtchar.CR && ArrayList_negotiate[1] == (byte)telnet.nvtchar.LF))
+                                        negotiation.Add(reb);
+                                        if (!(negotiation[0] == (byte)telnet.nvtchar.CR && negotiation[1] == (byte)telnet.nvtchar.LF))
                                         {
                                             cr = false;
                                             continue;
