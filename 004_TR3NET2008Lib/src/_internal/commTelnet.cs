@@ -117,7 +117,7 @@ namespace TR3NET2008Lib._internal
                 var isTimeout = false;
                 var ArrayList = new List<byte>();
                 var negotiation = new List<byte>();
-                var ArrayList_password = new List<byte>();
+                var passwordLine = new List<byte>();
                 byte reb = 0;
 
                 var len = 0;
@@ -296,7 +296,7 @@ namespace TR3NET2008Lib._internal
                 }
                 ////////////////////////////////////
 
-                ArrayList_password.Clear();
+                passwordLine.Clear();
                 // A null or empty password still sends CR LF, answering the prompt with an empty
                 // line.
                 if (psw == null || psw == "")
@@ -307,18 +307,18 @@ namespace TR3NET2008Lib._internal
                     byte[] b = functionGroup.SJISStringToByteArray(psw);
                     for (int i = 0; i < b.Length; i++)
                     {
-                        ArrayList_password.Add(b[i]);
+                        passwordLine.Add(b[i]);
                     }
 
                 }
-                ArrayList_password.Add((byte)telnet.nvtchar.CR);
-                ArrayList_password.Add((byte)telnet.nvtchar.LF);
+                passwordLine.Add((byte)telnet.nvtchar.CR);
+                passwordLine.Add((byte)telnet.nvtchar.LF);
 
                 // Restarted so the wait for '>' gets its own 2000 ms from the time of sending,
                 // extended by each received chunk.
                 m_chkWaitTimer.ChkWait(chkWaitTimer.TimerType.Start, waittime); //待機機能
 
-                if(SendData(ArrayList_password.ToArray()) != TelnetResult.OK)
+                if(SendData(passwordLine.ToArray()) != TelnetResult.OK)
                 {
                     return TelnetResult.NG;
                 }
