@@ -115,7 +115,7 @@ namespace TR3NET2008Lib._internal
             try
             {
                 var isTimeout = false;
-                var ArrayList = new List<byte>();
+                var prompt = new List<byte>();
                 var negotiation = new List<byte>();
                 var passwordLine = new List<byte>();
                 byte reb = 0;
@@ -246,10 +246,10 @@ namespace TR3NET2008Lib._internal
                                         // After CR LF, the next 9 bytes are compared as Shift-JIS
                                         // text with "PASSWORD:", which is exactly 9 characters.
                                         // Any other 9 bytes end the handshake as a timeout.
-                                        ArrayList.Add(reb);
-                                        if (ArrayList.Count == 9 )
+                                        prompt.Add(reb);
+                                        if (prompt.Count == 9 )
                                         {
-                                            string psw2 = functionGroup.ByteArrayToSJISString(ArrayList.ToArray(), 0, ArrayList.Count);
+                                            string psw2 = functionGroup.ByteArrayToSJISString(prompt.ToArray(), 0, prompt.Count);
 
                                             if (psw2 == "PASSWORD:")
                                             {
@@ -434,7 +434,7 @@ namespace TR3NET2008Lib._internal
         /// </summary>
         private void SendTelnetResponse(byte[] resp)
         {
-            var ArrayList = new List<byte>();
+            var reply = new List<byte>();
 
             switch (resp[1])
             {
@@ -474,18 +474,18 @@ namespace TR3NET2008Lib._internal
                                 break;
                             case (byte)telnet.optioncode.TT:
                                 {
-                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
-                                    ArrayList.Add((byte)telnet.cmdtype.SB);
-                                    ArrayList.Add((byte)telnet.optioncode.TT);
-                                    ArrayList.Add(0x0);
-                                    ArrayList.Add(0x41);
-                                    ArrayList.Add(0x4e);
-                                    ArrayList.Add(0x53);
-                                    ArrayList.Add(0x49);
-                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
-                                    ArrayList.Add((byte)telnet.cmdtype.SE);
+                                    reply.Add((byte)telnet.cmdtype.IAC);
+                                    reply.Add((byte)telnet.cmdtype.SB);
+                                    reply.Add((byte)telnet.optioncode.TT);
+                                    reply.Add(0x0);
+                                    reply.Add(0x41);
+                                    reply.Add(0x4e);
+                                    reply.Add(0x53);
+                                    reply.Add(0x49);
+                                    reply.Add((byte)telnet.cmdtype.IAC);
+                                    reply.Add((byte)telnet.cmdtype.SE);
 
-                                    if (SendData(ArrayList.ToArray()) != TelnetResult.OK)
+                                    if (SendData(reply.ToArray()) != TelnetResult.OK)
                                     {
                                         return;
                                     }
@@ -511,11 +511,11 @@ namespace TR3NET2008Lib._internal
                                 break;
                             case (byte)telnet.optioncode.ECHO:
                                 {
-                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
-                                    ArrayList.Add((byte)telnet.cmdtype.DO);
-                                    ArrayList.Add((byte)telnet.optioncode.ECHO);
+                                    reply.Add((byte)telnet.cmdtype.IAC);
+                                    reply.Add((byte)telnet.cmdtype.DO);
+                                    reply.Add((byte)telnet.optioncode.ECHO);
 
-                                    if (SendData(ArrayList.ToArray()) != TelnetResult.OK)
+                                    if (SendData(reply.ToArray()) != TelnetResult.OK)
                                     {
                                         return;
                                     }
@@ -523,11 +523,11 @@ namespace TR3NET2008Lib._internal
                                 break;
                             case (byte)telnet.optioncode.SGA:
                                 {
-                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
-                                    ArrayList.Add((byte)telnet.cmdtype.DO);
-                                    ArrayList.Add((byte)telnet.optioncode.SGA);
+                                    reply.Add((byte)telnet.cmdtype.IAC);
+                                    reply.Add((byte)telnet.cmdtype.DO);
+                                    reply.Add((byte)telnet.optioncode.SGA);
 
-                                    if (SendData(ArrayList.ToArray()) != TelnetResult.OK)
+                                    if (SendData(reply.ToArray()) != TelnetResult.OK)
                                     {
                                         return;
                                     }
@@ -568,11 +568,11 @@ namespace TR3NET2008Lib._internal
                                 break;
                             case (byte)telnet.optioncode.TT:
                                 {
-                                    ArrayList.Add((byte)telnet.cmdtype.IAC);
-                                    ArrayList.Add((byte)telnet.cmdtype.WILL);
-                                    ArrayList.Add((byte)telnet.optioncode.TT);
+                                    reply.Add((byte)telnet.cmdtype.IAC);
+                                    reply.Add((byte)telnet.cmdtype.WILL);
+                                    reply.Add((byte)telnet.optioncode.TT);
 
-                                    if (SendData(ArrayList.ToArray()) != TelnetResult.OK)
+                                    if (SendData(reply.ToArray()) != TelnetResult.OK)
                                     {
                                         return;
                                     }
