@@ -464,7 +464,7 @@ namespace TR3NET2008Lib
                 ///////////////////////////////////////////
                 // 以下は、DataGridViewにDataを登録する   //
                 ///////////////////////////////////////////
-                int iLowcount = 0;
+                int byteIndex = 0;
                 int sectorNo = 0;
                 int ReverseCount = 0;
                 int Count = 0;
@@ -479,12 +479,12 @@ namespace TR3NET2008Lib
                 // every BlockSize bytes make one row. Trailing bytes that do not fill a whole
                 // block make no row. A block size of 0 throws DivideByZeroException on the first
                 // byte, which the catch below reports.
-                for (iLowcount = 0; iLowcount < UserData.Length; iLowcount++)
+                for (byteIndex = 0; byteIndex < UserData.Length; byteIndex++)
                 {
-                    LstByte.Add(UserData[iLowcount]);
+                    LstByte.Add(UserData[byteIndex]);
                     // A block closes on its last byte. With BlockSize 4, bytes 0-3 close at
-                    // iLowcount 3 (row 3 / 4 = 0), and bytes 4-7 close at 7 (row 1).
-                    if (((iLowcount + 1) % (int)this.nud_BlockSize.Value) == 0)
+                    // byteIndex 3 (row 3 / 4 = 0), and bytes 4-7 close at 7 (row 1).
+                    if (((byteIndex + 1) % (int)this.nud_BlockSize.Value) == 0)
                     {
                         ///////////////////////////
                         // Image用に逆順にソート //
@@ -507,17 +507,17 @@ namespace TR3NET2008Lib
                         // exactly one row is added per full block. ReadBlockResult and
                         // SectorSecurityStatus need at least one entry per full block; a shorter
                         // array throws here or below and ends the fill through the catch.
-                        this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[0].Value = Convert.ToString(sectorNo);
-                        this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[1].Value = Convert.ToString(iLowcount / (int)this.nud_BlockSize.Value);
+                        this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[0].Value = Convert.ToString(sectorNo);
+                        this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[1].Value = Convert.ToString(byteIndex / (int)this.nud_BlockSize.Value);
 
                         //////////////////////////////////////////////
                         // SectorSecurityStatus解析に関する処理の追記//
                         //////////////////////////////////////////////
-                        if (SectorSecurityStatus[iLowcount / (int)this.nud_BlockSize.Value] != (byte)0)
+                        if (SectorSecurityStatus[byteIndex / (int)this.nud_BlockSize.Value] != (byte)0)
                         {
                             ////////////////
                             // 認証に関して
-                            switch (SectorSecurityStatus[iLowcount / (int)this.nud_BlockSize.Value] & 0x18)
+                            switch (SectorSecurityStatus[byteIndex / (int)this.nud_BlockSize.Value] & 0x18)
                             {
                                 // Bits 3-4 (mask 0x18) select the password. For example, status
                                 // 0x0D & 0x18 = 0x08 gives Pswd1.
@@ -537,11 +537,11 @@ namespace TR3NET2008Lib
                                     PasswordProtHex = "無効";
                                     break;
                             }
-                            this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[2].Value = PasswordProtHex;
+                            this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[2].Value = PasswordProtHex;
 
                             ////////////////
                             // 読み込み／書込み　//
-                            switch (SectorSecurityStatus[iLowcount / (int)this.nud_BlockSize.Value] & 0x06)
+                            switch (SectorSecurityStatus[byteIndex / (int)this.nud_BlockSize.Value] & 0x06)
                             {
                                 // Bits 1-2 (mask 0x06) select read/write protection. The four
                                 // cases cover every value the mask can give, so both strings are
@@ -564,33 +564,33 @@ namespace TR3NET2008Lib
                                     WPasswordProtHex = "ロック済み";
                                     break;
                             }
-                            this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[3].Value = RPasswordProtHex;
-                            this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[4].Value = WPasswordProtHex;
+                            this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[3].Value = RPasswordProtHex;
+                            this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[4].Value = WPasswordProtHex;
                         }
                         else
                         {
                             // A status byte of 0 shows dashes in all three protection columns
                             // without decoding any bits.
-                            this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[2].Value = "--";
-                            this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[3].Value = "--";
-                            this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[4].Value = "--";
+                            this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[2].Value = "--";
+                            this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[3].Value = "--";
+                            this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[4].Value = "--";
                         }
 
                         /////////////////////////
                         // データ表示	　　　//
-                        if (ReadBlockResult[iLowcount / (int)this.nud_BlockSize.Value] == 0x00)
+                        if (ReadBlockResult[byteIndex / (int)this.nud_BlockSize.Value] == 0x00)
                         {
                             // A zero ReadBlockResult entry shows this fixed four-position
                             // placeholder instead of the data, whatever the block size.
-                            this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[5].Value = "** ** ** **";
+                            this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[5].Value = "** ** ** **";
                         }
                         else
                         {
-                            this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[5].Value = functionGroup.ByteArrayToHexString(TmpLstByte.ToArray(), true);
+                            this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[5].Value = functionGroup.ByteArrayToHexString(TmpLstByte.ToArray(), true);
                         }
                         // The status byte is shown as two upper-case hex digits: 0x0D becomes "0D"
                         // and 0 becomes "00".
-                        this.dataGridView.Rows[iLowcount / (int)this.nud_BlockSize.Value].Cells[6].Value = Convert.ToString(SectorSecurityStatus[iLowcount / (int)this.nud_BlockSize.Value], 16).PadLeft(2, Convert.ToChar("0")).ToUpper();
+                        this.dataGridView.Rows[byteIndex / (int)this.nud_BlockSize.Value].Cells[6].Value = Convert.ToString(SectorSecurityStatus[byteIndex / (int)this.nud_BlockSize.Value], 16).PadLeft(2, Convert.ToChar("0")).ToUpper();
 
                         // Cleared so the next block starts empty. Otherwise its reversed text
                         // would also carry the previous block's bytes.
