@@ -205,12 +205,12 @@ namespace TR3NET2008Lib
                 int intSector = 0;    //DataGridViewのセクタカウンタ
 
                 int intCnt = 0;       //ユーザデータのバイトカウンタ
-                List<byte> lUesrData = new List<byte>();
+                List<byte> lUserData = new List<byte>();
 
-                lUesrData.Clear();
+                lUserData.Clear();
                 for (intCnt = 0; intCnt < UserData.Length; intCnt++)
                 {
-                    lUesrData.Add(UserData[intCnt]);
+                    lUserData.Add(UserData[intCnt]);
                     // A row is emitted each time a full block of bytes has been collected. The
                     // block size comes from nud_BlockSize, so InitializeControl must run first.
                     // Trailing bytes that do not fill a block never get a row. For example, 70
@@ -246,12 +246,12 @@ namespace TR3NET2008Lib
                             }
                             else
                             {
-                                dataGridView.Rows[intRow].Cells[3].Value = functionGroup.ByteArrayToHexString(lUesrData.ToArray(), true);
+                                dataGridView.Rows[intRow].Cells[3].Value = functionGroup.ByteArrayToHexString(lUserData.ToArray(), true);
                             }
                         }
                         else
                         {
-                            dataGridView.Rows[intRow].Cells[3].Value = functionGroup.ByteArrayToHexString(lUesrData.ToArray(), true);
+                            dataGridView.Rows[intRow].Cells[3].Value = functionGroup.ByteArrayToHexString(lUserData.ToArray(), true);
                         }
 
                         //Sector制御
@@ -295,7 +295,7 @@ namespace TR3NET2008Lib
                         }
                         // Cleared so the buffer holds exactly one block when the next row is
                         // written.
-                        lUesrData.Clear();
+                        lUserData.Clear();
                         intRow++;
 
                         //セクタNo制御
