@@ -439,7 +439,7 @@ namespace TR3NET2008Lib
             try
             {
                 var vTX3 = new List<byte>();
-                var lengh = 0x00;
+                var length = 0x00;
                 var i = 0;
 
                 vTX3.Add(0xA5);
@@ -470,7 +470,7 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                lengh = 0x23;
+                length = 0x23;
                 // With no option flag, neither the mask nor the ID is sent, and the length stays
                 // at 0x23.
                 if (flag.Option == Option_flag.None)
@@ -483,7 +483,7 @@ namespace TR3NET2008Lib
                     // A zero mask length sends no ID bytes and changes the length to 0x05.
                     if (masklen == 0x00)
                     {
-                        lengh = 0x05;
+                        length = 0x05;
                     }
                     else
                     {
@@ -497,7 +497,7 @@ namespace TR3NET2008Lib
                     }
                 }
 
-                return ISO15693Direct(ISO15693DirectType.Read, (byte)lengh, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_EAS_Alarm);
+                return ISO15693Direct(ISO15693DirectType.Read, (byte)length, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_EAS_Alarm);
             }
             catch (Exception ex)
             {
@@ -838,7 +838,7 @@ namespace TR3NET2008Lib
             try
             {
                 var vTX3 = new List<byte>();
-                var lengh = 0x00;
+                var length = 0x00;
 
 
                 vTX3.Add(0xA0);
@@ -872,30 +872,30 @@ namespace TR3NET2008Lib
                 {
                     if ((masklen & 0x80) == 0x80 && (ext_opt & 0x10) == 0x10)
                     {
-                        lengh = 0x03;
+                        length = 0x03;
                     }
                     else
                     {
                         // This uses the same 4-bytes-per-block arithmetic and byte wrap as
                         // NXP_Inventory_read, so the same count limits apply.
-                        lengh = (byte)(0x03 + 4 * (count + 1));
+                        length = (byte)(0x03 + 4 * (count + 1));
                     }
                 }
                 else
                 {
                     if ((masklen & 0x80) == 0x80 && (ext_opt & 0x10) == 0x10)
                     {
-                        lengh = 0x0B;
+                        length = 0x0B;
                     }
                     else
                     {
-                        lengh = (byte)(0x0B + 4 * (count + 1));
+                        length = (byte)(0x0B + 4 * (count + 1));
                     }
                 }
 
                 // This sends the same command identifier as NXP_Inventory_read. The only
                 // differences are in how the frame and the length are built.
-                return ISO15693Direct(ISO15693DirectType.Read, (byte)lengh, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Inventory_read);
+                return ISO15693Direct(ISO15693DirectType.Read, (byte)length, flag, vTX3.ToArray(), rwid, timeout, TR3_SendCommand.NXP_Inventory_read);
             }
             catch (Exception ex)
             {
