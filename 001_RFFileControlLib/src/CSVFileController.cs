@@ -181,7 +181,7 @@ namespace RF_FileControlLib
         }
         private Exception pro_ExceptionObject = null;
 
-        private class pStaicValue : IDisposable
+        private class pStaticValue : IDisposable
         {
             private bool disposed = false;
 
@@ -195,11 +195,11 @@ namespace RF_FileControlLib
             public const byte Value_Byte_CR = 13;        //-->[CR]
             public const byte Value_Byte_LF = 10;        //-->[LF]
 
-            public pStaicValue()
+            public pStaticValue()
             {
             }
 
-            ~pStaicValue()
+            ~pStaticValue()
             {
                 Dispose(false);
             }
@@ -318,7 +318,7 @@ namespace RF_FileControlLib
                 }
 
                 //-->[ファイル読み込み処理]
-                TextFieldParser csvFileBody = new TextFieldParser(filepath, pStaicValue.Encoding_Shift_JIS);
+                TextFieldParser csvFileBody = new TextFieldParser(filepath, pStaticValue.Encoding_Shift_JIS);
                 // Disposing the parser closes the file even when ReadFields throws. The catch
                 // below then records the exception.
                 using (csvFileBody)
@@ -363,10 +363,10 @@ namespace RF_FileControlLib
                             else
                             {
                                 //-->[1Byteの場合(EOF文字相当の"文字"の場合)のみ]
-                                if (pStaicValue.Encoding_Shift_JIS.GetByteCount(tmpStr) == 1)
+                                if (pStaticValue.Encoding_Shift_JIS.GetByteCount(tmpStr) == 1)
                                 {
                                     //-->[EOF文字]
-                                    if (Convert.ToChar(tmpStr) == pStaicValue.Value_Byte_EOF)
+                                    if (Convert.ToChar(tmpStr) == pStaticValue.Value_Byte_EOF)
                                     {
                                         // A field that is only the EOF character is dropped even
                                         // when NullStrExclusion is false, so that record has one
@@ -389,7 +389,7 @@ namespace RF_FileControlLib
                                     // one trailing EOF character is removed.
                                     Byte[] StrBtAry = Encoding.GetEncoding(932).GetBytes(tmpStr);
                                     //-->[末尾がEOF(Hex1A/10進数26)相当の文字を落とす]
-                                    if (StrBtAry[StrBtAry.Length - 1] == pStaicValue.Value_Byte_EOF)
+                                    if (StrBtAry[StrBtAry.Length - 1] == pStaticValue.Value_Byte_EOF)
                                     {
                                         tmpStr = tmpStr.Substring(0, tmpStr.Length - 1);
                                     }
