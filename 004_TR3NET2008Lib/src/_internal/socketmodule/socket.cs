@@ -215,7 +215,7 @@ namespace TR3NET2008Lib._internal.socketmodule
         public socket()
         {
             //チェック用スレッド立ち上げ
-            chkReadBufferThread = new Thread(new ThreadStart(chkReadBufferMethoad));
+            chkReadBufferThread = new Thread(new ThreadStart(chkReadBufferMethod));
             // Background, so this thread never keeps the process alive.
             chkReadBufferThread.IsBackground = true;
             chkReadBufferThread.Start();
@@ -601,7 +601,7 @@ namespace TR3NET2008Lib._internal.socketmodule
         }
 
         //受信データ監視スレッド（受信時にイベント通知）
-        private void chkReadBufferMethoad()
+        private void chkReadBufferMethod()
         {
             // The thread sets this itself when it starts.
             chkReadBufferRunning = true;
