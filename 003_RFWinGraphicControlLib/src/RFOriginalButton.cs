@@ -247,7 +247,7 @@ namespace RF_WinGraphicControlLib
                     {
                         if (this.pro_SelectedActivePaint == true)
                         {
-                            DrawFoucusedButton(g);
+                            DrawFocusedButton(g);
                         }
                         else
                         {
@@ -298,7 +298,7 @@ namespace RF_WinGraphicControlLib
         /// ボタンにフォーカスがある時の描画
         /// </summary>
         /// <param name="g"></param>
-        private void DrawFoucusedButton(Graphics g)
+        private void DrawFocusedButton(Graphics g)
         {
             DrawButton(g, this.BackColor, Color.Black);
         }

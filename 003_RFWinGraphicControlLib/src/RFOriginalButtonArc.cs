@@ -264,7 +264,7 @@ namespace RF_WinGraphicControlLib
                     }
                     else if (this.Focused == true)
                     {
-                        DrawFoucusedButton(g);
+                        DrawFocusedButton(g);
                     }
                     else
                     {
@@ -301,7 +301,7 @@ namespace RF_WinGraphicControlLib
         /// ボタンにフォーカスがある時の描画
         /// </summary>
         /// <param name="g"></param>
-        private void DrawFoucusedButton(Graphics g)
+        private void DrawFocusedButton(Graphics g)
         {
             // With UpdateFocusColor false, this is identical to DrawNormalButton.
             if (ProUpdateFocusColor == true)

@@ -234,7 +234,7 @@ namespace RF_WinGraphicControlLib
           {
             if (pro_SelectedActivePaint)
             {
-              DrawFoucusedButton(g);
+              DrawFocusedButton(g);
             }
             else
             {
@@ -277,7 +277,7 @@ namespace RF_WinGraphicControlLib
     }
 
     //フォーカスを得ているときに使用するボタンの描画
-    private void DrawFoucusedButton(Graphics g)
+    private void DrawFocusedButton(Graphics g)
     {
       DrawButton(g, BackColor, Color.Black);
     }
