@@ -69,7 +69,7 @@ namespace RF_WinGraphicControlLib
 
         #region-----プロパティデータ項目-----
 
-        private EventArgs resizeEeventArgs = null;
+        private EventArgs resizeEventArgs = null;
         #endregion
 
         #region-----コントロールイベント-----
@@ -470,11 +470,11 @@ namespace RF_WinGraphicControlLib
             base.OnResize(e);
 
             //フォームよりボタンのサイズを最大にするとオーナードローが呼ばれない。
-            if (this.resizeEeventArgs == null)
+            if (this.resizeEventArgs == null)
             {
                 // The stored args only mark a pending repaint. Several resizes before the next
                 // idle therefore subscribe the handler once.
-                this.resizeEeventArgs = e;
+                this.resizeEventArgs = e;
                 Application.Idle += OnIdleInvalidate;
             }
 
@@ -482,12 +482,12 @@ namespace RF_WinGraphicControlLib
 
         private void OnIdleInvalidate(object s, EventArgs e)
         {
-            if (this.resizeEeventArgs != null)
+            if (this.resizeEventArgs != null)
             {
                 // Runs once per pending resize, then unsubscribes so Idle stops calling into this
                 // control.
                 this.Invalidate();
-                this.resizeEeventArgs = null;
+                this.resizeEventArgs = null;
                 Application.Idle -= OnIdleInvalidate;
             }
         }

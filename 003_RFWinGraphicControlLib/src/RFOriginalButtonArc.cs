@@ -54,7 +54,7 @@ namespace RF_WinGraphicControlLib
         /// </summary>
         private Boolean ProUpdateFocusColor = false;
 
-        private EventArgs resizeEeventArgs = null;
+        private EventArgs resizeEventArgs = null;
         #endregion
 
         #region-----プロパティ項目-----
@@ -490,11 +490,11 @@ namespace RF_WinGraphicControlLib
             base.OnResize(e);
 
             //フォームよりボタンのサイズを最大にするとオーナードローが呼ばれない。
-            if (this.resizeEeventArgs == null)
+            if (this.resizeEventArgs == null)
             {
                 // The stored args only flag a pending repaint, so repeated resizes before idle
                 // subscribe once.
-                this.resizeEeventArgs = e;
+                this.resizeEventArgs = e;
                 Application.Idle += OnIdleInvalidate;
             }
 
@@ -502,11 +502,11 @@ namespace RF_WinGraphicControlLib
 
         private void OnIdleInvalidate(object s, EventArgs e)
         {
-            if (this.resizeEeventArgs != null)
+            if (this.resizeEventArgs != null)
             {
                 // Repaints once per pending resize, then detaches from Idle.
                 this.Invalidate();
-                this.resizeEeventArgs = null;
+                this.resizeEventArgs = null;
                 Application.Idle -= OnIdleInvalidate;
             }
         }

@@ -44,7 +44,7 @@ namespace RF_WinGraphicControlLib
     private const int ginflate = 0;
     private const int glineWidth = 0;
     
-    private EventArgs resizeEeventArgs = null;
+    private EventArgs resizeEventArgs = null;
 
     //外観状態
     private ButtonState btnState;
@@ -437,12 +437,12 @@ namespace RF_WinGraphicControlLib
       Region = new Region(GetButtonRegionPath(0, 0));
       base.OnResize(e);
 
-      // A non-null resizeEeventArgs means the Idle handler is already attached. A burst of resizes
+      // A non-null resizeEventArgs means the Idle handler is already attached. A burst of resizes
       // therefore queues only one extra repaint.
-      if (resizeEeventArgs == null)
+      if (resizeEventArgs == null)
         {
           //リサイズの欠けが残るため1回リフレッシュする
-          resizeEeventArgs = e;
+          resizeEventArgs = e;
           Application.Idle += new EventHandler(OnIdleInvalidate);
         }
     }
@@ -453,11 +453,11 @@ namespace RF_WinGraphicControlLib
     /// </summary>
     private void OnIdleInvalidate(object s, EventArgs e)
     {
-        if (resizeEeventArgs != null)
+        if (resizeEventArgs != null)
         {
           //一度リフレッシュ
           Invalidate();
-          resizeEeventArgs = null;
+          resizeEventArgs = null;
           Application.Idle -= new EventHandler(OnIdleInvalidate);
        }
     }

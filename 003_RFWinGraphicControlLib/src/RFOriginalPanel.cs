@@ -155,7 +155,7 @@ namespace RF_WinGraphicControlLib
 #endregion
 
     #region "プライベート変数定義"
-    private EventArgs resizeEeventArgs = null;
+    private EventArgs resizeEventArgs = null;
 
       private string panelTitleText = "";
       private bool panelGradationText = false;
@@ -318,21 +318,21 @@ namespace RF_WinGraphicControlLib
       protected override void OnResize(EventArgs e)
       {
         base.OnResize(e);
-        if (resizeEeventArgs == null)
+        if (resizeEventArgs == null)
         {
           //リサイズの欠けが残るため1回リフレッシュする
-          resizeEeventArgs = e;
+          resizeEventArgs = e;
           Application.Idle += new EventHandler(OnIdleInvalidate);
         }
       }
 
       private void OnIdleInvalidate(object s, EventArgs e)
       {
-        if (resizeEeventArgs != null)
+        if (resizeEventArgs != null)
         {
           //一度リフレッシュ
           Invalidate();
-          resizeEeventArgs = null;
+          resizeEventArgs = null;
           Application.Idle -= new EventHandler(OnIdleInvalidate);
         }
       }
