@@ -344,7 +344,7 @@ namespace RF_WinGraphicControlLib
             brush.Dispose();
 
             //光沢効果を描画する
-            LinearGradientBrush aposBrush = new LinearGradientBrush(rc,Color.FromArgb(128, colorGradient),
+            LinearGradientBrush glossBrush = new LinearGradientBrush(rc,Color.FromArgb(128, colorGradient),
                         Color.FromArgb(0, colorGradient),LinearGradientMode.Vertical); 
             // The brush spans the full client rectangle, from alpha 128 at the top to 0 at the
             // bottom, and fills an outline shrunk by 1 px. On a 30 px high button, alpha is about
@@ -352,8 +352,8 @@ namespace RF_WinGraphicControlLib
             GraphicsPath gradientPath = GetButtonRegionPath(-1, 0);
             Region gradientRegion = new Region(gradientPath);
 
-            g.FillRegion(aposBrush, gradientRegion);
-            aposBrush.Dispose();
+            g.FillRegion(glossBrush, gradientRegion);
+            glossBrush.Dispose();
             gradientRegion.Dispose();
             gradientPath.Dispose();
         }

@@ -364,7 +364,7 @@ namespace RF_WinGraphicControlLib
             brush.Dispose();
 
             //光沢効果を描画する
-            LinearGradientBrush aposBrush = new LinearGradientBrush(rc,
+            LinearGradientBrush glossBrush = new LinearGradientBrush(rc,
                         Color.FromArgb(128, colorGradient),
                         Color.FromArgb(0, colorGradient),
                         LinearGradientMode.Vertical);
@@ -374,8 +374,8 @@ namespace RF_WinGraphicControlLib
             GraphicsPath gradientPath = GetButtonRegionPath(-1, 0);
             Region gradientRegion = new Region(gradientPath);
 
-            g.FillRegion(aposBrush, gradientRegion);
-            aposBrush.Dispose();
+            g.FillRegion(glossBrush, gradientRegion);
+            glossBrush.Dispose();
             gradientRegion.Dispose();
             gradientPath.Dispose();
         }
