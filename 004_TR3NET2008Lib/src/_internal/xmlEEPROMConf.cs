@@ -81,7 +81,7 @@ namespace TR3NET2008Lib._internal
         /// <summary>
         /// アセンブリのあるディレクトリのパスを返す
         /// </summary>
-        private string GetAssmblyDirecrtory()
+        private string GetAssemblyDirectory()
         {
             Assembly myAssembly = Assembly.GetExecutingAssembly();
             return System.IO.Path.GetDirectoryName(myAssembly.GetName().CodeBase);

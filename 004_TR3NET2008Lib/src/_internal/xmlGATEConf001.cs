@@ -287,7 +287,7 @@ namespace TR3NET2008Lib._internal
 		/// アセンブリのコードベースのディレクトリの取得
 		/// </summary>
 		/// <returns>ディレクトリ名</returns>
-		private string GetAssmblyDirecrtory()
+		private string GetAssemblyDirectory()
 		{
 			Assembly assembly = Assembly.GetExecutingAssembly();
 			// CodeBase is a file: URI, so the value returned keeps the URI scheme and is not a

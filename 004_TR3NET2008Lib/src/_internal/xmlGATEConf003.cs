@@ -127,7 +127,7 @@ namespace TR3NET2008Lib._internal {
         }
 
         // ##### アセンブリファイルのディレクトリパスを取得　#####
-        private String GetAssmblyDirecrtory() {
+        private String GetAssemblyDirectory() {
             System.Reflection.Assembly myAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             return System.IO.Path.GetDirectoryName(myAssembly.GetName().CodeBase);
         }

@@ -577,7 +577,7 @@ class xmlLANConf
         return FI.DirectoryName;
     }
 
-    private String GetAssmblyDirecrtory()
+    private String GetAssemblyDirectory()
     {
         Assembly myAssembly = Assembly.GetExecutingAssembly();
         return Path.GetDirectoryName(myAssembly.GetName().CodeBase);
