@@ -191,12 +191,12 @@ TR3DlgGATEG003 : OwnerDlgEEPROM
 	{
 		// The arguments carry only the event type; listeners get the chosen values from ctrlDATA,
 		// not from the arguments.
-		EEPROMDlgGateEventArgs	dalg = new EEPROMDlgGateEventArgs();
-		dalg.EventType = EEPROMDlgGateEventType.G003;
+		EEPROMDlgGateEventArgs	args = new EEPROMDlgGateEventArgs();
+		args.EventType = EEPROMDlgGateEventType.G003;
 
 		// Raised synchronously inside the click handler, before the dialog closes, so listeners
 		// can still read ctrlDATA from the sender.
-		EEPROMDlgGateEvent(this, dalg);
+		EEPROMDlgGateEvent(this, args);
 	}
 
 	private void
