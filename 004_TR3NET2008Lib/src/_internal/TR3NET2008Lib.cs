@@ -112,8 +112,8 @@ namespace TR3NET2008Lib._internal
 
         /// <summary> GetSelectAnttena(0x9C)</summary>
         GetSelectAnttena = 0x9C,
-        /// <summary> GetTrasmitSignal(0x9E)</summary>
-        GetTrasmitSignal = 0x9E,
+        /// <summary> GetTransmitSignal(0x9E)</summary>
+        GetTransmitSignal = 0x9E,
         /// <summary> GetGeneralIOPortState(0x9F)</summary>
         GetGeneralIOPortState = 0x9f,
         /// <summary> GetEEPROMDataB4(0xB4)</summary>
