@@ -208,8 +208,8 @@ namespace TR3NET2008Lib._internal
         GetRetryCount = 0xa6,
         /// <summary> GetDataCheckBytesLength(0xA7)</summary>
         GetDataCheckBytesLength = 0xa7,
-        /// <summary> GetLEDBlickTime(0xA8)</summary>
-        GetLEDBlickTime = 0xa8,
+        /// <summary> GetLEDBlinkTime(0xA8)</summary>
+        GetLEDBlinkTime = 0xa8,
         /// <summary> GetTriggerDetectingTime(0xA9)</summary>
         GetTriggerDetectingTime = 0xa9,
         /// <summary> GetAvoidReadTwice(0xAA)</summary>
