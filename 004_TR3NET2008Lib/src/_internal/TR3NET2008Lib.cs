@@ -389,7 +389,7 @@ namespace TR3NET2008Lib._internal
         EPC_Access = 0x19,
         EPC_BlockWrite = 0x1A,
         EPC_BlockErase = 0x1B,
-        EPC_BlockParmalock = 0x1C,
+        EPC_BlockPermalock = 0x1C,
         EPC_ChangeConfigWord = 0x1D,
 
         /// <summary>
