@@ -841,7 +841,7 @@ namespace TR3NET2008Lib._internal
         EEPROMGATEBuzzerSoundInfo p_ctrlDATA = new EEPROMGATEBuzzerSoundInfo();
         #endregion
 
-        #region Constractor
+        #region Constructor
         /// <summary>
         /// type decides only which controls are enabled. It is not stored, so a later ctrlDATA
         /// assignment does not change the enabled state.
