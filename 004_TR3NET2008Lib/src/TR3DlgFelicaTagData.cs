@@ -180,7 +180,7 @@ namespace TR3NET2008Lib
         Felica_TagDataInfo m_TagDataInfo = new Felica_TagDataInfo();
         #endregion
 
-        #region Genelatecode
+        #region Generated code
         /// <summary>
         /// 必要なデザイナ変数です。
         /// </summary>
@@ -206,7 +206,7 @@ namespace TR3NET2008Lib
         }
         #endregion
 
-        #region Inital
+        #region Initial
         /// <summary>
         /// コントロールの初期化を行います。
         /// </summary>
