@@ -123,7 +123,7 @@ namespace TR3NET2008Lib
 		}
 		#endregion
 
-		#region varivale
+		#region variable
 		/// <summary>
 		/// This starts non-null, so ctrlDATA can be read even if the caller never sets it.
 		/// </summary>
