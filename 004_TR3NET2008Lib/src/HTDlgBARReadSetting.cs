@@ -11,7 +11,7 @@ namespace TR3NET2008Lib
 	/// </summary>
 	public class HTDlgBARReadSetting : BaseDialog
 	{
-		#region ControlPropaty
+		#region ControlProperty
 		public HT_BARReadSettingInfo ctrlDATA
 		{
 			// Every read copies the current radio-button state into the stored record before
