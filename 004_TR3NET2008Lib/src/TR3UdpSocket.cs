@@ -24,7 +24,7 @@ namespace TR3NET2008Lib
 
         #endregion
 
-        #region IDisposable Impliment
+        #region IDisposable Implement
         private bool disposed = false;
 
         /// <summary>
