@@ -7,7 +7,7 @@ namespace TR3NET2008Lib
 {
     public partial class TR3RWController
     {
-        #region Write WithoutEncription
+        #region Write WithoutEncryption
         /// <summary>
         /// This overload needs an explicit timeout and uses CMD_ADDR as the reader id.
         /// </summary>
