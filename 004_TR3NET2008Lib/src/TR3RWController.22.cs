@@ -8,7 +8,7 @@ namespace TR3NET2008Lib
 {
     public partial class TR3RWController
     {
-        #region TR3CmdCmd37
+        #region ST_ReadDynamicCfg, ST_WriteDynamicCfg
 
         //37
         public TR3_CommandResult ST_ReadDynamicCfg(ISO15693DirectOption flag, byte blockno, byte[] uid, byte rwid, UInt16 timeout)
@@ -168,7 +168,7 @@ namespace TR3NET2008Lib
             return TR3_CommandResult.Exception; 
         }
 
-        #endregion TR3CmdCmd37
+        #endregion ST_ReadDynamicCfg, ST_WriteDynamicCfg
 
         /// <summary>
         /// Overloads fill in null uid, CMD_ADDR and CmdTimeout for the parameters left out.
