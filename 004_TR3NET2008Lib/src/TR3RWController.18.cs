@@ -835,7 +835,7 @@ namespace TR3NET2008Lib
                 List<byte> CommandParam = new List<byte>();
                 Byte Length = 0, i = 0;
 
-                CommandParam.Add((byte)0x2D);
+                CommandParam.Add((byte)ISO15693CMDCode.FastReadMultipleBlocks);
                 // The UID is sent only in addressed mode without the inventory flag. In every
                 // other mode no UID bytes go out.
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -944,7 +944,7 @@ namespace TR3NET2008Lib
                 List<byte> CommandParam = new List<byte>();
                 Byte Length = 0, i = 0;
 
-                CommandParam.Add((byte)0x30);
+                CommandParam.Add((byte)ISO15693CMDCode.ExtendedReadSingleBlock);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)

@@ -33,7 +33,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
                 int i = 0;
 
-                cmd.Add((byte)0x31);
+                cmd.Add((byte)_internal.ISO15693CMDCode.ExtendedWriteSingleBlock);
 
                 // The 8-byte UID is sent only when the inventory flag is None and the address flag
                 // is Set. In every other case the block number follows the command code directly.
@@ -168,7 +168,7 @@ namespace TR3NET2008Lib
 
                 // Lock sends only the command byte, the optional UID and the two-byte block
                 // number. No data follows.
-                cmd.Add((byte)0x32);
+                cmd.Add((byte)_internal.ISO15693CMDCode.ExtendedLockBlock);
 
                 if ((flag.Inventory == Inventory_flag.None))
                 {
@@ -269,7 +269,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
                 int i = 0;
 
-                cmd.Add((byte)0x33);
+                cmd.Add((byte)_internal.ISO15693CMDCode.ExtendedReadMultipleBlocks);
 
                 if ((flag.Inventory == Inventory_flag.None))
                 {
@@ -384,7 +384,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
                 int i = 0;
 
-                cmd.Add((byte)0x34);
+                cmd.Add((byte)_internal.ISO15693CMDCode.ExtendedWriteMultipleBlocks);
 
                 if ((flag.Inventory == Inventory_flag.None))
                 {
@@ -508,7 +508,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
                 int i = 0;
 
-                cmd.Add((byte)0x3C);
+                cmd.Add((byte)_internal.ISO15693CMDCode.ExtendedGetMultiBlockSecStatus);
 
                 if ((flag.Inventory == Inventory_flag.None))
                 {
@@ -622,7 +622,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
                 int i = 0;
 
-                cmd.Add((byte)0x3D);
+                cmd.Add((byte)_internal.ISO15693CMDCode.FastExtendedReadMultipleBlocks);
 
                 if ((flag.Inventory == Inventory_flag.None))
                 {
@@ -737,7 +737,7 @@ namespace TR3NET2008Lib
 
                 // This command uses two leading bytes, 0x3B and then 0x3F, unlike the others,
                 // which send a single command byte. Their order must be kept.
-                cmd.Add((byte)0x3B);
+                cmd.Add((byte)_internal.ISO15693CMDCode.ExtendedGetSystemInformation);
                 cmd.Add((byte)0x3F);
 
                 if ((flag.Inventory == Inventory_flag.None))
