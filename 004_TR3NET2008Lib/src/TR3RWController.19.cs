@@ -840,7 +840,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
                 int i = 0;
 
-                cmd.Add((byte)0x20);
+                cmd.Add((byte)_internal.STMicroCMDCode.ReadSingleBlock);
 
                 if ((flag.Inventory == Inventory_flag.None))
                 {
@@ -961,7 +961,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
                 int i = 0;
 
-                cmd.Add((byte)0x21);
+                cmd.Add((byte)_internal.STMicroCMDCode.WriteSingleBlock);
 
                 if ((flag.Inventory == Inventory_flag.None))
                 {

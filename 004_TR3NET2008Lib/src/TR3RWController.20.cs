@@ -56,7 +56,7 @@ namespace TR3NET2008Lib
 
 
 
-                buffer.Add(0x23);
+                buffer.Add((byte)_internal.STMicroCMDCode.ReadMultipleBlocks);
 
                 // A UID goes into the frame only for addressed, non-inventory requests. In every
                 // other mode the block number follows the command code directly. The same rule and
@@ -208,7 +208,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
 
-                buffer.Add(0x2B);
+                buffer.Add((byte)_internal.STMicroCMDCode.GetSystemInfo);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -324,7 +324,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
 
-                buffer.Add(0x2C);
+                buffer.Add((byte)_internal.STMicroCMDCode.GetMultipleBlockSecurityStatus);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -449,7 +449,7 @@ namespace TR3NET2008Lib
                 
                 // The two leading bytes are sent before the UID. In this command family the UID
                 // follows them rather than the first byte, unlike the commands above.
-                buffer.Add(0xA0);
+                buffer.Add((byte)_internal.STMicroCMDCode.ReadCfg);
                 buffer.Add(0x02);
 
                 // Unlike the block commands above, the protocol extension bit is left as the
@@ -563,7 +563,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
                 
-                buffer.Add(0xA1);
+                buffer.Add((byte)_internal.STMicroCMDCode.WriteEHCfg);
                 buffer.Add(0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -678,7 +678,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
                 
-                buffer.Add(0xA2);
+                buffer.Add((byte)_internal.STMicroCMDCode.SetRstEHEn);
                 buffer.Add(0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -788,7 +788,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
                 
-                buffer.Add(0xA3);
+                buffer.Add((byte)_internal.STMicroCMDCode.CheckEHEn);
                 buffer.Add(0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -898,7 +898,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
                 
-                buffer.Add(0xA4);
+                buffer.Add((byte)_internal.STMicroCMDCode.WriteDOCfg);
                 buffer.Add(0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -1013,7 +1013,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
                 
-                buffer.Add(0xB1);
+                buffer.Add((byte)_internal.STMicroCMDCode.WriteSectorPassword);
                 buffer.Add(0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -1150,7 +1150,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
                 
-                buffer.Add(0xB2);
+                buffer.Add((byte)_internal.STMicroCMDCode.LockSector);
                 buffer.Add(0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -1285,7 +1285,7 @@ namespace TR3NET2008Lib
                 byte Len = 0;
                 int j = 0;
                 
-                buffer.Add(0xB3);
+                buffer.Add((byte)_internal.STMicroCMDCode.PresentSectorPassword);
                 buffer.Add(0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)

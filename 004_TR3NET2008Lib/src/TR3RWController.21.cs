@@ -82,7 +82,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 int i = 0;
-                param.Add(0xC0); //Command code: 0xC0
+                param.Add((byte)_internal.STMicroCMDCode.FastReadSingleBlock); //Command code: 0xC0
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 // The UID goes between the manufacturer code and the block address. It is added
                 // only for an addressed, non-inventory request. In every other flag combination
@@ -196,7 +196,7 @@ namespace TR3NET2008Lib
                 List<byte> param = new List<byte>();
                 byte len = 0;
 
-                param.Add(0xC1); //Command code: 0xC1
+                param.Add((byte)_internal.STMicroCMDCode.FastInventoryInitiated); //Command code: 0xC1
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 // The AFI byte is sent only when the AFI flag is set. Otherwise the afi argument
                 // is ignored. The one-argument overload passes 0 here.
@@ -269,7 +269,7 @@ namespace TR3NET2008Lib
                 List<byte> param = new List<byte>();
                 byte len = 0;
 
-                param.Add(0xC2); //Command code: 0xC2
+                param.Add((byte)_internal.STMicroCMDCode.FastInitiate); //Command code: 0xC2
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
 
                 // This length is fixed at 12, the same as the fast inventory command.
@@ -390,7 +390,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 int i = 0;
-                param.Add(0xC3); //Command code: 0xC3
+                param.Add((byte)_internal.STMicroCMDCode.FastReadMultipleBlocks); //Command code: 0xC3
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
@@ -499,7 +499,7 @@ namespace TR3NET2008Lib
                 List<byte> param = new List<byte>();
                 byte len = 0;
 
-                param.Add(0xD1); //Command code: 0xD1
+                param.Add((byte)_internal.STMicroCMDCode.InventoryInitiated); //Command code: 0xD1
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 // The AFI byte is included only when the AFI flag is set, and the trailing 0x00 is
                 // always added.
@@ -569,7 +569,7 @@ namespace TR3NET2008Lib
                 List<byte> param = new List<byte>();
                 byte len = 0;
 
-                param.Add(0xD2); //Command code: 0xD2
+                param.Add((byte)_internal.STMicroCMDCode.Initiate); //Command code: 0xD2
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
 
                 // This length is fixed at 12.
@@ -672,7 +672,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 int i = 0;
-                param.Add(0xA0); //Command code: 0xA0
+                param.Add((byte)_internal.STMicroCMDCode.ReadCfg); //Command code: 0xA0
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
@@ -926,7 +926,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 int i = 0;
-                param.Add(0xA9); //Command code: 0xA9
+                param.Add((byte)_internal.STMicroCMDCode.ManageGPO); //Command code: 0xA9
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
@@ -1054,7 +1054,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 int i = 0;
-                param.Add(0xAA); //Command code: 0xAA
+                param.Add((byte)_internal.STMicroCMDCode.WriteMessage); //Command code: 0xAA
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
@@ -1184,7 +1184,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 int i = 0;
-                param.Add(0xAB); //Command code: 0xAB
+                param.Add((byte)_internal.STMicroCMDCode.ReadMessageLength); //Command code: 0xAB
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
@@ -1312,7 +1312,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 int i = 0;
-                param.Add(0xAC); //Command code: 0xAC
+                param.Add((byte)_internal.STMicroCMDCode.ReadMessage); //Command code: 0xAC
                 param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required

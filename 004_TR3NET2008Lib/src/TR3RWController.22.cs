@@ -27,7 +27,7 @@ namespace TR3NET2008Lib
                 // The frame starts with these two fixed bytes; the UID, when present, must follow
                 // them and come before the block number, so the order of the adds below is the
                 // frame layout.
-                data.Add((byte)0xAD);
+                data.Add((byte)_internal.STMicroCMDCode.ReadDynamicCfg);
                 data.Add((byte)0x02);
 
                 // A UID is only put in the frame for an addressed, non-inventory request; in every
@@ -124,7 +124,7 @@ namespace TR3NET2008Lib
 
                 // Same header, UID and block layout as ST_ReadDynamicCfg, followed by the single
                 // configuration value byte.
-                data.Add((byte)0xAE);
+                data.Add((byte)_internal.STMicroCMDCode.WriteDynamicCfg);
                 data.Add((byte)0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
