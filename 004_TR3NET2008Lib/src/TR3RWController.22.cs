@@ -218,7 +218,7 @@ namespace TR3NET2008Lib
                 byte buflen = 0;
                 int i = 0;
 
-                data.Add((byte)0x20);
+                data.Add((byte)_internal.MB89RCMDCode.ReadSingleBlock);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -311,7 +311,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //param
-                data.Add((byte)0x21);
+                data.Add((byte)_internal.MB89RCMDCode.WriteSingleBlock);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -421,7 +421,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //param
-                data.Add((byte)0x23);
+                data.Add((byte)_internal.MB89RCMDCode.ReadMultipleBlocks);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -519,7 +519,7 @@ namespace TR3NET2008Lib
                 byte buflen = 0;
 
                 //param
-                data.Add((byte)0xB1);
+                data.Add((byte)_internal.MB89RCMDCode.FastInventory);
                 data.Add((byte)0x08);
 
                 // The AFI byte exists in the frame only when the AFI flag is set; without it, the
@@ -594,7 +594,7 @@ namespace TR3NET2008Lib
 
                 // The header is two fixed bytes followed by the optional 8-byte UID and then the
                 // bank number.
-                data.Add((byte)0xBC);
+                data.Add((byte)_internal.MB89RCMDCode.RefreshSystemBlocks);
                 data.Add((byte)0x08);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -684,7 +684,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //param
-                data.Add((byte)0xC0);
+                data.Add((byte)_internal.MB89RCMDCode.FastReadSingleBlock);
                 data.Add((byte)0x08);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -776,7 +776,7 @@ namespace TR3NET2008Lib
 
                 // Header bytes come first, then the optional UID, the block number, and exactly
                 // blocksize data bytes.
-                data.Add((byte)0xC1);
+                data.Add((byte)_internal.MB89RCMDCode.FastWriteSingleBlock);
                 data.Add((byte)0x08);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -885,7 +885,7 @@ namespace TR3NET2008Lib
                 byte buflen = 0;
                 int i = 0;
 
-                data.Add((byte)0xC3);
+                data.Add((byte)_internal.MB89RCMDCode.FastReadMultipleBlocks);
                 data.Add((byte)0x08);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)

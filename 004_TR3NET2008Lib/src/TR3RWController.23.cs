@@ -26,7 +26,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xD9);
+                cmdData.Add((byte)_internal.MB89RCMDCode.ReadLockBlock);
                 // Second byte after the command code fills the manufacturer code field that ISO
                 // 15693 custom commands carry; the same value is used by every FJ_ command here.
                 cmdData.Add(0x08);
@@ -120,7 +120,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xDA);
+                cmdData.Add((byte)_internal.MB89RCMDCode.GetMultipleReadLockStatus);
                 cmdData.Add(0x08);     
 
                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -201,7 +201,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xA0);
+                cmdData.Add((byte)_internal.MB89RCMDCode.EAS);
                 cmdData.Add(0x08);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -275,7 +275,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xA1);
+                cmdData.Add((byte)_internal.MB89RCMDCode.WriteEAS);
                 cmdData.Add(0x08);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -349,7 +349,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xA5);
+                cmdData.Add((byte)_internal.MB89RCMDCode.ReadMultipleBlocksUnlimited);
                 cmdData.Add(0x08);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -432,7 +432,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xA6);
+                cmdData.Add((byte)_internal.MB89RCMDCode.Kill);
                 cmdData.Add(0x08);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -504,7 +504,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xC4);
+                cmdData.Add((byte)_internal.MB89RCMDCode.FastWriteMultipleBlocks);
                 cmdData.Add(0x08);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -598,7 +598,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xD1);
+                cmdData.Add((byte)_internal.MB89RCMDCode.FastWriteEAS);
                 cmdData.Add(0x08);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -671,7 +671,7 @@ namespace TR3NET2008Lib
                 byte cmdLen = 0x00;
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xD5);
+                cmdData.Add((byte)_internal.MB89RCMDCode.FastReadMultipleBlocksUnlimited);
                 cmdData.Add(0x08);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
