@@ -750,7 +750,7 @@ namespace TR3NET2008Lib
                 List<byte> cmdData = new List<byte>();
                 int i = 0;
                 // Create Command Data
-                cmdData.Add(0xB2);
+                cmdData.Add((byte)_internal.NXPCustomCMDCode.Get_Random_Number);
                 // This command uses 0x04 in the manufacturer code field instead of the 0x08 used
                 // by the FJ_ commands.
                 cmdData.Add(0x04);

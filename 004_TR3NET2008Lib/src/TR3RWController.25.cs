@@ -40,7 +40,7 @@ namespace TR3NET2008Lib
 
                 // The first byte selects the vendor command and the second byte is the same for
                 // every command in this region. Changing either one sends a different command.
-                vTX3.Add(0xBA);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Enable_privacy);
                 vTX3.Add(0x04);
                 // The UID is sent only for an addressed, non-inventory request. In every other
                 // mode the uid argument is ignored.
@@ -140,7 +140,7 @@ namespace TR3NET2008Lib
                 var vTX3 = new List<byte>();
                 var i = 0;
 
-                vTX3.Add(0xA2);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Set_EAS);
                 vTX3.Add(0x04);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -214,7 +214,7 @@ namespace TR3NET2008Lib
                 var vTX3 = new List<byte>();
                 var i = 0;
 
-                vTX3.Add(0xA3);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Reset_EAS);
                 vTX3.Add(0x04);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -288,7 +288,7 @@ namespace TR3NET2008Lib
                 var vTX3 = new List<byte>();
                 var i = 0;
 
-                vTX3.Add(0xA4);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Lock_EAS);
                 vTX3.Add(0x04);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -363,7 +363,7 @@ namespace TR3NET2008Lib
                 var vTX3 = new List<byte>();
                 var i = 0;
 
-                vTX3.Add(0xA5);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.EAS_Alarm);
                 vTX3.Add(0x04);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -442,7 +442,7 @@ namespace TR3NET2008Lib
                 var length = 0x00;
                 var i = 0;
 
-                vTX3.Add(0xA5);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.EAS_Alarm);
                 vTX3.Add(0x04);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -543,7 +543,7 @@ namespace TR3NET2008Lib
                 var vTX3 = new List<byte>();
                 var i = 0;
 
-                vTX3.Add(0xA6);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Password_protect_EAS);
                 vTX3.Add(0x04);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -616,7 +616,7 @@ namespace TR3NET2008Lib
                 var vTX3 = new List<byte>();
                 var i = 0;
 
-                vTX3.Add(0xA7);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Write_EAS_ID);
                 vTX3.Add(0x04);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -697,7 +697,7 @@ namespace TR3NET2008Lib
                 var vTX3 = new List<byte>();
                 var length = (byte)0;
 
-                vTX3.Add(0xB0);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Inventory_page_read);
                 vTX3.Add(0x04);
                 
                 // The AFI byte is included only when both the inventory and AFI flags are set.
@@ -770,7 +770,7 @@ namespace TR3NET2008Lib
                 var vTX3 = new List<byte>();
                 var length = (byte)0;
 
-                vTX3.Add(0xA0);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Inventory_read);
                 vTX3.Add(0x04);
 
                 if (flag.Inventory == Inventory_flag.Set && flag.AFI == AFI_flag.Set)
@@ -841,7 +841,7 @@ namespace TR3NET2008Lib
                 var length = 0x00;
 
 
-                vTX3.Add(0xA0);
+                vTX3.Add((byte)_internal.NXPCustomCMDCode.Inventory_read);
                 vTX3.Add(0x04);
                 if (flag.Inventory == Inventory_flag.Set && flag.AFI == AFI_flag.Set)
                 {
