@@ -1492,7 +1492,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 var param = new System.Collections.Generic.List<byte>();
-                param.Add(0x06);
+                param.Add((byte)FeliCaCMDCode.ReadWithoutEncryption);
                 if (IDm != null)
                 {
                     for (i = 0; i < 8; i++)

@@ -30,7 +30,7 @@ namespace TR3NET2008Lib
             {
                 int i = 0;
                 List<byte> lSend = new List<byte>();
-                lSend.Add(0x08);
+                lSend.Add((byte)FeliCaCMDCode.WriteWithoutEncryption);
                 if (IDm != null)
                 {
                     // IDm is fixed at 8 bytes. A shorter array is padded with 0x00, a longer one
@@ -128,7 +128,7 @@ namespace TR3NET2008Lib
             {
                 int i = 0;
                 List<byte> lSend = new List<byte>();
-                lSend.Add(0x06);
+                lSend.Add((byte)FeliCaCMDCode.ReadWithoutEncryption);
                 if (IDm != null)
                 {
                     for (i = 0; i < 8; i++)
@@ -205,7 +205,7 @@ namespace TR3NET2008Lib
             {
                 int i = 0;
                 List<byte> lSend = new List<byte>();
-                lSend.Add(0x06);
+                lSend.Add((byte)FeliCaCMDCode.ReadWithoutEncryption);
                 if (IDm != null)
                 {
                     for (i = 0; i < 8; i++)
@@ -278,7 +278,7 @@ namespace TR3NET2008Lib
             {
                 int i = 0;
                 List<byte> lSend = new List<byte>();
-                lSend.Add(0x06);
+                lSend.Add((byte)FeliCaCMDCode.ReadWithoutEncryption);
                 if (IDm != null)
                 {
                     for (i = 0; i < 8; i++)
@@ -350,7 +350,7 @@ namespace TR3NET2008Lib
             {
                 int i = 0;
                 List<byte> lSend = new List<byte>();
-                lSend.Add(0x08);
+                lSend.Add((byte)FeliCaCMDCode.WriteWithoutEncryption);
                 if (IDm != null)
                 {
                     for (i = 0; i < 8; i++)
@@ -426,7 +426,7 @@ namespace TR3NET2008Lib
             {
                 int i = 0;
                 List<byte> lSend = new List<byte>();
-                lSend.Add(0x08);
+                lSend.Add((byte)FeliCaCMDCode.WriteWithoutEncryption);
                 if (IDm != null)
                 {
                     for (i = 0; i < 8; i++)
