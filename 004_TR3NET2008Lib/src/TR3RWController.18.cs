@@ -49,7 +49,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add((byte)0x14);
+                CommandParam.Add(0x14);
                 tmpByte = 0;
                 if (Q_AutoResize == true)
                     tmpByte |= 0x02;        //Q Automatic reset control
@@ -234,7 +234,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add((byte)0x15);
+                CommandParam.Add(0x15);
                 tmpByte = 0;
                 tmpByte |= (byte)MemBank;     //Memory bank( 00(Reserved) - 11(USER) )
                 // WordPtrLen takes bits 2 and 3, MemBank bits 0 and 1. Each must be 0 to 3 or the
@@ -305,7 +305,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add((byte)0x16);
+                CommandParam.Add(0x16);
                 tmpByte = 0;
                 tmpByte |= (byte)MemBank;     //Memory bank( 00(Reserved) - 11(USER) )
                 tmpByte |= (byte)(WordPtrLen << 2); //Words string(0-3)
@@ -348,13 +348,13 @@ namespace TR3NET2008Lib
                     else if (WriteData.Length == 1)
                     {
                         CommandParam.Add(WriteData[0]);
-                        CommandParam.Add((byte)0x00);
+                        CommandParam.Add(0x00);
                     }
                 }
                 else
                 {
-                    CommandParam.Add((byte)0x00);
-                    CommandParam.Add((byte)0x00);
+                    CommandParam.Add(0x00);
+                    CommandParam.Add(0x00);
                 }
                 byte[] CMD = constructCmd(rwid, TR3CmdKind.EPC, CommandParam.ToArray());
                 return SendCommand(TR3_SendCommand.EPCWrite, CMD, timeout);
@@ -397,7 +397,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add((byte)0x1A);
+                CommandParam.Add(0x1A);
                 tmpByte = 0;
                 tmpByte |= (byte)MemBank;     //Memory bank( 00(Reserved) - 11(USER) )
                 tmpByte |= (byte)(WordPtrLen << 2); //Words string(0-3)
@@ -441,7 +441,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            CommandParam.Add((byte)0x00);
+                            CommandParam.Add(0x00);
                         }
                     }
                 }
@@ -449,7 +449,7 @@ namespace TR3NET2008Lib
                 {
                     for (int i = 0; i < WriteWordCount * 2; i++)
                     {
-                        CommandParam.Add((byte)0x00);
+                        CommandParam.Add(0x00);
                     }
                 }
                 byte[] CMD = constructCmd(rwid, TR3CmdKind.EPC, CommandParam.ToArray());
@@ -490,7 +490,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add((byte)0x19);
+                CommandParam.Add(0x19);
                 if (password != null)
                 {
                     // The password is always 4 bytes. A shorter array is zero-padded, bytes after
@@ -503,7 +503,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            CommandParam.Add((byte)0x00);
+                            CommandParam.Add(0x00);
                         }
 
                     }
@@ -512,7 +512,7 @@ namespace TR3NET2008Lib
                 {
                     for (int i = 0; i < 4; i++)
                     {
-                        CommandParam.Add((byte)0x00);
+                        CommandParam.Add(0x00);
                     }
                 }
 
@@ -563,7 +563,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add((byte)0x18);
+                CommandParam.Add(0x18);
                 // Mask and action bits for TID, UII, access password, kill password and user
                 // memory are spread over three bytes in this fixed order. Reordering the bits
                 // changes which area is locked.
@@ -656,7 +656,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add((byte)0x17);
+                CommandParam.Add(0x17);
                 if (password != null)
                 {
                     // Same 4 byte password rule as Access: zero-padded, cut after four bytes, and
@@ -669,7 +669,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            CommandParam.Add((byte)0x00);
+                            CommandParam.Add(0x00);
                         }
                     }
                 }
@@ -677,7 +677,7 @@ namespace TR3NET2008Lib
                 {
                     for (int i = 0; i < 4; i++)
                     {
-                        CommandParam.Add((byte)0x00);
+                        CommandParam.Add(0x00);
                     }
                 }
                 // The three recommissioning flags take bits 0 to 2 of one byte, and the other bits
@@ -741,7 +741,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add((byte)0x1D);
+                CommandParam.Add(0x1D);
                 if (ConfigWord != null)
                 {
                     // The config word is two bytes. Extra bytes are ignored, one byte is padded
@@ -754,13 +754,13 @@ namespace TR3NET2008Lib
                     else if (ConfigWord.Length == 1)
                     {
                         CommandParam.Add(ConfigWord[0]);
-                        CommandParam.Add((byte)0x00);
+                        CommandParam.Add(0x00);
                     }
                 }
                 else
                 {
-                    CommandParam.Add((byte)0x00);
-                    CommandParam.Add((byte)0x00);
+                    CommandParam.Add(0x00);
+                    CommandParam.Add(0x00);
                 }
 
                 tmpByte = 0x00;
@@ -853,7 +853,7 @@ namespace TR3NET2008Lib
                             }
                             else
                             {
-                                CommandParam.Add((byte)0x00);
+                                CommandParam.Add(0x00);
                             }
                         }
                     }
@@ -861,7 +861,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            CommandParam.Add((byte)0x00);
+                            CommandParam.Add(0x00);
                         }
                     }
                 }
@@ -959,7 +959,7 @@ namespace TR3NET2008Lib
                             }
                             else
                             {
-                                CommandParam.Add((byte)0x00);
+                                CommandParam.Add(0x00);
                             }
                         }
                     }
@@ -967,7 +967,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            CommandParam.Add((byte)0x00);
+                            CommandParam.Add(0x00);
                         }
                     }
                 }

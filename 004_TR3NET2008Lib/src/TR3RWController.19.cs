@@ -738,7 +738,7 @@ namespace TR3NET2008Lib
                 // This command uses two leading bytes, 0x3B and then 0x3F, unlike the others,
                 // which send a single command byte. Their order must be kept.
                 cmd.Add((byte)_internal.ISO15693CMDCode.ExtendedGetSystemInformation);
-                cmd.Add((byte)0x3F);
+                cmd.Add(0x3F);
 
                 if ((flag.Inventory == Inventory_flag.None))
                 {

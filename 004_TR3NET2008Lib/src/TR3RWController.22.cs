@@ -28,7 +28,7 @@ namespace TR3NET2008Lib
                 // them and come before the block number, so the order of the adds below is the
                 // frame layout.
                 data.Add((byte)_internal.STMicroCMDCode.ReadDynamicCfg);
-                data.Add((byte)0x02);
+                data.Add(0x02);
 
                 // A UID is only put in the frame for an addressed, non-inventory request; in every
                 // other flag combination the frame goes straight from the header bytes to the
@@ -44,7 +44,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -56,7 +56,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
 
@@ -125,7 +125,7 @@ namespace TR3NET2008Lib
                 // Same header, UID and block layout as ST_ReadDynamicCfg, followed by the single
                 // configuration value byte.
                 data.Add((byte)_internal.STMicroCMDCode.WriteDynamicCfg);
-                data.Add((byte)0x02);
+                data.Add(0x02);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -135,7 +135,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -147,7 +147,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
                 }
@@ -230,7 +230,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -242,7 +242,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
                 }
@@ -321,7 +321,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -333,7 +333,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
                 }
@@ -350,7 +350,7 @@ namespace TR3NET2008Lib
                     {
                         if (i > (writedata.Length - 1))
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                         else
                         {
@@ -359,7 +359,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        data.Add((byte)0);
+                        data.Add(0);
                     }
                 }
 
@@ -431,7 +431,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -443,7 +443,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
                 }
@@ -520,7 +520,7 @@ namespace TR3NET2008Lib
 
                 //param
                 data.Add((byte)_internal.MB89RCMDCode.FastInventory);
-                data.Add((byte)0x08);
+                data.Add(0x08);
 
                 // The AFI byte exists in the frame only when the AFI flag is set; without it, the
                 // trailing zero byte directly follows the header.
@@ -530,7 +530,7 @@ namespace TR3NET2008Lib
                 }
 
                 // This trailing zero byte is always sent, after the optional AFI byte.
-                data.Add((byte)0);
+                data.Add(0);
 
                 // The expected response is 12 bytes, 3 + 8 + 1, with an 8-byte span matching a
                 // UID's length.
@@ -595,7 +595,7 @@ namespace TR3NET2008Lib
                 // The header is two fixed bytes followed by the optional 8-byte UID and then the
                 // bank number.
                 data.Add((byte)_internal.MB89RCMDCode.RefreshSystemBlocks);
-                data.Add((byte)0x08);
+                data.Add(0x08);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -605,7 +605,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -617,7 +617,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
                 }
@@ -685,7 +685,7 @@ namespace TR3NET2008Lib
 
                 //param
                 data.Add((byte)_internal.MB89RCMDCode.FastReadSingleBlock);
-                data.Add((byte)0x08);
+                data.Add(0x08);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -695,7 +695,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -707,7 +707,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
                 }
@@ -777,7 +777,7 @@ namespace TR3NET2008Lib
                 // Header bytes come first, then the optional UID, the block number, and exactly
                 // blocksize data bytes.
                 data.Add((byte)_internal.MB89RCMDCode.FastWriteSingleBlock);
-                data.Add((byte)0x08);
+                data.Add(0x08);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -787,7 +787,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -799,7 +799,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
                 }
@@ -816,7 +816,7 @@ namespace TR3NET2008Lib
                     {
                         if (i > (writedata.Length - 1))
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                         else
                         {
@@ -825,7 +825,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        data.Add((byte)0);
+                        data.Add(0);
                     }
                 }
 
@@ -886,7 +886,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 data.Add((byte)_internal.MB89RCMDCode.FastReadMultipleBlocks);
-                data.Add((byte)0x08);
+                data.Add(0x08);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -896,7 +896,7 @@ namespace TR3NET2008Lib
                         {
                             if (i > (uid.Length - 1))
                             {
-                                data.Add((byte)0);
+                                data.Add(0);
                             }
                             else
                             {
@@ -908,7 +908,7 @@ namespace TR3NET2008Lib
                     {
                         for (i = 0; i < 8; i++)
                         {
-                            data.Add((byte)0);
+                            data.Add(0);
                         }
                     }
                 }
