@@ -845,7 +845,7 @@ namespace TR3NET2008Lib
                         // The UID is always 8 bytes. A shorter array is padded with zeros, bytes
                         // past the eighth are dropped, and an empty array gives 8 zero bytes
                         // because uid.Length - 1 is -1.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                         {
                             if (i <= uid.Length - 1)
                             {
@@ -859,7 +859,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                         {
                             CommandParam.Add(0x00);
                         }
@@ -951,7 +951,7 @@ namespace TR3NET2008Lib
                     {
                         // Same rule as the fast read: 8 UID bytes, zero-padded or cut, and sent
                         // only in addressed, non-inventory mode.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                         {
                             if (i <= uid.Length - 1)
                             {
@@ -965,7 +965,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                         {
                             CommandParam.Add(0x00);
                         }

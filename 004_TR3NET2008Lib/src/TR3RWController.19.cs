@@ -46,7 +46,7 @@ namespace TR3NET2008Lib
                         // sends 8 zero bytes.
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -60,7 +60,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }
@@ -176,7 +176,7 @@ namespace TR3NET2008Lib
                     {
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -190,7 +190,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }
@@ -277,7 +277,7 @@ namespace TR3NET2008Lib
                     {
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -291,7 +291,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }
@@ -392,7 +392,7 @@ namespace TR3NET2008Lib
                     {
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -406,7 +406,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }
@@ -516,7 +516,7 @@ namespace TR3NET2008Lib
                     {
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -530,7 +530,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }
@@ -630,7 +630,7 @@ namespace TR3NET2008Lib
                     {
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -644,7 +644,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }
@@ -746,7 +746,7 @@ namespace TR3NET2008Lib
                     {
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -760,7 +760,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }
@@ -848,7 +848,7 @@ namespace TR3NET2008Lib
                     {
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -862,7 +862,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }
@@ -969,7 +969,7 @@ namespace TR3NET2008Lib
                     {
                         if (uid != null)
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 if (i > (uid.Length - 1))
                                 {
@@ -983,7 +983,7 @@ namespace TR3NET2008Lib
                         }
                         else
                         {
-                            for (i = 0; i < 8; i++)
+                            for (i = 0; i < _internal.staticValue.UidLength; i++)
                             {
                                 cmd.Add(0);
                             }

@@ -67,7 +67,7 @@ namespace TR3NET2008Lib
                     {
                         // The UID field is always exactly 8 bytes. A shorter uid is padded with
                         // 0x00 at the end, and bytes past index 7 are dropped.
-                        for (j = 0; j < 8; j ++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j ++)
                         {
                             if (j > uid.Length-1)
                             {
@@ -81,7 +81,7 @@ namespace TR3NET2008Lib
                     {
                         // A null uid still fills the 8-byte field, with zeros, so the frame layout
                         // does not depend on whether a UID was given.
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -214,7 +214,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             if (j > uid.Length - 1)
                             {
@@ -227,7 +227,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -330,7 +330,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j ++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j ++)
                         {
                             if (j > uid.Length-1)
                             {
@@ -342,7 +342,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -458,7 +458,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             if (j > uid.Length - 1)
                             {
@@ -471,7 +471,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -570,7 +570,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             if (j > uid.Length - 1)
                             {
@@ -583,7 +583,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -685,7 +685,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             if (j > uid.Length - 1)
                             {
@@ -698,7 +698,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -795,7 +795,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             if (j > uid.Length - 1)
                             {
@@ -808,7 +808,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -905,7 +905,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             if (j > uid.Length - 1)
                             {
@@ -918,7 +918,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -1020,7 +1020,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j ++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j ++)
                         {
                             if (j > uid.Length-1)
                             {
@@ -1032,7 +1032,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -1157,7 +1157,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j ++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j ++)
                         {
                             if (j > uid.Length-1)
                             {
@@ -1169,7 +1169,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }
@@ -1292,7 +1292,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (j = 0; j < 8; j ++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j ++)
                         {
                             if (j > uid.Length-1)
                             {
@@ -1304,7 +1304,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (j = 0; j < 8; j++)
+                        for (j = 0; j < _internal.staticValue.UidLength; j++)
                         {
                             buffer.Add(0x00);
                         }

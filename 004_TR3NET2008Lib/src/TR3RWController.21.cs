@@ -94,7 +94,7 @@ namespace TR3NET2008Lib
                         // The UID field is always exactly 8 bytes. A shorter uid is padded with
                         // trailing 0x00, and a longer one is cut to its first 8 bytes. For
                         // example, a 6-byte uid is sent as those 6 bytes followed by 00 00.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1)) param.Add(0x00);
                             else param.Add(uid[i]);
@@ -104,7 +104,7 @@ namespace TR3NET2008Lib
                     {
                         // If no uid is given but addressing is requested, 8 zero bytes still fill
                         // the field, so the frame layout stays the same.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             param.Add(0x00);
                     }
                 }
@@ -396,7 +396,7 @@ namespace TR3NET2008Lib
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1)) param.Add(0x00);
                             else param.Add(uid[i]);
@@ -404,7 +404,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             param.Add(0x00);
                     }
                 }
@@ -678,7 +678,7 @@ namespace TR3NET2008Lib
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1)) param.Add(0x00);
                             else param.Add(uid[i]);
@@ -686,7 +686,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             param.Add(0x00);
                     }
                 }
@@ -808,7 +808,7 @@ namespace TR3NET2008Lib
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1)) param.Add(0x00);
                             else param.Add(uid[i]);
@@ -816,7 +816,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             param.Add(0x00);
                     }
                 }
@@ -932,7 +932,7 @@ namespace TR3NET2008Lib
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1)) param.Add(0x00);
                             else param.Add(uid[i]);
@@ -940,7 +940,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             param.Add(0x00);
                     }
                 }
@@ -1060,7 +1060,7 @@ namespace TR3NET2008Lib
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1)) param.Add(0x00);
                             else param.Add(uid[i]);
@@ -1068,7 +1068,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             param.Add(0x00);
                     }
                 }
@@ -1190,7 +1190,7 @@ namespace TR3NET2008Lib
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1)) param.Add(0x00);
                             else param.Add(uid[i]);
@@ -1198,7 +1198,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             param.Add(0x00);
                     }
                 }
@@ -1318,7 +1318,7 @@ namespace TR3NET2008Lib
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1)) param.Add(0x00);
                             else param.Add(uid[i]);
@@ -1326,7 +1326,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             param.Add(0x00);
                     }
                 }

@@ -40,7 +40,7 @@ namespace TR3NET2008Lib
                         // Exactly 8 UID bytes are always emitted: a shorter uid is padded with
                         // zeros, a longer one keeps only its first 8 bytes, and a null uid gives 8
                         // zero bytes.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -54,7 +54,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }
@@ -131,7 +131,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -145,7 +145,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }
@@ -226,7 +226,7 @@ namespace TR3NET2008Lib
                     {
                         // Exactly 8 UID bytes: short input is zero-padded, extra bytes are
                         // dropped, null gives all zeros.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -240,7 +240,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }
@@ -317,7 +317,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -331,7 +331,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }
@@ -427,7 +427,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -441,7 +441,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }
@@ -601,7 +601,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -615,7 +615,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }
@@ -691,7 +691,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -705,7 +705,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }
@@ -783,7 +783,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -797,7 +797,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }
@@ -892,7 +892,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -906,7 +906,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             data.Add(0);
                         }

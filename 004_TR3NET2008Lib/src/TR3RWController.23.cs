@@ -38,7 +38,7 @@ namespace TR3NET2008Lib
                     // exactly 8 UID bytes.
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             // A UID shorter than 8 bytes is padded with zeros at the end, and
                             // bytes past the eighth are dropped, e.g. a 6-byte UID gives its 6
@@ -51,7 +51,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -127,7 +127,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -137,7 +137,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -207,7 +207,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -217,7 +217,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -281,7 +281,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -291,7 +291,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -355,7 +355,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -365,7 +365,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -438,7 +438,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -448,7 +448,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -510,7 +510,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -520,7 +520,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -604,7 +604,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -614,7 +614,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -677,7 +677,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -687,7 +687,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                             cmdData.Add(0x00);
                     }
                 }
@@ -758,7 +758,7 @@ namespace TR3NET2008Lib
                 {
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > uid.Length - 1)
                                 cmdData.Add(0x00);
@@ -768,7 +768,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             cmdData.Add(0x00);
                         }

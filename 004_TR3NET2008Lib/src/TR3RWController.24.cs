@@ -46,13 +46,13 @@ namespace TR3NET2008Lib {
                         // The UID field is always exactly 8 bytes. A shorter array is padded with
                         // zeros at the end, and a longer one is cut to its first 8 bytes. For
                         // example, a 6-byte UID becomes those 6 bytes followed by 00 00.
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
                         // A null UID in addressed mode still sends 8 zero bytes, so the frame
                         // keeps its length.
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -195,11 +195,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -316,11 +316,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -424,11 +424,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -543,11 +543,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -671,11 +671,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -788,11 +788,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -912,11 +912,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -1028,11 +1028,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -1147,11 +1147,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }
@@ -1258,11 +1258,11 @@ namespace TR3NET2008Lib {
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
                     if (uid != null) //UIDあれば
                     {
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             if (i <= (uid.Length - 1)) { cmd.Add(uid[i]); } else { cmd.Add(0); } //最終的に8バイトになるまで 0パッド
                         }
                     } else { //UIDなければ
-                        for (i = 0; i < 8; i++) {
+                        for (i = 0; i < _internal.staticValue.UidLength; i++) {
                             cmd.Add(0);
                         }
                     }

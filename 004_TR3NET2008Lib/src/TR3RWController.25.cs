@@ -51,7 +51,7 @@ namespace TR3NET2008Lib
 
                         // The UID field is always exactly 8 bytes. A shorter uid is padded with
                         // zeros, and a longer one is cut off after its first 8 bytes.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -67,7 +67,7 @@ namespace TR3NET2008Lib
                     {
                         // A null uid in addressed mode still sends 8 zero bytes, so the frame
                         // layout does not change.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             vTX3.Add(0x00);
                         }
@@ -147,7 +147,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
 
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -161,7 +161,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             vTX3.Add(0x00);
                         }
@@ -221,7 +221,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
 
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -235,7 +235,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             vTX3.Add(0x00);
                         }
@@ -295,7 +295,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
 
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -309,7 +309,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             vTX3.Add(0x00);
                         }
@@ -370,7 +370,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
 
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -384,7 +384,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             vTX3.Add(0x00);
                         }
@@ -449,7 +449,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
 
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -463,7 +463,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             vTX3.Add(0x00);
                         }
@@ -550,7 +550,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
 
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -564,7 +564,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             vTX3.Add(0x00);
                         }
@@ -623,7 +623,7 @@ namespace TR3NET2008Lib
                     if (uid != null)
                     {
 
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             if (i > (uid.Length - 1))
                             {
@@ -637,7 +637,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < _internal.staticValue.UidLength; i++)
                         {
                             vTX3.Add(0x00);
                         }

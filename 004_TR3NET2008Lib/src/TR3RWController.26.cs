@@ -195,7 +195,7 @@ namespace TR3NET2008Lib
                         // The UID field is always exactly 8 bytes: shorter arrays are padded with
                         // 0x00 and bytes beyond the eighth are dropped, so a 6-byte UID is sent as
                         // its 6 bytes plus 2 zeros.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                         {
                             if (i <= (uid.Length - 1))
                                 argList.Add(uid[i]);
@@ -207,7 +207,7 @@ namespace TR3NET2008Lib
                     {
                         // A null UID in addressed mode still sends an 8-byte field of zeros rather
                         // than omitting it.
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                             argList.Add(0x00);
                     } 
                 }
@@ -316,7 +316,7 @@ namespace TR3NET2008Lib
                     // arg UID
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                         {
                             if (i <= (uid.Length - 1))
                                 argList.Add(uid[i]);
@@ -326,7 +326,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                             argList.Add(0x00);
                     }
                 }
@@ -383,7 +383,7 @@ namespace TR3NET2008Lib
                     // arg UID
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                         {
                             if (i <= (uid.Length - 1))
                                 argList.Add(uid[i]);
@@ -393,7 +393,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                             argList.Add(0x00);
                     }
                 }
@@ -764,7 +764,7 @@ namespace TR3NET2008Lib
                     // arg UID
                     if (uid != null)
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                         {
                             if (i <= (uid.Length - 1))
                                 argList.Add(uid[i]);
@@ -774,7 +774,7 @@ namespace TR3NET2008Lib
                     }
                     else
                     {
-                        for (i = 0; i < 8; i++)
+                        for (i = 0; i < staticValue.UidLength; i++)
                             argList.Add(0x00);
                     }
                 }
