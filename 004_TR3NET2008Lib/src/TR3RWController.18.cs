@@ -886,7 +886,7 @@ namespace TR3NET2008Lib
                 // The type code and the expected response length go to ISO15693Direct together
                 // with the flags, which do the framing and the wait.
                 return ISO15693Direct(
-                    (ISO15693DirectType)((byte)0x91),
+                    ISO15693DirectType.FastRead,
                     Length,
                     flag,
                     CommandParam.ToArray(),
@@ -984,7 +984,7 @@ namespace TR3NET2008Lib
                 Length += flag.Option == Option_flag.None ? (byte)0x00 : (byte)0x01;
 
                 return ISO15693Direct(
-                    (ISO15693DirectType)((byte)0x81),
+                    ISO15693DirectType.Read,
                     Length,
                     flag,
                     CommandParam.ToArray(),
