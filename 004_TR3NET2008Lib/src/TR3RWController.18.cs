@@ -49,7 +49,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add(0x14);
+                CommandParam.Add((byte)TR3DetailCmdKind.EPC_InventoryReadCmd);
                 tmpByte = 0;
                 if (Q_AutoResize == true)
                     tmpByte |= 0x02;        //Q Automatic reset control
@@ -234,7 +234,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add(0x15);
+                CommandParam.Add((byte)TR3DetailCmdKind.EPC_Read);
                 tmpByte = 0;
                 tmpByte |= (byte)MemBank;     //Memory bank( 00(Reserved) - 11(USER) )
                 // WordPtrLen takes bits 2 and 3, MemBank bits 0 and 1. Each must be 0 to 3 or the
@@ -305,7 +305,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add(0x16);
+                CommandParam.Add((byte)TR3DetailCmdKind.EPC_Write);
                 tmpByte = 0;
                 tmpByte |= (byte)MemBank;     //Memory bank( 00(Reserved) - 11(USER) )
                 tmpByte |= (byte)(WordPtrLen << 2); //Words string(0-3)
@@ -397,7 +397,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add(0x1A);
+                CommandParam.Add((byte)TR3DetailCmdKind.EPC_BlockWrite);
                 tmpByte = 0;
                 tmpByte |= (byte)MemBank;     //Memory bank( 00(Reserved) - 11(USER) )
                 tmpByte |= (byte)(WordPtrLen << 2); //Words string(0-3)
@@ -490,7 +490,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add(0x19);
+                CommandParam.Add((byte)TR3DetailCmdKind.EPC_Access);
                 if (password != null)
                 {
                     // The password is always 4 bytes. A shorter array is zero-padded, bytes after
@@ -563,7 +563,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add(0x18);
+                CommandParam.Add((byte)TR3DetailCmdKind.EPC_Lock);
                 // Mask and action bits for TID, UII, access password, kill password and user
                 // memory are spread over three bytes in this fixed order. Reordering the bits
                 // changes which area is locked.
@@ -656,7 +656,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add(0x17);
+                CommandParam.Add((byte)TR3DetailCmdKind.EPC_Kill);
                 if (password != null)
                 {
                     // Same 4 byte password rule as Access: zero-padded, cut after four bytes, and
@@ -741,7 +741,7 @@ namespace TR3NET2008Lib
                 Byte tmpByte = 0;
                 List<byte> CommandParam = new List<byte>();
 
-                CommandParam.Add(0x1D);
+                CommandParam.Add((byte)TR3DetailCmdKind.EPC_ChangeConfigWord);
                 if (ConfigWord != null)
                 {
                     // The config word is two bytes. Extra bytes are ignored, one byte is padded
