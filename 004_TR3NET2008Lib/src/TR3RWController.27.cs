@@ -28,7 +28,7 @@ namespace TR3NET2008Lib
                 var param = new System.Collections.Generic.List<byte>();
                 int i = 0;
 
-                param.Add(0x2A);
+                param.Add((byte)TR3DetailCmdKind.WriteNFCT2);
                 param.Add(blockNo);
                 if (writeData != null)
                 {
@@ -156,7 +156,7 @@ namespace TR3NET2008Lib
                 var param = new System.Collections.Generic.List<byte>();
                 int i = 0;
 
-                param.Add(0x2B);
+                param.Add((byte)TR3DetailCmdKind.CompatibilityWrite);
                 param.Add(blockNo);
                 if (writeData != null)
                 {
@@ -669,7 +669,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //TYPE
-                param.Add(0x30);
+                param.Add((byte)TR3DetailCmdKind.MifareAuthentication);
                 // The key enum value is sent as one raw byte, so enum values must fit the reader's
                 // key codes.
                 param.Add((byte)key);
@@ -745,7 +745,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //TYPE
-                param.Add(0x31);  //TYPE：認証コマンド
+                param.Add((byte)TR3DetailCmdKind.MifareAuthentication2);  //TYPE：認証コマンド
                 param.Add((byte)key);   //DATA1：認証キー指定
                 //UID
                 if (uid != null)
@@ -836,7 +836,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //TYPE
-                param.Add(0x40);  //TYPE：キー設定コマンド
+                param.Add((byte)TR3DetailCmdKind.MifareSetKey);  //TYPE：キー設定コマンド
                 param.Add((byte)key);   //DATA0：キー種別指定
 
                 //DATA
@@ -924,7 +924,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //TYPE
-                param.Add(0x41);  //TYPE：リードコマンド
+                param.Add((byte)TR3DetailCmdKind.MifareRead);  //TYPE：リードコマンド
                 param.Add(blockNo); //DATA0：ブロック/セクタ番号指定
 
                 //CMD構築とSend
@@ -998,7 +998,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //TYPE
-                param.Add(0x42);  //TYPE：ライトコマンド
+                param.Add((byte)TR3DetailCmdKind.MifareWrite);  //TYPE：ライトコマンド
                 param.Add((byte)type);  //DATA0：書き込みタイプ指定
                 param.Add(blockNo);  //DATA1：ブロック/セクタ番号指定
 
@@ -1110,7 +1110,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //TYPE
-                param.Add(0x43);  //TYPE：キー初期化コマンド
+                param.Add((byte)TR3DetailCmdKind.MifareInitKey);  //TYPE：キー初期化コマンド
                 param.Add((byte)key);  //DATA0：初期化モード
 
                 //CMD構築とSend
@@ -1188,7 +1188,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 //TYPE
-                param.Add(0x36);  //TYPE：値演算コマンド
+                param.Add((byte)TR3DetailCmdKind.MifareValue);  //TYPE：値演算コマンド
                 // Field order on the wire is type, source block, 4 value bytes, then destination
                 // block. Reordering the parameters does not change this order.
                 param.Add((byte)type);  //DATA0：演算タイプ
@@ -1280,7 +1280,7 @@ namespace TR3NET2008Lib
 
 
                 //TYPE:0x01
-                param.Add(0x01);
+                param.Add((byte)TR3DetailCmdKind.REQC);
                 //DATA(システムコード)
                 param.Add(TR3RWFunctionGroup.HighByte(systemCode));
                 param.Add(TR3RWFunctionGroup.LowByte(systemCode));

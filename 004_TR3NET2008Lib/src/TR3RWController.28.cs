@@ -508,7 +508,7 @@ namespace TR3NET2008Lib
                 List<byte> lvCommand = new List<byte>();
 
                 // REQB and WUPB differ in this first byte (0x01 or 0x02) and in the last byte.
-                lvCommand.Add(0x01);
+                lvCommand.Add((byte)TR3DetailCmdKind.REQB);
                 lvCommand.Add(afi);
 
                 lvCommand.Add(0x00);
@@ -552,7 +552,7 @@ namespace TR3NET2008Lib
             {
                 List<byte> lvCommand = new List<byte>();
 
-                lvCommand.Add(0x02);
+                lvCommand.Add((byte)TR3DetailCmdKind.WUPB);
                 lvCommand.Add(afi);
 
                 lvCommand.Add(0x08);
@@ -602,7 +602,7 @@ namespace TR3NET2008Lib
 
                 int kk = 0;
 
-                lvCommand.Add(0x04);
+                lvCommand.Add((byte)TR3DetailCmdKind.ATTRIB);
 
                 if (pupi != null)
                 {
@@ -682,7 +682,7 @@ namespace TR3NET2008Lib
 
                 int kk = 0;
 
-                lvCommand.Add(0x05);
+                lvCommand.Add((byte)TR3DetailCmdKind.HLTB);
 
                 if (pupi != null)
                 {
