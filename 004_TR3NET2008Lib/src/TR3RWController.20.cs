@@ -450,7 +450,7 @@ namespace TR3NET2008Lib
                 // The two leading bytes are sent before the UID. In this command family the UID
                 // follows them rather than the first byte, unlike the commands above.
                 buffer.Add((byte)_internal.STMicroCMDCode.ReadCfg);
-                buffer.Add(0x02);
+                buffer.Add((byte)ICMfgCode.STMicro);
 
                 // Unlike the block commands above, the protocol extension bit is left as the
                 // caller set it.
@@ -564,7 +564,7 @@ namespace TR3NET2008Lib
                 int j = 0;
                 
                 buffer.Add((byte)_internal.STMicroCMDCode.WriteEHCfg);
-                buffer.Add(0x02);
+                buffer.Add((byte)ICMfgCode.STMicro);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -679,7 +679,7 @@ namespace TR3NET2008Lib
                 int j = 0;
                 
                 buffer.Add((byte)_internal.STMicroCMDCode.SetRstEHEn);
-                buffer.Add(0x02);
+                buffer.Add((byte)ICMfgCode.STMicro);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -789,7 +789,7 @@ namespace TR3NET2008Lib
                 int j = 0;
                 
                 buffer.Add((byte)_internal.STMicroCMDCode.CheckEHEn);
-                buffer.Add(0x02);
+                buffer.Add((byte)ICMfgCode.STMicro);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -899,7 +899,7 @@ namespace TR3NET2008Lib
                 int j = 0;
                 
                 buffer.Add((byte)_internal.STMicroCMDCode.WriteDOCfg);
-                buffer.Add(0x02);
+                buffer.Add((byte)ICMfgCode.STMicro);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -1014,7 +1014,7 @@ namespace TR3NET2008Lib
                 int j = 0;
                 
                 buffer.Add((byte)_internal.STMicroCMDCode.WriteSectorPassword);
-                buffer.Add(0x02);
+                buffer.Add((byte)ICMfgCode.STMicro);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -1151,7 +1151,7 @@ namespace TR3NET2008Lib
                 int j = 0;
                 
                 buffer.Add((byte)_internal.STMicroCMDCode.LockSector);
-                buffer.Add(0x02);
+                buffer.Add((byte)ICMfgCode.STMicro);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -1286,7 +1286,7 @@ namespace TR3NET2008Lib
                 int j = 0;
                 
                 buffer.Add((byte)_internal.STMicroCMDCode.PresentSectorPassword);
-                buffer.Add(0x02);
+                buffer.Add((byte)ICMfgCode.STMicro);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {

@@ -83,7 +83,7 @@ namespace TR3NET2008Lib
 
                 int i = 0;
                 param.Add((byte)_internal.STMicroCMDCode.FastReadSingleBlock); //Command code: 0xC0
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 // The UID goes between the manufacturer code and the block address. It is added
                 // only for an addressed, non-inventory request. In every other flag combination
                 // the uid argument is ignored, even when it is given.
@@ -197,7 +197,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 param.Add((byte)_internal.STMicroCMDCode.FastInventoryInitiated); //Command code: 0xC1
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 // The AFI byte is sent only when the AFI flag is set. Otherwise the afi argument
                 // is ignored. The one-argument overload passes 0 here.
                 if (flag.AFI == AFI_flag.Set)
@@ -270,7 +270,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 param.Add((byte)_internal.STMicroCMDCode.FastInitiate); //Command code: 0xC2
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
 
                 // This length is fixed at 12, the same as the fast inventory command.
                 len = 3 + 9;
@@ -391,7 +391,7 @@ namespace TR3NET2008Lib
 
                 int i = 0;
                 param.Add((byte)_internal.STMicroCMDCode.FastReadMultipleBlocks); //Command code: 0xC3
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
@@ -500,7 +500,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 param.Add((byte)_internal.STMicroCMDCode.InventoryInitiated); //Command code: 0xD1
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 // The AFI byte is included only when the AFI flag is set, and the trailing 0x00 is
                 // always added.
                 if (flag.AFI == AFI_flag.Set)
@@ -570,7 +570,7 @@ namespace TR3NET2008Lib
                 byte len = 0;
 
                 param.Add((byte)_internal.STMicroCMDCode.Initiate); //Command code: 0xD2
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
 
                 // This length is fixed at 12.
                 len = 3 + 9;
@@ -673,7 +673,7 @@ namespace TR3NET2008Lib
 
                 int i = 0;
                 param.Add((byte)_internal.STMicroCMDCode.ReadCfg); //Command code: 0xA0
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
@@ -803,7 +803,7 @@ namespace TR3NET2008Lib
 
                 int i = 0;
                 param.Add(0xA1); //Command code: 0xA1
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
@@ -927,7 +927,7 @@ namespace TR3NET2008Lib
 
                 int i = 0;
                 param.Add((byte)_internal.STMicroCMDCode.ManageGPO); //Command code: 0xA9
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
@@ -1055,7 +1055,7 @@ namespace TR3NET2008Lib
 
                 int i = 0;
                 param.Add((byte)_internal.STMicroCMDCode.WriteMessage); //Command code: 0xAA
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
@@ -1185,7 +1185,7 @@ namespace TR3NET2008Lib
 
                 int i = 0;
                 param.Add((byte)_internal.STMicroCMDCode.ReadMessageLength); //Command code: 0xAB
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)
@@ -1313,7 +1313,7 @@ namespace TR3NET2008Lib
 
                 int i = 0;
                 param.Add((byte)_internal.STMicroCMDCode.ReadMessage); //Command code: 0xAC
-                param.Add(0x02); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
+                param.Add((byte)ICMfgCode.STMicro); //IC MFG code: 0x02 IC Manufacturer code. ISO 15693-3 Table 2
                 if ((flag.Inventory == Inventory_flag.None) && (flag.Address == Address_flag.Set))
                 { //Add UID to parameters if flags indicate that UID is required
                     if (uid != null)

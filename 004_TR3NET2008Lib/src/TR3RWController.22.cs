@@ -28,7 +28,7 @@ namespace TR3NET2008Lib
                 // them and come before the block number, so the order of the adds below is the
                 // frame layout.
                 data.Add((byte)_internal.STMicroCMDCode.ReadDynamicCfg);
-                data.Add(0x02);
+                data.Add((byte)ICMfgCode.STMicro);
 
                 // A UID is only put in the frame for an addressed, non-inventory request; in every
                 // other flag combination the frame goes straight from the header bytes to the
@@ -125,7 +125,7 @@ namespace TR3NET2008Lib
                 // Same header, UID and block layout as ST_ReadDynamicCfg, followed by the single
                 // configuration value byte.
                 data.Add((byte)_internal.STMicroCMDCode.WriteDynamicCfg);
-                data.Add(0x02);
+                data.Add((byte)ICMfgCode.STMicro);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -520,7 +520,7 @@ namespace TR3NET2008Lib
 
                 //param
                 data.Add((byte)_internal.MB89RCMDCode.FastInventory);
-                data.Add(0x08);
+                data.Add((byte)ICMfgCode.Fujitsu);
 
                 // The AFI byte exists in the frame only when the AFI flag is set; without it, the
                 // trailing zero byte directly follows the header.
@@ -595,7 +595,7 @@ namespace TR3NET2008Lib
                 // The header is two fixed bytes followed by the optional 8-byte UID and then the
                 // bank number.
                 data.Add((byte)_internal.MB89RCMDCode.RefreshSystemBlocks);
-                data.Add(0x08);
+                data.Add((byte)ICMfgCode.Fujitsu);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -685,7 +685,7 @@ namespace TR3NET2008Lib
 
                 //param
                 data.Add((byte)_internal.MB89RCMDCode.FastReadSingleBlock);
-                data.Add(0x08);
+                data.Add((byte)ICMfgCode.Fujitsu);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -777,7 +777,7 @@ namespace TR3NET2008Lib
                 // Header bytes come first, then the optional UID, the block number, and exactly
                 // blocksize data bytes.
                 data.Add((byte)_internal.MB89RCMDCode.FastWriteSingleBlock);
-                data.Add(0x08);
+                data.Add((byte)ICMfgCode.Fujitsu);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -886,7 +886,7 @@ namespace TR3NET2008Lib
                 int i = 0;
 
                 data.Add((byte)_internal.MB89RCMDCode.FastReadMultipleBlocks);
-                data.Add(0x08);
+                data.Add((byte)ICMfgCode.Fujitsu);
 
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {

@@ -29,7 +29,7 @@ namespace TR3NET2008Lib
                 cmdData.Add((byte)_internal.MB89RCMDCode.ReadLockBlock);
                 // Second byte after the command code fills the manufacturer code field that ISO
                 // 15693 custom commands carry; the same value is used by every FJ_ command here.
-                cmdData.Add(0x08);
+                cmdData.Add((byte)ICMfgCode.Fujitsu);
                 // The 8-byte UID goes into the frame only for an addressed, non-inventory request;
                 // otherwise the frame has no UID and the tag is selected by the flags alone.
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -121,7 +121,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Create Command Data
                 cmdData.Add((byte)_internal.MB89RCMDCode.GetMultipleReadLockStatus);
-                cmdData.Add(0x08);     
+                cmdData.Add((byte)ICMfgCode.Fujitsu);     
 
                if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
@@ -202,7 +202,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Create Command Data
                 cmdData.Add((byte)_internal.MB89RCMDCode.EAS);
-                cmdData.Add(0x08);
+                cmdData.Add((byte)ICMfgCode.Fujitsu);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -276,7 +276,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Create Command Data
                 cmdData.Add((byte)_internal.MB89RCMDCode.WriteEAS);
-                cmdData.Add(0x08);
+                cmdData.Add((byte)ICMfgCode.Fujitsu);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -350,7 +350,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Create Command Data
                 cmdData.Add((byte)_internal.MB89RCMDCode.ReadMultipleBlocksUnlimited);
-                cmdData.Add(0x08);
+                cmdData.Add((byte)ICMfgCode.Fujitsu);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -433,7 +433,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Create Command Data
                 cmdData.Add((byte)_internal.MB89RCMDCode.Kill);
-                cmdData.Add(0x08);
+                cmdData.Add((byte)ICMfgCode.Fujitsu);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -505,7 +505,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Create Command Data
                 cmdData.Add((byte)_internal.MB89RCMDCode.FastWriteMultipleBlocks);
-                cmdData.Add(0x08);
+                cmdData.Add((byte)ICMfgCode.Fujitsu);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -599,7 +599,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Create Command Data
                 cmdData.Add((byte)_internal.MB89RCMDCode.FastWriteEAS);
-                cmdData.Add(0x08);
+                cmdData.Add((byte)ICMfgCode.Fujitsu);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -672,7 +672,7 @@ namespace TR3NET2008Lib
                 int i = 0;
                 // Create Command Data
                 cmdData.Add((byte)_internal.MB89RCMDCode.FastReadMultipleBlocksUnlimited);
-                cmdData.Add(0x08);
+                cmdData.Add((byte)ICMfgCode.Fujitsu);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -753,7 +753,7 @@ namespace TR3NET2008Lib
                 cmdData.Add((byte)_internal.NXPCustomCMDCode.Get_Random_Number);
                 // This command uses 0x04 in the manufacturer code field instead of the 0x08 used
                 // by the FJ_ commands.
-                cmdData.Add(0x04);
+                cmdData.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)

@@ -37,7 +37,7 @@ namespace TR3NET2008Lib {
                 // receiving side must read the same flags to find where the password ID starts.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Set_password);      //NXP専用 バスワード制御
                 // Every command in this region sends 0x04 as its second byte.
-                cmd.Add(0x04);                                          //NXP Set_password
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP Set_password
 
                 //フラグからリクエストに事になるデータがあるかを取得
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set) {       //インベントリー、アドレスモードで実行した場合UIDを付加
@@ -188,7 +188,7 @@ namespace TR3NET2008Lib {
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, password ID, then 4
                 // password bytes.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Write_password);      //NXP専用 バスワード書込
-                cmd.Add(0x04);                                          //NXP_Write_password
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP_Write_password
 
                 // The UID is added only for a non-inventory, addressed request. It is padded with
                 // zeros or truncated to exactly 8 bytes.
@@ -309,7 +309,7 @@ namespace TR3NET2008Lib {
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, password ID. No
                 // password value is sent.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Lock_password);      //NXP専用 バスワードロック
-                cmd.Add(0x04);                                          //NXP Lock_password
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP Lock_password
 
                 // The UID is included only in non-inventory addressed mode. A null or short UID is
                 // zero-filled to 8 bytes.
@@ -417,7 +417,7 @@ namespace TR3NET2008Lib {
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, with nothing after it.
                 // In non-addressed modes the frame is only two bytes.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Bit64_password_protection);      //NXP専用  64bit_password_protection
-                cmd.Add(0x04);                                          //NXP 64bit_password_protection
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP 64bit_password_protection
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
@@ -536,7 +536,7 @@ namespace TR3NET2008Lib {
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, page number,
                 // protection state.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Protect_page);      //NXP専用 ページ保護
-                cmd.Add(0x04);                                          //NXP Protect_page
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP Protect_page
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
@@ -664,7 +664,7 @@ namespace TR3NET2008Lib {
                 // (NXPCustomCMDCode.Protect_page). The two methods are told apart only by the
                 // TR3_SendCommand value passed to ISO15693Direct below.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Protect_page);      //NXP専用 ページ保護
-                cmd.Add(0x04);                                          //NXP Protect_page
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP Protect_page
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
@@ -781,7 +781,7 @@ namespace TR3NET2008Lib {
                 int i = 0;
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, one page-number byte.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Lock_page_protection_condition);      //NXP専用 ページ保護条件ロック
-                cmd.Add(0x04);                                          //NXP Lock_page_protection_condition
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP Lock_page_protection_condition
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
@@ -905,7 +905,7 @@ namespace TR3NET2008Lib {
                 // Frame layout is: command byte, 0x04, optional 8-byte UID, first block number,
                 // count.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Get_multiple_block_protection_status);      //NXP専用 ページ保護状態
-                cmd.Add(0x04);                                          //NXP  Get_multiple_block_protection_status
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP  Get_multiple_block_protection_status
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
@@ -1020,7 +1020,7 @@ namespace TR3NET2008Lib {
                 // Frame layout is: command byte, 0x04, optional 8-byte UID. No password is sent.
                 // Destroy2 is the variant that adds a masked password.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Destroy);      //NXP専用 論理消去
-                cmd.Add(0x04);                                          //NXP Destroy
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP Destroy
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes. In other modes the request goes to
@@ -1140,7 +1140,7 @@ namespace TR3NET2008Lib {
                 // TR3_SendCommand.NXP_Destroy2 and by the four password bytes appended after the
                 // UID.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Destroy);      //NXP専用 論理消去
-                cmd.Add(0x04);                                          //NXP Destroy
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP Destroy
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.
@@ -1251,7 +1251,7 @@ namespace TR3NET2008Lib {
 
                 // Frame layout is: command byte, 0x04, optional 8-byte UID. No password is sent.
                 cmd.Add((byte)_internal.NXPCustomCMDCode.Enable_privacy);      //NXP専用 プライバシー有効
-                cmd.Add(0x04);                                          //NXP Enable_privacy
+                cmd.Add((byte)ICMfgCode.NXP);                                          //NXP Enable_privacy
 
                 // The UID is included only in non-inventory addressed mode. It is padded with
                 // zeros or truncated to exactly 8 bytes.

@@ -41,7 +41,7 @@ namespace TR3NET2008Lib
                 // The first byte selects the vendor command and the second byte is the same for
                 // every command in this region. Changing either one sends a different command.
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Enable_privacy);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 // The UID is sent only for an addressed, non-inventory request. In every other
                 // mode the uid argument is ignored.
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
@@ -141,7 +141,7 @@ namespace TR3NET2008Lib
                 var i = 0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Set_EAS);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -215,7 +215,7 @@ namespace TR3NET2008Lib
                 var i = 0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Reset_EAS);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -289,7 +289,7 @@ namespace TR3NET2008Lib
                 var i = 0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Lock_EAS);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -364,7 +364,7 @@ namespace TR3NET2008Lib
                 var i = 0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.EAS_Alarm);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -443,7 +443,7 @@ namespace TR3NET2008Lib
                 var i = 0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.EAS_Alarm);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -544,7 +544,7 @@ namespace TR3NET2008Lib
                 var i = 0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Password_protect_EAS);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -617,7 +617,7 @@ namespace TR3NET2008Lib
                 var i = 0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Write_EAS_ID);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.None && flag.Address == Address_flag.Set)
                 {
                     if (uid != null)
@@ -698,7 +698,7 @@ namespace TR3NET2008Lib
                 var length = (byte)0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Inventory_page_read);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 
                 // The AFI byte is included only when both the inventory and AFI flags are set.
                 // Otherwise the afi argument is ignored.
@@ -771,7 +771,7 @@ namespace TR3NET2008Lib
                 var length = (byte)0;
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Inventory_read);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
 
                 if (flag.Inventory == Inventory_flag.Set && flag.AFI == AFI_flag.Set)
                 {
@@ -842,7 +842,7 @@ namespace TR3NET2008Lib
 
 
                 vTX3.Add((byte)_internal.NXPCustomCMDCode.Inventory_read);
-                vTX3.Add(0x04);
+                vTX3.Add((byte)ICMfgCode.NXP);
                 if (flag.Inventory == Inventory_flag.Set && flag.AFI == AFI_flag.Set)
                 {
                     vTX3.Add(afi);

@@ -45,7 +45,7 @@ namespace TR3NET2008Lib
                 argList.Add((byte)NXPCustomCMDCode.Fast_inventory_read);     // Command_
                 // 0x04 follows the command byte in every NXP custom command here; it is placed
                 // second and must not be reordered.
-                argList.Add(0x04);                                              // IC_Manufacturer_Command_
+                argList.Add((byte)ICMfgCode.NXP);                                              // IC_Manufacturer_Command_
 
                 // The AFI byte is sent only when both the inventory and AFI flags are set;
                 // otherwise the afi argument is ignored.
@@ -183,7 +183,7 @@ namespace TR3NET2008Lib
                 var argList = new List<byte>();
                 Int32 i = 0;
                 argList.Add((byte)NXPCustomCMDCode.Get_nxp_system_info); // Command_
-                argList.Add(0x04);                                          // IC_Manufacturer_Command_
+                argList.Add((byte)ICMfgCode.NXP);                                          // IC_Manufacturer_Command_
 
                 // The UID is sent only in addressed, non-inventory mode; in all other flag
                 // combinations the frame carries no UID.
@@ -307,7 +307,7 @@ namespace TR3NET2008Lib
                 var argList = new List<byte>();
                 Int32 i = 0;
                 argList.Add((byte)NXPCustomCMDCode.Read_signature); // Command_
-                argList.Add(0x04);                                     // IC_Manufacturer_Command_
+                argList.Add((byte)ICMfgCode.NXP);                                     // IC_Manufacturer_Command_
 
                 // Same UID rule as system info: 8 bytes, zero-padded or truncated, only when
                 // addressed and not in inventory mode.
@@ -374,7 +374,7 @@ namespace TR3NET2008Lib
                 var argList = new List<byte>();
                 Int32 i = 0;
                 argList.Add((byte)NXPCustomCMDCode.Stayquiet_persistent); // Command_
-                argList.Add(0x04);                                           // IC_Manufacturer_Command_
+                argList.Add((byte)ICMfgCode.NXP);                                           // IC_Manufacturer_Command_
 
                 // UID field follows the same 8-byte pad-or-truncate rule as the other addressed
                 // NXP commands.
@@ -500,7 +500,7 @@ namespace TR3NET2008Lib
                 var argList = new List<byte>();
                 byte retLen = 0;
                 argList.Add((byte)NXPCustomCMDCode.Fast_inventory_read);     // Command_
-                argList.Add(0x04);                                              // IC_Manufacturer_Command_
+                argList.Add((byte)ICMfgCode.NXP);                                              // IC_Manufacturer_Command_
 
                 // AFI is appended only when the inventory and AFI flags are both set.
                 if (flag.Inventory == Inventory_flag.Set && flag.AFI == AFI_flag.Set)
@@ -620,7 +620,7 @@ namespace TR3NET2008Lib
                 var argList = new List<byte>();
                 byte retLen = 0;
                 argList.Add((byte)NXPCustomCMDCode.Fast_inventory_page_read);    // Command_
-                argList.Add(0x04);                                                  // IC_Manufacturer_Command_
+                argList.Add((byte)ICMfgCode.NXP);                                                  // IC_Manufacturer_Command_
 
                 // AFI is appended only when the inventory and AFI flags are both set.
                 if (flag.Inventory == Inventory_flag.Set && flag.AFI == AFI_flag.Set)
@@ -755,7 +755,7 @@ namespace TR3NET2008Lib
                 byte retLen = 0;
                 Int32 i = 0;
                 argList.Add((byte)NXPCustomCMDCode.Read_Configuration);    // Command_
-                argList.Add(0x04);                                            // IC_Manufacturer_Command_
+                argList.Add((byte)ICMfgCode.NXP);                                            // IC_Manufacturer_Command_
 
                 // UID field is 8 bytes, zero-padded or truncated, sent only when addressed and not
                 // in inventory mode; it precedes the block range.
