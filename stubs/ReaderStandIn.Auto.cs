@@ -1,8 +1,8 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): the simple and continuous read
 // commands whose results come as frames of their own, acting on the ISO15693 tags in Tags. The
-// commands are the ones TR3RWController sends (TR3RWController.5.cs SimpleRead, SimpleWrite,
-// Inventory2, RDLoopCmd; .6.cs RDLoopCmd) and the frames are the ones its dispatcher routes by
-// the frame kind (TR3RWController.10.cs; decoders in .12.cs).
+// commands are the ones TR3RWController sends (TR3RWController.Iso15693Direct.cs SimpleRead, SimpleWrite,
+// Inventory2, RDLoopCmd; .IcodeSli.cs RDLoopCmd) and the frames are the ones its dispatcher routes by
+// the frame kind (TR3RWController.ReplyDispatch.cs; decoders in .Iso15693Replies.cs).
 //
 //   52 00                        SimpleRead -> per tag that is not quiet one frame
 //                                44 N text (the tag's memory from block 0 up to the first 00

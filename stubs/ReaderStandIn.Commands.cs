@@ -1,6 +1,6 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): its parameter commands
 // (K 4F GetParameter, K 4E SetParameter, K 42 SetBuzzer). Request and reply layouts are the ones
-// TR3RWController sends and decodes (TR3RWController.2.cs, .3.cs, .7.cs; replies in .10.cs / .11.cs).
+// TR3RWController sends and decodes (TR3RWController.ReaderInfo.cs, .Settings.cs, .Eeprom.cs; replies in .ReplyDispatch.cs / .ReaderReplies.cs).
 // A later command family registers its handlers with AddCommand in InitCommands.
 using System;
 using System.Text;

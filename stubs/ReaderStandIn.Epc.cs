@@ -1,9 +1,9 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs) with EPC UHF (Gen2) tags in its
 // field (EpcTag: the four memory banks in 16-bit words, access and kill passwords, lock states,
 // SL and inventoried flags, a configuration word). The commands are the ones TR3RWController sends
-// (TR3RWController.17.cs EPC_Get/SetAutoReadParam, EPC_Get/SetSelectCmdParam, EPC_Select,
-// EPC_InventoryCmd; .18.cs EPC_InventoryReadCmd, EPC_Read ... EPC_ChangeConfigWord; K 74); the
-// replies follow TR3RWController.10.cs and .13.cs (raise_event_EPCInventory / Read /
+// (TR3RWController.HtFlashEpcInventory.cs EPC_Get/SetAutoReadParam, EPC_Get/SetSelectCmdParam, EPC_Select,
+// EPC_InventoryCmd; .EpcAccess.cs EPC_InventoryReadCmd, EPC_Read ... EPC_ChangeConfigWord; K 74); the
+// replies follow TR3RWController.ReplyDispatch.cs and .CardRepliesHtStatus.cs (raise_event_EPCInventory / Read /
 // InventoryCount / InventoryReadCount).
 //
 //   74 N 10 q link qminmax          InventoryCmd -> per tag 6C N 07 len PC+EPC, then 30 02 10 count

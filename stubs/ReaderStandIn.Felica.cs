@@ -1,8 +1,8 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs) with FeliCa / NFC-F cards in its
 // field (FelicaCard: IDm, PMm, system code and 16-byte blocks reached through the services 0x000B
 // read-only and 0x0009 read/write). The commands are the ones TR3RWController sends
-// (TR3RWController.27.cs REQC, FelicaThroughCmd, ReadWithoutEncryption; .28.cs the Write and the
-// 2/3 variants; K 73); the replies follow TR3RWController.10.cs and the decoders (.13.cs REQC:
+// (TR3RWController.MifareFelica.cs REQC, FelicaThroughCmd, ReadWithoutEncryption; .FelicaTypeB.cs the Write and the
+// 2/3 variants; K 73); the replies follow TR3RWController.ReplyDispatch.cs and the decoders (.CardRepliesHtStatus.cs REQC:
 // a 26-byte frame, IDm at 7, PMm at 15; NFC_ReadWithoutEncryption: IDm at 7, status at 15, block
 // count at 17, data from 18; raise_base for the rest).
 //

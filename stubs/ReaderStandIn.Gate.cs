@@ -1,8 +1,8 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): the gate EEPROM commands of a gate
 // reader (K 47 GateParameter, functions 01 read and 21 write), which act on GateEeprom. The gate
 // EEPROM is read and written in words: word w (from 1) holds byte 2(w-1) as its low half and byte
-// 2(w-1)+1 as its high half (TR3RWController.7.cs EEPROMGATEGetByte, EEPROMGetWordLow/High,
-// EEPROMGATESetByte, EEPROMGATESetWord; replies decoded in TR3RWController.designer.cs, the low
+// 2(w-1)+1 as its high half (TR3RWController.Eeprom.cs EEPROMGATEGetByte, EEPROMGetWordLow/High,
+// EEPROMGATESetByte, EEPROMGATESetWord; replies decoded in TR3RWController.EepromGateReplies.cs, the low
 // byte at frame index 7 and the high byte at index 8).
 using System;
 

@@ -1,9 +1,9 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs) as a gate reader: its gate
 // commands other than the gate EEPROM (those are in ReaderStandIn.Gate.cs), K 47 GateParameter,
-// as TR3RWController sends them (TR3RWController.7.cs GetGateActionMode; .8.cs
-// SetGateActionMode, Get/SetBuzzerLampLEDReray, GetGateIOBoardROMVersion, GetGateCount; .9.cs
+// as TR3RWController sends them (TR3RWController.Eeprom.cs GetGateActionMode; .Gate.cs
+// SetGateActionMode, Get/SetBuzzerLampLEDReray, GetGateIOBoardROMVersion, GetGateCount; .GateCountAntenna.cs
 // SetGateCount, SetSoundLamp, GetGateAntCount, Start/Cancel antenna matching and its status,
-// SetAlwaysLampModeCtrl) and decodes them (TR3RWController.10.cs; .designer.cs).
+// SetAlwaysLampModeCtrl) and decodes them (TR3RWController.ReplyDispatch.cs; .EepromGateReplies.cs).
 //
 //   47 01 00 -> 30 02 00 mode           47 02 20 mode -> 30 01 20
 //   47 01 02 -> 30 03 02 p1 p2          47 03 22 p1 p2 -> 30 01 22

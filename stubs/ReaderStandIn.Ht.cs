@@ -1,6 +1,7 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs) as a handheld terminal (HT): its
-// HT commands, K 4D HTParameter, as TR3RWController sends them (TR3RWController.13.cs - .17.cs)
-// and decodes them (TR3RWController.10.cs routes 30 N 4D sub .. by sub; raise_base2 hands on the
+// HT commands, K 4D HTParameter, as TR3RWController sends them (TR3RWController.CardRepliesHtStatus.cs, .HtDevice.cs,
+// .HtBarcode.cs, .HtTransfer.cs, .HtFlashEpcInventory.cs)
+// and decodes them (TR3RWController.ReplyDispatch.cs routes 30 N 4D sub .. by sub; raise_base2 hands on the
 // bytes after sub; HT_GetHTROMVersion reads 9 ASCII from index 6).
 //
 // Request 4D N sub data.. ; reply 30 N 4D sub [data..]:

@@ -1,5 +1,5 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): its ISO15693 commands (K 78),
-// acting on the Iso15693Tag objects in Tags. Request layout (TR3RWController.4.cs / .5.cs):
+// acting on the Iso15693Tag objects in Tags. Request layout (TR3RWController.Iso15693.cs / .Iso15693Direct.cs):
 // command code, the command's own bytes, the option byte, then 8 UID bytes when the option says
 // "specified UID". Option byte (ISO15693Option.ToByte): bits 0-1 UID option (0 none, 1 specified,
 // 2 current UID: not modelled, NACKed), bits 2-3 select flag, bit 4 option flag (read: block

@@ -1,7 +1,8 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): the ISO15693 custom commands of
 // the NXP (IC manufacturer code 04), ST (02) and Fujitsu (08) tags, passed on by the direct
 // command (ReaderStandIn.Iso15693Direct.cs) and acting on the Iso15693Tag's custom state. The
-// requests are the ones TR3RWController.18-.26 build: code, manufacturer code, [UID], parameters;
+// requests are the ones TR3RWController's Iso15693Extended, St, StMessage, Fujitsu, FujitsuEas,
+// NxpPassword, NxpEas and NxpInfoTypeA pieces build: code, manufacturer code, [UID], parameters;
 // every answer is the data after the tag's flags byte.
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,8 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): its ISO15693 direct command (K 78,
 // first byte FF), which hands an ISO15693 request on to the tags in the field and passes the tag's
-// answer back (built in TR3RWController.5.cs ISO15693Direct and by the callers in .18-.26; replies
-// routed in TR3RWController.10.cs under FF and 00, decoded by raise_base / raise_base3 in .11.cs).
+// answer back (built in TR3RWController.Iso15693Direct.cs ISO15693Direct and by the callers in the pieces from
+// .EpcAccess.cs to .NxpInfoTypeA.cs; replies
+// routed in TR3RWController.ReplyDispatch.cs under FF and 00, decoded by raise_base / raise_base3 in .ReaderReplies.cs).
 //
 // Request: FF type resplen flags cmd [mfr] [UID or AFI/mask] params
 //   type 80 send (no answer awaited), 81 read, 82 write, 91 fast read, 92 fast write;

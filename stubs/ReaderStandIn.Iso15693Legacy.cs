@@ -1,10 +1,10 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): its byte-level and older ISO15693
 // commands (K 78: A0 ReadBytes, A1 WriteBytes, F6 LockBytes, A2 Write2Blocks, A3 Lock2Blocks,
 // A8 Kill, A9 WriteSingleBlockPwd, B0/B1 my-d read/write, 2A LockDSFID, 2C block security status;
-// TR3RWController.5.cs, .6.cs, .7.cs), the password commands the reader runs on an NXP tag itself
-// (K 78 C6, TR3RWController.6.cs DRADEVIA_*), and the reader's UID registers (K 4F/4E 50 current
+// TR3RWController.Iso15693Direct.cs, .IcodeSli.cs, .Eeprom.cs), the password commands the reader runs on an NXP tag itself
+// (K 78 C6, TR3RWController.IcodeSli.cs DRADEVIA_*), and the reader's UID registers (K 4F/4E 50 current
 // UID, 4F 53 / 54 the UIDs the last Inventory found; TR3RWController.cs). Replies echo the
-// command code (decoders in TR3RWController.10.cs / .11.cs / .12.cs).
+// command code (decoders in TR3RWController.ReplyDispatch.cs / .ReaderReplies.cs / .Iso15693Replies.cs).
 // Option byte as in ReaderStandIn.Iso15693.cs; UID option 2 (current UID) addresses the tag whose
 // UID SetCurrentUID stored. A tag that refuses (locked block, password not presented, wrong
 // password) gives NACK BlockLocked; a wrong password to a password command: the tag stays silent,

@@ -1,7 +1,7 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): the received-signal measurements
 // and the carrier output switch TR3DlgRSSI drives, as TR3RWController sends them (GetRSSI in
-// TR3RWController.3.cs, GetRSSI_TRF in .4.cs, SetTransmitSignal in TR3RWController.cs) and
-// decodes them (TR3RWController.10.cs, .11.cs; TR3DlgRSSI reads DataBainary[2] of GetRSSI and the
+// TR3RWController.Settings.cs, GetRSSI_TRF in .Iso15693.cs, SetTransmitSignal in TR3RWController.cs) and
+// decodes them (TR3RWController.ReplyDispatch.cs, .ReaderReplies.cs; TR3DlgRSSI reads DataBainary[2] of GetRSSI and the
 // low three bits of DataBainary[0] of GetRSSI_TRF).
 //
 //   4F 03 B3 11 count -> 30 04 B3 11 count level   (routed by the 0xB3 group, Settings.cs)

@@ -1,8 +1,8 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs): its RF, antenna and power settings
 // and its 0xB3 parameter group, as TR3RWController sends them (TR3RWController.cs GetRFPower,
-// SetTransmitSignal, SetPowerDownMode; TR3RWController.2.cs / .3.cs the SB01 and 0xB3 commands,
+// SetTransmitSignal, SetPowerDownMode; TR3RWController.ReaderInfo.cs / .Settings.cs the SB01 and 0xB3 commands,
 // Get/SetAntiColMode, RFCarrierSetting, RFCommunication, S6700CompMode, SetAFI) and decodes them
-// (TR3RWController.10.cs dispatcher, .11.cs / .12.cs decoders).
+// (TR3RWController.ReplyDispatch.cs dispatcher, .ReaderReplies.cs / .Iso15693Replies.cs decoders).
 //
 //   4F 01 76|77|78|79 -> 30 02 code value      4E 02 76|77|78|79 value -> 30 01 code
 //   4F 01 51 -> 30 02 51 afi                    4E 02 51 afi -> 30 01 51

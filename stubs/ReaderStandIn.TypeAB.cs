@@ -1,9 +1,9 @@
 // Stands in for the RFID reader/writer (see ReaderStandIn.cs) with ISO14443 cards in its field:
 // Type A cards (a MIFARE Classic 1K style card with sectors and keys, or an NFC Forum Type 2 card
 // with 4-byte pages), as TypeACard, and Type B cards, as TypeBCard. The commands are the ones
-// TR3RWController sends (TR3RWController.26.cs / .27.cs Type A, Mifare and NFC Type 2, K 76;
-// TR3RWController.28.cs Type B, K 79); the replies follow the dispatcher (TR3RWController.10.cs)
-// and the decoders (.13.cs Anticol/ReadNFCT2, .designer.cs ActivateIdle, .11.cs raise_base /
+// TR3RWController sends (TR3RWController.NxpInfoTypeA.cs / .MifareFelica.cs Type A, Mifare and NFC Type 2, K 76;
+// TR3RWController.FelicaTypeB.cs Type B, K 79); the replies follow the dispatcher (TR3RWController.ReplyDispatch.cs)
+// and the decoders (.CardRepliesHtStatus.cs Anticol/ReadNFCT2, .EepromGateReplies.cs ActivateIdle, .ReaderReplies.cs raise_base /
 // raise_base2 / raise_normal).
 //
 // Type A (K 76), reply = 30 N code data:
