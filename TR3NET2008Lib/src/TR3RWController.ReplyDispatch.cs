@@ -21,7 +21,7 @@ namespace TR3NET2008Lib
                 // it cannot place.
                 switch (respcmd[2])
                 {
-                    case 0x30: //0x30
+                    case (byte)_internal.TR3CmdKind.ACK: //0x30
                         // A code byte of 0x00 here means the frame carries no usable sub-command.
                         // The only way to tell which request it answers is the command still
                         // pending in m_Waiter.
@@ -78,78 +78,78 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                 break;
-                                case 0x4d:
+                                case (byte)_internal.TR3CmdKind.HTParameter:
                                     // For 0x4d, index 5 selects the terminal operation. Most
                                     // values map to a single command without checking m_Waiter, so
                                     // such a response is raised as that command even while a
                                     // different request is pending.
                                     switch(respcmd[5]){
-                                        case 0x01:
+                                        case (byte)_internal.HTCustomCMDCode.GetSystemStatus:
                                             raise_base2(respcmd,TR3_SendCommand.HT_GetSystemStatus);
                                             break;
-                                        case 0x02:
+                                        case (byte)_internal.HTCustomCMDCode.GetErrorStatus:
                                             raise_base2(respcmd,TR3_SendCommand.HT_GetErrorStatus);
                                             break;
-                                        case 0x03:
+                                        case (byte)_internal.HTCustomCMDCode.GetMemoryStatus:
                                             raise_base2(respcmd,TR3_SendCommand.HT_GetMemoryStatus);
                                             break;
-                                        case 0x10:
+                                        case (byte)_internal.HTCustomCMDCode.GetModelName:
                                             raise_base2(respcmd,TR3_SendCommand.HT_GetModelName);
                                             break;
-                                        case 0x11:
+                                        case (byte)_internal.HTCustomCMDCode.GetBluetoothAddress:
                                             raise_base2(respcmd,TR3_SendCommand.HT_GetBluetoothAddress);
                                             break;
-                                        case 0x12:
+                                        case (byte)_internal.HTCustomCMDCode.GetBluetoothDeviceName:
                                             raise_base2(respcmd,TR3_SendCommand.HT_GetBluetoothDeviceName);
                                             break;
-                                        case 0x19:
+                                        case (byte)_internal.HTCustomCMDCode.GetHTActionMode:
                                             raise_base2(respcmd,TR3_SendCommand.HT_GetHTActionMode);
                                             break;
-                                        case 0x17:
+                                        case (byte)_internal.HTCustomCMDCode.GetHTTime:
                                             raise_base2(respcmd,TR3_SendCommand.HT_GetHTTime);
                                             break;
-                                        case 0x13:
+                                        case (byte)_internal.HTCustomCMDCode.SetBluetoothDeviceName:
                                             raise_base2(respcmd,TR3_SendCommand.HT_SetBluetoothDeviceName);
                                             break;
-                                        case 0x30:
+                                        case (byte)_internal.HTCustomCMDCode.SetBluetoothConnection:
                                             raise_base2(respcmd, TR3_SendCommand.HT_SetBluetoothConnection);
                                             break;
-                                        case 0x16:
+                                        case (byte)_internal.HTCustomCMDCode.SetHTActionMode:
                                             raise_base2(respcmd,TR3_SendCommand.HT_SetHTActionMode);
                                             break;
-                                        case 0x18:
+                                        case (byte)_internal.HTCustomCMDCode.SetHTTime:
                                             raise_base2(respcmd,TR3_SendCommand.HT_SetHTTime);
                                             break;
-                                        case 0x14:
+                                        case (byte)_internal.HTCustomCMDCode.GetHTROMVersion:
                                             // ROM version is the only operation in this group with
                                             // its own decoder rather than raise_base2.
                                             raise_event_HT_GetHTROMVersion(respcmd);
                                             break;
-                                        case 0x15:
+                                        case (byte)_internal.HTCustomCMDCode.HTReStart:
                                             raise_base2(respcmd,TR3_SendCommand.HT_HTReStart);
                                             break;
-                                        case 0x50:
+                                        case (byte)_internal.HTCustomCMDCode.SetLCD:
                                             raise_base2(respcmd,TR3_SendCommand.HT_SetLCD);
                                             break;
-                                        case 0x51:
+                                        case (byte)_internal.HTCustomCMDCode.ClearLCD:
                                             raise_base2(respcmd,TR3_SendCommand.HT_ClearLCD);
                                             break;
-                                        case 0x52:
+                                        case (byte)_internal.HTCustomCMDCode.LightLCD:
                                             raise_base2(respcmd,TR3_SendCommand.HT_LightLCD);
                                             break;
-                                        case 0x22:
+                                        case (byte)_internal.HTCustomCMDCode.SetLED:
                                             raise_base2(respcmd,TR3_SendCommand.HT_SetLED);
                                             break;
-                                        case 0x24:
+                                        case (byte)_internal.HTCustomCMDCode.SetVibration:
                                             raise_base2(respcmd,TR3_SendCommand.HT_SetVibration);
                                             break;
-                                        case 0x40:
+                                        case (byte)_internal.HTCustomCMDCode.StartBARCodeMode:
                                             raise_base2(respcmd, TR3_SendCommand.HT_StartBARCodeMode);
                                             break;
-                                        case 0x41:
+                                        case (byte)_internal.HTCustomCMDCode.StopBARCodeMode:
                                             raise_base2(respcmd, TR3_SendCommand.HT_StopBARCodeMode);
                                             break;
-                                        case 0x42:
+                                        case (byte)_internal.HTCustomCMDCode.BARCodeScanOnce:
                                             // Scan-once and its extended form share 0x42. A 0xff
                                             // at index 6 marks the extended form, so the frame
                                             // must hold at least seven bytes here.
@@ -162,7 +162,7 @@ namespace TR3NET2008Lib
                                                 raise_base2(respcmd, TR3_SendCommand.HT_BARCodeScanOnce);
                                             }
                                             break;
-                                        case 0x44:
+                                        case (byte)_internal.HTCustomCMDCode.BARReadSetting:
                                             // Get and Set for the same barcode setting come back
                                             // with one value. Only the pending command tells them
                                             // apart, and a response with neither pending goes to
@@ -176,7 +176,7 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x45:
+                                        case (byte)_internal.HTCustomCMDCode.BARSettingNW7:
                                             // See the 0x44 case: the NW7 Get and Set are
                                             // distinguished by m_Waiter alone.
                                             if (m_Waiter.SendCmd == TR3_SendCommand.HT_GetBARSettingNW7) {
@@ -187,7 +187,7 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x46:
+                                        case (byte)_internal.HTCustomCMDCode.BARSettingCode39:
                                             // Code39 Get and Set are distinguished by m_Waiter
                                             // alone.
                                             if (m_Waiter.SendCmd == TR3_SendCommand.HT_GetBARSettingCode39){
@@ -198,7 +198,7 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x47:
+                                        case (byte)_internal.HTCustomCMDCode.BARSettingCode93:
                                             // Code93 Get and Set are distinguished by m_Waiter
                                             // alone.
                                             if (m_Waiter.SendCmd == TR3_SendCommand.HT_GetBARSettingCode93){
@@ -209,7 +209,7 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x48:
+                                        case (byte)_internal.HTCustomCMDCode.BARSettingCode128:
                                             // Code128 Get and Set are distinguished by m_Waiter
                                             // alone.
                                             if (m_Waiter.SendCmd == TR3_SendCommand.HT_GetBARSettingCode128){
@@ -220,7 +220,7 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x49:
+                                        case (byte)_internal.HTCustomCMDCode.BARSettingInterleaved2of5:
                                             // Interleaved 2 of 5 Get and Set are distinguished by
                                             // m_Waiter alone.
                                             if (m_Waiter.SendCmd == TR3_SendCommand.HT_GetBARSettingInterleaved2of5){
@@ -231,7 +231,7 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x4a:
+                                        case (byte)_internal.HTCustomCMDCode.BARSettingIndustrial2of5:
                                             // Industrial 2 of 5 Get and Set are distinguished by
                                             // m_Waiter alone.
                                             if (m_Waiter.SendCmd == TR3_SendCommand.HT_GetBARSettingIndustrial2of5){
@@ -242,7 +242,7 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x4b:
+                                        case (byte)_internal.HTCustomCMDCode.BARSettingJAN:
                                             // JAN Get and Set are distinguished by m_Waiter alone.
                                             if (m_Waiter.SendCmd == TR3_SendCommand.HT_GetBARSettingJAN){
                                                 raise_base2(respcmd,TR3_SendCommand.HT_GetBARSettingJAN);
@@ -252,7 +252,7 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x4c:
+                                        case (byte)_internal.HTCustomCMDCode.BARSettingCOOP2of5:
                                             // COOP 2 of 5 Get and Set are distinguished by
                                             // m_Waiter alone.
                                             if (m_Waiter.SendCmd == TR3_SendCommand.HT_GetBARSettingCOOP2of5){
@@ -263,43 +263,43 @@ namespace TR3NET2008Lib
                                                 raise_event_Other(respcmd);
                                             }
                                             break;
-                                        case 0x43:
+                                        case (byte)_internal.HTCustomCMDCode.BARInitializeModule:
                                             raise_base2(respcmd,TR3_SendCommand.HT_BARInitializeModule);
                                             break;
-                                        case 0x64:
+                                        case (byte)_internal.HTCustomCMDCode.UMemClear:
                                             raise_base2(respcmd, TR3_SendCommand.HT_UMemClear);
                                             break;
-                                        case 0x65:
+                                        case (byte)_internal.HTCustomCMDCode.DownloadStart:
                                             raise_base2(respcmd, TR3_SendCommand.HT_DownloadStart);
                                             break;
-                                        case 0x66:
+                                        case (byte)_internal.HTCustomCMDCode.DownloadForward:
                                             raise_base2(respcmd, TR3_SendCommand.HT_DownloadForward);
                                             break;
-                                        case 0x67:
+                                        case (byte)_internal.HTCustomCMDCode.DownloadEnd:
                                             raise_base2(respcmd, TR3_SendCommand.HT_DownloadEnd);
                                             break;
-                                        case 0x68:
+                                        case (byte)_internal.HTCustomCMDCode.UploadStart:
                                             raise_base2(respcmd, TR3_SendCommand.HT_UploadStart);
                                             break;
-                                        case 0x69:
+                                        case (byte)_internal.HTCustomCMDCode.UploadForward:
                                             raise_base2(respcmd, TR3_SendCommand.HT_UploadForward);
                                             break;
-                                        case 0x6a:
+                                        case (byte)_internal.HTCustomCMDCode.UploadEnd:
                                             raise_base2(respcmd, TR3_SendCommand.HT_UploadEnd);
                                             break;
-                                        case 0x6b:
+                                        case (byte)_internal.HTCustomCMDCode.HTForwardData:
                                             raise_base2(respcmd, TR3_SendCommand.HT_HTForwardData);
                                             break;
-                                        case 0x6D:
+                                        case (byte)_internal.HTCustomCMDCode.FlashGetByte:
                                             raise_base2(respcmd, TR3_SendCommand.HT_FlashGetByte);
                                             break;
-                                        case 0x6e:
+                                        case (byte)_internal.HTCustomCMDCode.FlashSetByte:
                                             raise_base2(respcmd, TR3_SendCommand.HT_FlashSetByte);
                                             break;
-                                        case 0x6c:
+                                        case (byte)_internal.HTCustomCMDCode.FlashInitialize:
                                             raise_base2(respcmd, TR3_SendCommand.HT_FlashInitialize);
                                             break;
-                                        case 0x21:
+                                        case (byte)_internal.HTCustomCMDCode.HTForwardSW:
                                             raise_base2(respcmd, TR3_SendCommand.HT_HTForwardSW);
                                             break;
                                         // An unlisted terminal operation still produces an event
@@ -310,7 +310,7 @@ namespace TR3NET2008Lib
                                             break;
                                     }
                                     break;
-                                case 0xff:
+                                case (byte)_internal.TR3DetailCmdKind.ISO15693Direct:
                                     // Every tag-specific pass-through command answers with 0xff,
                                     // so this chain must list each such command. The helper called
                                     // differs per command (raise_base or raise_base3); keep that
@@ -511,17 +511,17 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0xa1:
+                                case (byte)_internal.TR3DetailCmdKind.WriteBytes:
                                     // WriteBytes results are raised both from 0xa1 and, when
                                     // WriteBytes is pending, from 0x00.
                                     raise_event_WriteBytes(respcmd);
                                     break;
-                                case 0x80:
+                                case (byte)_internal.TR3DetailCmdKind.GetError:
                                     // Sub-commands from here up to 0x9e go straight to their
                                     // decoder without checking m_Waiter.
                                     raise_event_GetError(respcmd);
                                     break;
-                                case 0x52:
+                                case (byte)_internal.TR3DetailCmdKind.GetRFPower:
                                     raise_event_GetRFPower(respcmd);
                                     break;
                                 case 0x9c:
@@ -551,19 +551,19 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0x53:
+                                case (byte)_internal.TR3DetailCmdKind.GetUIDCount:
                                     raise_event_GetUIDCount(respcmd);
                                     break;
-                                case 0x54:
+                                case (byte)_internal.TR3DetailCmdKind.GetUID:
                                     raise_event_GetUID(respcmd);
                                     break;
-                                case 0x9e:
+                                case (byte)_internal.TR3DetailCmdKind.SetTransmitSignal:
                                     raise_event_SetTransmitSignal(respcmd);
                                     break;
-                                case 0x55:
+                                case (byte)_internal.TR3DetailCmdKind.SetLED:
                                     raise_event_SetLED(respcmd);
                                     break;
-                                case 0x57:
+                                case (byte)_internal.TR3DetailCmdKind.SetLEDBuzzer:
                                     raise_event_SetLEDBuzzer(respcmd);
                                     break;
                                 case 0x90:
@@ -597,7 +597,7 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0x09:
+                                case (byte)_internal.TR3DetailCmdKind.GetRFTagMode:
                                     raise_event_GetRFTagMode(respcmd);
                                     break;
                                 case 0x51:
@@ -867,33 +867,33 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0x2c:
+                                case (byte)_internal.TR3DetailCmdKind.GetMBlockSecSt:
                                     // Sub-commands from 0x2c to 0xA9 are routed without consulting
                                     // m_Waiter.
                                     raise_event_GetMBlockSecSt(respcmd);
                                     break;
-                                case 0xf0:
+                                case (byte)_internal.TR3DetailCmdKind.Inventory2:
                                     raise_event_Inventory2(respcmd);
                                     break;
-                                case 0xa0:
+                                case (byte)_internal.TR3DetailCmdKind.ReadBytes:
                                     raise_event_ReadBytes(respcmd);
                                     break;
-                                case 0xf2:
+                                case (byte)_internal.TR3DetailCmdKind.RDLOOPCmd:
                                     raise_event_RDLoopCmd(respcmd);
                                     break;
-                                case 0xa2:
+                                case (byte)_internal.TR3DetailCmdKind.Write2Blocks:
                                     raise_event_Write2Blocks(respcmd);
                                     break;
-                                case 0xa3:
+                                case (byte)_internal.TR3DetailCmdKind.Lock2Blocks:
                                     raise_event_Lock2Blocks(respcmd);
                                     break;
-                                case 0xa8:
+                                case (byte)_internal.TR3DetailCmdKind.Kill:
                                     raise_event_Kill(respcmd);
                                     break;
-                                case 0xA9:
+                                case (byte)_internal.TR3DetailCmdKind.WriteSingleBlockPwd:
                                     raise_event_WriteSingleBlockPwd(respcmd);
                                     break;
-                                case 0xb0:
+                                case (byte)_internal.TR3DetailCmdKind.Myd_Read:
                                     raise_event_Myd_Read(respcmd);
                                     break;
                                 // 0x30 and 0xb1 are handled alike. MifareAuthentication shares
@@ -1009,7 +1009,7 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0xF6:
+                                case (byte)_internal.TR3DetailCmdKind.LockBytes:
                                     if (m_Waiter.SendCmd == TR3_SendCommand.LockBytes)
                                     {
                                         raise_event_LockBytes(respcmd);
@@ -1019,7 +1019,7 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0x84:
+                                case (byte)_internal.TR3DetailCmdKind.GetRWInfo:
                                     if (m_Waiter.SendCmd == TR3_SendCommand.GetRWInfo)
                                     {
                                         raise_base(respcmd, TR3_SendCommand.GetRWInfo);
@@ -1029,7 +1029,7 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0x6F:
+                                case (byte)_internal.TR3DetailCmdKind.InitEEPROM:
                                     if (m_Waiter.SendCmd == TR3_SendCommand.InitEEPROM)
                                     {
                                         raise_normal(respcmd, TR3_SendCommand.InitEEPROM);
@@ -1067,7 +1067,7 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0xc6:
+                                case (byte)_internal.TR3DetailCmdKind.SLIXCustom:
                                     // All the DRADEVIA password and AFI requests answer with 0xc6 and
                                     // are reported through raise_normal under their own command.
                                     if (m_Waiter.SendCmd == TR3_SendCommand.DRADEVIA_SendPassword) {
@@ -1100,10 +1100,10 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0x08:
+                                case (byte)_internal.TR3DetailCmdKind.GetBuzzerLampLEDRerayG003:
                                     raise_event_GetBuzzerLampLEDRerayG003(respcmd);
                                     break;
-                                case 0x03:
+                                case (byte)_internal.TR3DetailCmdKind.GetDIPSWStatus:
                                     raise_event_GetDIPSWStatus(respcmd);
                                     break;
                                 case 0x04:
@@ -1132,13 +1132,13 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0x0c:
+                                case (byte)_internal.TR3DetailCmdKind.GetVoiceVolume:
                                     raise_event_GetVoiceVolume(respcmd);
                                     break;
-                                case 0x07:
+                                case (byte)_internal.TR3DetailCmdKind.GetGateCount:
                                     raise_event_GetGateCount(respcmd);
                                     break;
-                                case 0x0b:
+                                case (byte)_internal.TR3DetailCmdKind.GetGateCountG003:
                                     raise_event_GetGateCountG003(respcmd);
                                     break;
                                 case 0x42:
@@ -1168,17 +1168,17 @@ namespace TR3NET2008Lib
                                         raise_event_Other(respcmd);
                                     }
                                     break;
-                                case 0x47:
+                                case (byte)_internal.TR3DetailCmdKind.GetGateAntCount:
                                     // Routed to GetGateAntCount whatever command is pending.
                                     raise_base(respcmd, TR3_SendCommand.GetGateAntCount);
                                     break;
-                                case 0x48:
+                                case (byte)_internal.TR3DetailCmdKind.StartAntMatching:
                                     raise_event_StartAntMatching(respcmd);
                                     break;
-                                case 0x49:
+                                case (byte)_internal.TR3DetailCmdKind.GetAntMatchingStatus:
                                     raise_event_GetAntMatchingStatus(respcmd);
                                     break;
-                                case 0x4a:
+                                case (byte)_internal.TR3DetailCmdKind.CancelAntMatching:
                                     // The flag is set before the event is raised, so a handler for
                                     // this response already sees the cancellation recorded. This
                                     // happens only when a TR3Event handler is attached.
@@ -1226,38 +1226,38 @@ namespace TR3NET2008Lib
                                         }
                                     }
                                     break;
-                                case 0x13:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_Select:
                                     // EPC sub-commands from here on are routed without checking
                                     // m_Waiter, so a response is raised as its fixed command even
                                     // while another request is pending.
                                     raise_normal(respcmd, TR3_SendCommand.EPCSelect);
                                     break;
-                                case 0x10:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_InventoryCmd:
                                     raise_event_EPCInventoryCount(respcmd);
                                     break;
-                                case 0x14:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_InventoryReadCmd:
                                     raise_event_EPCInventoryReadCount(respcmd);
                                     break;
-                                case 0x15:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_Read:
                                     raise_base(respcmd, TR3_SendCommand.EPCRead);
                                     break;
-                                case 0x16:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_Write:
                                     raise_base(respcmd, TR3_SendCommand.EPCWrite);
                                     break;
-                                case 0x17:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_Kill:
                                     raise_base(respcmd, TR3_SendCommand.EPCKill);
                                     break;
-                                case 0x18:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_Lock:
                                     raise_base(respcmd, TR3_SendCommand.EPCLock);
                                     break;
-                                case 0x19:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_Access:
                                     raise_base(respcmd, TR3_SendCommand.EPCAccess);
                                     break;
-                                case 0x1a:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_BlockWrite:
                                     raise_base(respcmd, TR3_SendCommand.EPCBlockWrite);
                                     break;
 
-                                case 0x1d:
+                                case (byte)_internal.TR3DetailCmdKind.EPC_ChangeConfigWord:
                                     raise_base(respcmd, TR3_SendCommand.EPCChangeConfigWord);
                                     break;
 
@@ -1265,13 +1265,13 @@ namespace TR3NET2008Lib
 
                                 // Mifare key set, read and value responses are also routed without
                                 // checking m_Waiter.
-                                case 0x40:
+                                case (byte)_internal.TR3DetailCmdKind.MifareSetKey:
                                     raise_normal(respcmd, TR3_SendCommand.MifareSetKey);
                                 break;
-                                case 0x41:
+                                case (byte)_internal.TR3DetailCmdKind.MifareRead:
                                     raise_base(respcmd, TR3_SendCommand.MifareRead);
                                     break;
-                                case 0x36:
+                                case (byte)_internal.TR3DetailCmdKind.MifareValue:
                                     raise_normal(respcmd, TR3_SendCommand.MifareValue);
                                 break;
                                 #endregion
@@ -1283,28 +1283,28 @@ namespace TR3NET2008Lib
                                 break;
                             }
                         } break;
-                    case 0x49:
+                    case (byte)_internal.TR3CmdKind.SendUID:
                         // Command bytes 0x49, 0x44, 0x64 and 0x4c are routed by the command byte
                         // alone, without looking at the code byte or the pending command.
                         raise_event_SendUID(respcmd);
                         break;
-                    case 0x44:
+                    case (byte)_internal.TR3CmdKind.SimpleRead:
                         raise_event_SimpleRead(respcmd);
                         break;
-                    case 0x64:
+                    case (byte)_internal.TR3CmdKind.SimpleReadWithUID:
                         raise_event_SimpleReadWithUID(respcmd);
                         break;
-                    case 0x4c:
+                    case (byte)_internal.TR3CmdKind.RDLOOP:
                         raise_event_RDLOOP(respcmd);
                         break;
-                    case 0x47:
+                    case (byte)_internal.TR3CmdKind.GateParameter:
                         // For gate counts, index 4 selects the standard or the G003 format.
                         switch (respcmd[4])
                         {
-                            case 0x80:
+                            case (byte)_internal.TR3DetailCmdKind.RecvGateCount:
                                 raise_event_RecvGateCount(respcmd);
                                 break;
-                            case 0x81:
+                            case (byte)_internal.TR3DetailCmdKind.RecvGateCountG003:
                                 raise_event_RecvGateCountG003(respcmd);
                                 break;
                             default:
@@ -1312,35 +1312,35 @@ namespace TR3NET2008Lib
                                 break;
                         }
                         break;
-                    case 0x6c:
+                    case (byte)_internal.TR3CmdKind.EPCAutRead:
                         // Index 4 distinguishes EPC inventory, inventory-with-read and the CD
                         // modes. Each CD value passes its own command so one decoder can serve all
                         // of them.
                         switch (respcmd[4])
                         {
-                            case 0x07:
+                            case (byte)_internal.TR3DetailCmdKind.EPC_Inventory:
                                 raise_event_EPCInventory(respcmd);
                                 break;
-                            case 0x08:
+                            case (byte)_internal.TR3DetailCmdKind.EPC_InventoryRead:
                                 raise_event_EPCInventoryRead(respcmd);
                                 break;
                             #region CD
-                            case 0xE0:
+                            case (byte)_internal.TR3DetailCmdKind.CD_Mifare_User:
                                 raise_event_CDMode(respcmd, TR3_SendCommand.CD_Mifare_User);
                                 break;
-                            case 0xE1:
+                            case (byte)_internal.TR3DetailCmdKind.CD_TypeA_UID:
                                 raise_event_CDMode(respcmd, TR3_SendCommand.CD_TypeA_UID);
                                 break;
-                            case 0xE2:
+                            case (byte)_internal.TR3DetailCmdKind.CD_TypeA_User:
                                 raise_event_CDMode(respcmd, TR3_SendCommand.CD_TypeA_User);
                                 break;
-                            case 0xE3:
+                            case (byte)_internal.TR3DetailCmdKind.CD_ISO15693_UID:
                                 raise_event_CDMode(respcmd, TR3_SendCommand.CD_ISO15693_UID);
                                 break;
-                            case 0xE4:
+                            case (byte)_internal.TR3DetailCmdKind.CD_ISO1569_User:
                                 raise_event_CDMode(respcmd, TR3_SendCommand.CD_ISO15693_User);
                                 break;
-                            case 0xEE:
+                            case (byte)_internal.TR3DetailCmdKind.CD_DetectOnly:
                                 raise_event_CDMode(respcmd, TR3_SendCommand.CD_DetectOnly);
                                 break;
                             #endregion
@@ -1349,7 +1349,7 @@ namespace TR3NET2008Lib
                                 break;
                         }
                         break;
-                    case 0x31:
+                    case (byte)_internal.TR3CmdKind.NACK:
                         // Command byte 0x31 is reported as a NACK without inspecting any further
                         // bytes.
                         raise_event_NACK(respcmd);
