@@ -336,16 +336,16 @@ namespace TR3NET2008Lib
 				{
 					switch (this.cmb_AntProductType.SelectedIndex)
 					{
-						case 0:
+						case constValue.AntProductTypeIndex_Short:
 							l_retDATA = TR3_AntProductType.Short;
 							break;
-						case 1:
+						case constValue.AntProductTypeIndex_MiddleLong:
 							l_retDATA = TR3_AntProductType.MiddleLong_TRFShort;
 							break;
-						case 2:
+						case constValue.AntProductTypeIndex_MiddleCascade:
 							l_retDATA = TR3_AntProductType.MiddleCascade;
 							break;
-						case 3:
+						case constValue.AntProductTypeIndex_LongCascade:
 							l_retDATA = TR3_AntProductType.LongCascade_TRFShortCascade;
 							break;
 					}
@@ -393,16 +393,16 @@ namespace TR3NET2008Lib
 					switch (value)
 					{
 						case TR3_AntProductType.Short:
-							cmb_AntProductType.SelectedIndex = 0;
+							cmb_AntProductType.SelectedIndex = constValue.AntProductTypeIndex_Short;
 							break;
 						case TR3_AntProductType.MiddleLong_TRFShort:
-							cmb_AntProductType.SelectedIndex = 1;
+							cmb_AntProductType.SelectedIndex = constValue.AntProductTypeIndex_MiddleLong;
 							break;
 						case TR3_AntProductType.MiddleCascade:
-							cmb_AntProductType.SelectedIndex = 2;
+							cmb_AntProductType.SelectedIndex = constValue.AntProductTypeIndex_MiddleCascade;
 							break;
 						case TR3_AntProductType.LongCascade_TRFShortCascade:
-							cmb_AntProductType.SelectedIndex = 3;
+							cmb_AntProductType.SelectedIndex = constValue.AntProductTypeIndex_LongCascade;
 							break;
 						default:
 							cmb_AntProductType.SelectedIndex = 0;	//安全設定
