@@ -354,10 +354,10 @@ namespace TR3NET2008Lib
 				{
 					switch (this.cmb_AntProductType.SelectedIndex)
 					{
-						case 0:
+						case constValue.AntProductTypeIndex_MiddleLongTRX:
 							l_retDATA = TR3_AntProductType.MiddleLong_TRFShort;
 							break;
-						case 1:
+						case constValue.AntProductTypeIndex_MiddleLongCascadeTRX:
 							l_retDATA = TR3_AntProductType.MiddleCascade;
 							break;
 						default:
@@ -372,10 +372,10 @@ namespace TR3NET2008Lib
 					// MiddleLong_TRFShort.
 					switch (this.cmb_AntProductType.SelectedIndex)
 					{
-						case 0:
+						case constValue.AntProductTypeIndex_ShortTRF:
 							l_retDATA = TR3_AntProductType.MiddleLong_TRFShort;
 							break;
-						case 1:
+						case constValue.AntProductTypeIndex_ShortCascadeTRF:
 							l_retDATA = TR3_AntProductType.LongCascade_TRFShortCascade;
 							break;
 					}
@@ -414,10 +414,10 @@ namespace TR3NET2008Lib
 					switch (value)
 					{
 						case TR3_AntProductType.MiddleLong_TRFShort:
-							cmb_AntProductType.SelectedIndex = 0;
+							cmb_AntProductType.SelectedIndex = constValue.AntProductTypeIndex_MiddleLongTRX;
 							break;
 						case TR3_AntProductType.MiddleCascade:
-							cmb_AntProductType.SelectedIndex = 1;
+							cmb_AntProductType.SelectedIndex = constValue.AntProductTypeIndex_MiddleLongCascadeTRX;
 							break;
 						default:
 							cmb_AntProductType.SelectedIndex = 0;	//安全設定
@@ -429,10 +429,10 @@ namespace TR3NET2008Lib
 					switch (value)
 					{
 						case TR3_AntProductType.MiddleLong_TRFShort:
-							cmb_AntProductType.SelectedIndex = 0;
+							cmb_AntProductType.SelectedIndex = constValue.AntProductTypeIndex_ShortTRF;
 							break;
 						case TR3_AntProductType.LongCascade_TRFShortCascade:
-							cmb_AntProductType.SelectedIndex = 1;
+							cmb_AntProductType.SelectedIndex = constValue.AntProductTypeIndex_ShortCascadeTRF;
 							break;
 						default:
 							cmb_AntProductType.SelectedIndex = 0;	//安全設定
