@@ -1368,7 +1368,6 @@ namespace TR3NET2008Lib
                 }
 
                 // Polls until the timer reports expiry or the receive side sets ExitTimer.
-                bool timedOut = false;
                 while (true)
                 {
                     // DoEvents keeps Windows messages pumping during the wait, so the UI stays
@@ -1379,8 +1378,7 @@ namespace TR3NET2008Lib
                         if (m_chkWaitTimerEPCInv.ChkWait(chkWaitTimer.TimerType.Wait, timeout))
                         {
                             //メモ：timeOut
-                            timedOut = true;
-                            break;
+                            return TR3_CommandResult.Timeout;
                         }
                         else
                         {
@@ -1395,11 +1393,6 @@ namespace TR3NET2008Lib
                     }
                 }
 
-
-                if (timedOut)
-                {
-                    return TR3_CommandResult.Timeout;
-                }
 
                 // The reply kind recorded by the receive side decides the result. Only
                 // TR3CmdKind.NACK maps to NACK.
