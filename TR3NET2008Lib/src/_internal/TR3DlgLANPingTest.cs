@@ -99,14 +99,15 @@ namespace TR3NET2008Lib._internal
                     {
                         for (i = 0; i < retcnt; i++)
                         {
-                            // Invoke blocks until the UI thread has added the line, so lines
-                            // appear in queue order.
+                            // BeginInvoke hands the line to the UI thread without waiting for it,
+                            // so lines still appear in queue order and CloseDialog can wait for
+                            // this loop to end.
                             string line;
                             lock (this.m_Queue)
                             {
                                 line = this.m_Queue.Dequeue();
                             }
-                            this.Invoke(this.UpdateListDel, line);
+                            this.BeginInvoke(this.UpdateListDel, line);
                         }
                     }
                 }
@@ -201,15 +202,11 @@ namespace TR3NET2008Lib._internal
         public void CloseDialog()
         {
             // Stops the worker and waits for it to finish before Close, so no further line is
-            // pushed into a closing form. Messages are handled while waiting, so a line the worker
-            // is handing over through Invoke still arrives and the worker can end.
+            // pushed into a closing form.
             if (this.UpdateListRunning == true)
             {
                 this.UpdateListRunning = false;
-                while (!this.UpdateListThreadEnd.WaitOne(10, false))
-                {
-                    Application.DoEvents();
-                }
+                this.UpdateListThreadEnd.WaitOne();
                 this.UpdateListThreadEnd.Reset();
                 this.UpdateListThreadEnd = null;
             }
