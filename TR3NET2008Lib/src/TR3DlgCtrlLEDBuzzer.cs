@@ -355,8 +355,8 @@ namespace TR3NET2008Lib
         }
 
         /// <summary>
-        /// With no port, the LED mode group and time box are disabled. When a port is picked, the
-        /// time box is re-enabled only if Blinking is not checked.
+        /// With no port, the LED mode group and time box are disabled. When a port is picked, both
+        /// are enabled again; in Blinking mode the time box holds the blink interval.
         /// </summary>
         private void rb_CtrlPortNone_CheckedChanged(object sender, EventArgs e)
         {
@@ -367,10 +367,7 @@ namespace TR3NET2008Lib
             }
             else
             {
-                if (this.rb_LEDModeBlinking.Checked == false)
-                {
-                    this.nud_LEDTime.Enabled = true;
-                }
+                this.nud_LEDTime.Enabled = true;
             }
         }
 

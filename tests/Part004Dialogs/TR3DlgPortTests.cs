@@ -110,14 +110,20 @@ namespace Tests.Part004Dialogs
         public void LedBuzzerAndGateModeChoices_AreHandedBack()
         {
             var d = new TR3DlgCtrlLEDBuzzer();
+            bool intervalEditable = false;
             Assert.Equal(DialogResult.OK, TR3DlgRun.Ok(d, () =>
             {
                 C<RadioButton>(d, "rb_CtrlPort03").Checked = true;
                 C<RadioButton>(d, "rb_LEDModeBlinking").Checked = true;
+                // A port picked again while Blinking is set: the box holds the blink interval.
+                C<RadioButton>(d, "rb_CtrlPortNone").Checked = true;
+                C<RadioButton>(d, "rb_CtrlPort03").Checked = true;
+                intervalEditable = C<NumericUpDown>(d, "nud_LEDTime").Enabled;
                 C<NumericUpDown>(d, "nud_LEDTime").Value = 20;
                 C<RadioButton>(d, "rb_BuzzerSoundFF").Checked = true;   // timed tone: 0..255, others 0..1
                 C<NumericUpDown>(d, "nud_BuzzerTime").Value = 6;
             }));
+            Assert.True(intervalEditable);
             CtrlLEDBuzzerInfo r = d.ctrlDATA;
             Assert.Equal(new object[] { TR3_CtrlPort.Port03, TR3_LEDMode.Blinking, (byte)20, TR3_BuzzerSound.SoundFF, (byte)6 },
                 new object[] { r.CtrlPort, r.LEDMode, r.LEDTime, r.BuzzerSound, r.BuzzerTime });
