@@ -361,14 +361,7 @@ namespace TR3NET2008Lib
         private void rb_CtrlPortNone_CheckedChanged(object sender, EventArgs e)
         {
             this.gb_LEDMode.Enabled = !rb_CtrlPortNone.Checked;
-            if (rb_CtrlPortNone.Checked == true)
-            {
-                this.nud_LEDTime.Enabled = false;
-            }
-            else
-            {
-                this.nud_LEDTime.Enabled = true;
-            }
+            this.nud_LEDTime.Enabled = !rb_CtrlPortNone.Checked;
         }
 
         /// <summary>
